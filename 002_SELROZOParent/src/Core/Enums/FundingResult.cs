@@ -1,0 +1,24 @@
+namespace SELROZO.Parent.Core.Enums
+{
+    public enum FundingResult
+    {
+        /// <summary>
+        /// NotProcessed is 0, so a default result is neither Success nor any error code.
+        /// </summary>
+        NotProcessed = 0,
+        Success = 1,
+        Error = 2,
+        DuplicateTxn = 3,
+        InvalidAcctNumber = 4,
+        InvalidRouteNumber = 5,
+        InvalidAddress = 6,
+        InvalidExpirationDate = 7,
+        TransactionDeclined = 8,
+        AccountBanned = 9,
+        AccountAbused = 10,
+        InvalidVerificationCode = 11,
+        RetryLater = 12,
+        ConnectionError = 13,
+        TimeoutError = 14
+    }
+}

@@ -1,0 +1,9 @@
+namespace SELROZO.Parent.Core.Enums
+{
+    public enum VersionNotificationType
+    {
+        Never,
+        Always,
+        Once
+    }
+}

@@ -1,0 +1,11 @@
+namespace SELROZO.Parent.Core.Enums
+{
+    public enum ViewTransitions
+    {
+        Default,
+        Top,
+        Right,
+        Left,
+        Bottom,
+    }
+}

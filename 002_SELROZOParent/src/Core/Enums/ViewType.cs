@@ -1,0 +1,8 @@
+namespace SELROZO.Parent.Core.Enums
+{
+    public enum ViewType
+    {
+        Card,
+        List,
+    }
+}

@@ -1,0 +1,165 @@
+using SELROZO.Parent.ViewModels;
+using SELROZO.Parent.Core.Controls;
+using SELROZO.Parent.Core.Behaviors;
+using SELROZO.Parent.Interfaces;
+using SELROZO.Parent.Models;
+using SELROZO.Parent.Core;
+using SELROZO.Parent.Core.Extensions;
+using SELROZO.Parent.Pages;
+using SELROZO.Parent.Pages.Debug;
+using SELROZO.Parent.Services;
+using SELROZO.Parent.Converters;
+using SELROZO.Parent.Controller;
+
+using Location = SELROZO.ApiModels.V2.School.LocationInfo;
+using Microsoft.Maui;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Layouts;
+using Color = Microsoft.Maui.Graphics.Color;
+using SELROZO.Parent.Pages.Bottomsheets;
+using CommunityToolkit.Maui.Core.Extensions;
+using Telerik.Maui.Controls.Compatibility;
+using SELROZO.Parent.Resources.StyleConstants;
+using Telerik.Maui.Controls;
+using CommunityToolkit.Maui.Core.Primitives;
+using CommunityToolkit.Maui.Extensions;
+using Telerik.Maui.Controls.Compatibility.ListView;
+using Microsoft.Maui.Animations;
+using System.ComponentModel.DataAnnotations;
+using CommunityToolkit.Maui;
+using SELROZO.Parent.Core.Constants;
+using SELROZO.ApiModels.V2.Account.Entities;
+using SELROZO.Parent.Pages.Bottomsheets.RegularBottomsheets;
+using Plugin.Maui.BottomSheet;
+
+namespace SELROZO.Parent.Pages;
+public partial class HomePage : BaseContentPage<HomeViewModel>
+{
+    public HomePage()
+	{
+        InitializeComponent();
+        
+    }
+
+    /// <summary>
+    /// Builds the onboarding step that lists the household's students and offers to add the
+    /// selected ones or defer. Each call returns a new view tree bound to the given item template.
+    /// </summary>
+    private ScaledContentView CreateAddStudentsView(DataTemplate studentItemTemplate)
+    {
+        var subHeaderLabel = new Label
+        {
+            Padding = new Thickness(0, 0, 0, 10),
+            AutomationId = "StepTwoSubHeaderLabel",
+            HorizontalOptions = LayoutOptions.Start,
+            LineBreakMode = LineBreakMode.WordWrap,
+            Style = (Style)FindStaticResource("SubHeaderLabelStyle")
+        };
+        // TemplatedParent only resolves once this view is hosted inside a control template. Until
+        // then the label stays empty.
+        subHeaderLabel.SetBinding(Label.TextProperty, new Binding("AddStudentSubHeader", source: RelativeBindingSource.TemplatedParent));
+
+        var studentsLayout = new StackLayout { Orientation = StackOrientation.Vertical };
+        // The list binds through the page's own BindingContext, so it follows the view model even
+        // outside any template.
+        studentsLayout.SetBinding(BindableLayout.ItemsSourceProperty, new Binding("BindingContext.HouseholdStudents", source: this));
+        BindableLayout.SetItemTemplate(studentsLayout, studentItemTemplate);
+
+        var studentsContainer = new StackLayout
+        {
+            Children =
+            {
+                new ScrollView
+                {
+                    // The list scrolls without a visible bar.
+                    VerticalScrollBarVisibility = ScrollBarVisibility.Never,
+                    Content = studentsLayout
+                }
+            }
+        };
+        // Grow lets the list take the spare height, so SpaceBetween keeps the two buttons at the
+        // bottom.
+        FlexLayout.SetGrow(studentsContainer, 1);
+
+        var addSelectedButton = new RadButton
+        {
+            AutomationId = "AddSelectedStudentButton",
+            Style = (Style)FindStaticResource("MainBlueButton")
+        };
+        addSelectedButton.SetBinding(Button.CommandProperty, new Binding("BindingContext.AddSelectedStudentCommand", source: RelativeBindingSource.TemplatedParent));
+        // The text is set once as a value, not bound.
+        addSelectedButton.SetValue(Button.TextProperty, GetLocalizedText("AddSelectedStudents"));
+
+        // The binding has no source, so it resolves against the button's inherited BindingContext,
+        // unlike the command binding above.
+        var cannotAddTrigger = new DataTrigger(typeof(RadButton))
+        {
+            Binding = new Binding("CanAddSelectedStudent"),
+            Value = "False"
+        };
+        // While CanAddSelectedStudent is false, these setters grey out and disable the button.
+        // When the value changes back, the trigger reverts them to the style's values.
+        cannotAddTrigger.Setters.Add(new Setter { Property = VisualElement.BackgroundColorProperty, Value = FindStaticResource("SecondaryDisabledButtonBackgroundColor") });
+        cannotAddTrigger.Setters.Add(new Setter { Property = Button.TextColorProperty, Value = FindStaticResource("DisabledButtonTextColor") });
+        cannotAddTrigger.Setters.Add(new Setter { Property = VisualElement.IsEnabledProperty, Value = false });
+        addSelectedButton.Triggers.Add(cannotAddTrigger);
+
+        var laterButton = new RadButton
+        {
+            AutomationId = "ManuallyAddStudentsButton",
+            CommandParameter = "2",
+            Style = (Style)FindStaticResource("GhostButton")
+        };
+        laterButton.SetBinding(Button.CommandProperty, new Binding("BindingContext.LaterAddStudentCommand", source: this));
+        laterButton.SetValue(Button.TextProperty, GetLocalizedText("Later"));
+        laterButton.SetValue(Button.TextColorProperty, FindStaticResource("PrimaryBlueColor"));
+
+        return new ScaledContentView
+        {
+            Content = new FlexLayout
+            {
+                Padding = new Thickness(20, 0),
+                AlignItems = FlexAlignItems.Center,
+                Direction = FlexDirection.Column,
+                JustifyContent = FlexJustify.SpaceBetween,
+                Children =
+                {
+                    new StackLayout
+                    {
+                        Spacing = 10,
+                        Children =
+                        {
+                            subHeaderLabel,
+                            studentsContainer,
+                            new StackLayout
+                            {
+                                Children = { addSelectedButton, laterButton }
+                            }
+                        }
+                    }
+                }
+            }
+        };
+    }
+
+    private static object GetLocalizedText(string id)
+    {
+        // ProvideValue gets a null service provider, so the extension must not depend on one.
+        return ((IMarkupExtension)new LocalizationExtension { Id = id }).ProvideValue(null);
+    }
+
+    /// <summary>
+    /// Looks up the page's resources first, then the application's. A missing key yields null
+    /// rather than throwing, so a misspelled key silently leaves a style or colour unset.
+    /// </summary>
+    private object FindStaticResource(string key)
+    {
+        if (Resources.TryGetValue(key, out var value))
+            return value;
+
+        if (Application.Current != null && Application.Current.Resources.TryGetValue(key, out value))
+            return value;
+
+        return null;
+    }
+}

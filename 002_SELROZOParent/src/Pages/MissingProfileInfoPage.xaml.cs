@@ -1,0 +1,7 @@
+using SELROZO.Parent.Core;
+using SELROZO.Parent.ViewModels;
+
+namespace SELROZO.Parent.Pages; 
+
+public partial class MissingProfileInfoPage : BaseContentPage<MissingProfileInfoViewModel> {
+}

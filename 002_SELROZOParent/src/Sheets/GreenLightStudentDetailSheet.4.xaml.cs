@@ -1,0 +1,12 @@
+using SELROZO.Common.Library;
+using SELROZO.Common.ManageUser.Enums;
+using SELROZO.Parent.Core;
+using SELROZO.Parent.ViewModels;
+using PendoMAUIPlugin;
+using Telerik.Maui.Controls.Compatibility;
+
+namespace SELROZO.Parent.Sheets;
+
+public partial class GreenLightStudentDetailSheet : BottomSheetCore
+{
+}
