@@ -11,3 +11,13 @@ namespace SELROZO.Parent.Core.Interfaces
         T ViewModel { get; }
     }
 }
+
+namespace SELROZO.Parent.Core.Interfaces
+{
+    /// <summary>
+    /// A page of the app, whatever its view model.
+    /// </summary>
+    public interface IPage
+    {
+    }
+}

@@ -1,0 +1,27 @@
+namespace SELROZO.Parent.Models;
+
+/// <summary>
+/// The answer to a sign-in: the session token and what the parent's districts turn on.
+/// </summary>
+public class LoginModel
+{
+    public string Token { get; set; }
+
+    public Parent Parent { get; set; }
+
+    public bool DisplayMeals { get; set; }
+
+    public bool DisplayStore { get; set; }
+
+    public bool DisplayInvoice { get; set; }
+
+    public bool DisplayDonation { get; set; }
+
+    public bool DisplayEvents { get; set; }
+
+    public bool EnableGreenLight { get; set; }
+
+    public bool EnableFamilyPass { get; set; }
+
+    public int InvoiceCount { get; set; }
+}

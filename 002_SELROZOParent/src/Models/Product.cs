@@ -1,0 +1,30 @@
+namespace SELROZO.Parent.Models;
+
+/// <summary>
+/// A store product (IProductService.GetProduct).
+/// </summary>
+public class Product
+{
+    public string ProductKey { get; set; }
+
+    public string Name { get; set; }
+
+    public string Desc { get; set; }
+
+    public bool InStock { get; set; }
+
+    public bool AllowSetPrice { get; set; }
+
+    /// <summary>
+    /// The image is a bundled file (ImageFromSourceFile) rather than a URL.
+    /// </summary>
+    public bool ImageFromSource { get; set; }
+
+    public string ImageFromSourceFile { get; set; }
+
+    public bool ImageFromUrl { get; set; }
+
+    public DateTime? LastPurchaseDate { get; set; }
+
+    public string RequiredProductName { get; set; }
+}

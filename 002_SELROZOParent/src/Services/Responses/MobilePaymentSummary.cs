@@ -1,0 +1,34 @@
+namespace SELROZO.Parent.Services.Responses;
+
+/// <summary>
+/// One past payment (IPaymentService.GetPaymentHistory, GetPaymentHistoryByStudent).
+/// </summary>
+public class MobilePaymentSummary
+{
+    public DateTime PaymentDate { get; set; }
+
+    public string PaymentMethod { get; set; }
+
+    public string PaymentOption { get; set; }
+
+    public decimal FPProgramFeeDiscount { get; set; }
+
+    public string FPProgramFeeDiscountFormatted => FPProgramFeeDiscount.ToString("C");
+
+    public decimal SupplementalFee { get; set; }
+
+    public string SupplementalFeeFormatted => SupplementalFee.ToString("C");
+
+    public decimal SalesTax { get; set; }
+
+    public string SalesTaxFormatted => SalesTax.ToString("C");
+
+    public decimal PromoCodeDiscountAmount { get; set; }
+
+    public decimal TotalChargedAmount { get; set; }
+
+    /// <summary>
+    /// What the payment paid for; each row binds to an entry's Value.
+    /// </summary>
+    public Dictionary<string, MobileFundingDetail> FundingDetails { get; set; }
+}

@@ -1,0 +1,21 @@
+using System.Windows.Input;
+
+namespace SELROZO.Parent.ViewModels;
+
+/// <summary>
+/// The invoices tab: pay invoices, scheduled payments and payment history.
+/// </summary>
+public class InvoicesViewModel : BaseViewModel
+{
+	public InvoicesViewModel()
+	{
+		ShowFlyout = true;
+		BackVisible = false;
+	}
+
+	public ICommand PayInvoicesCommand => null;
+
+	public ICommand ScheduledPaymentsCommand => null;
+
+	public ICommand PaymentHistoryCommand => null;
+}

@@ -1,0 +1,6 @@
+// Stand-in for Telerik.Maui.Controls.RadEntry: an Entry.
+namespace Telerik.Maui.Controls;
+
+public class RadEntry : Entry
+{
+}
