@@ -346,7 +346,7 @@ public sealed class NativeAlsato : global::Java.Lang.Object
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='sdk.alsato.io']/class[@name='Alsato.AlsatoOptions']/constructor[@name='Alsato.AlsatoOptions' and count(parameter)=0]"
         [Register (".ctor", "()V", "")]
-        public AlsatoOptions () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe AlsatoOptions () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // When Java constructs a managed subclass, the runtime has already attached a handle
             // before this body runs. Returning here prevents a second Java object from being
@@ -844,7 +844,7 @@ public sealed class NativeAlsato : global::Java.Lang.Object
 
             // Metadata.xml XPath constructor reference: path="/api/package[@name='sdk.alsato.io']/class[@name='Alsato.AlsatoOptions.Builder']/constructor[@name='Alsato.AlsatoOptions.Builder' and count(parameter)=0]"
             [Register (".ctor", "()V", "")]
-            public Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+            public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
             {
                 // This follows the same rule as the AlsatoOptions constructor: skip creation when
                 // Java has already supplied the handle.

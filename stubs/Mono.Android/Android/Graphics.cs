@@ -1,0 +1,20 @@
+// Stands in for Android.Graphics.Bitmap (Mono.Android): peers the binding libraries use as types,
+// base classes or implemented interfaces; their objects live in the in-memory Java VM.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Android.Graphics {
+
+	[global::Android.Runtime.Register ("android/graphics/Bitmap", DoNotGenerateAcw = true)]
+	public sealed partial class Bitmap : global::Java.Lang.Object {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/graphics/Bitmap", typeof (Bitmap));
+
+		internal Bitmap (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		public override JniPeerMembers JniPeerMembers => _members;
+	}
+}
