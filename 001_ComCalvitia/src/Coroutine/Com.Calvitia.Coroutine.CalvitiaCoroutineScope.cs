@@ -36,10 +36,10 @@ public sealed class CalvitiaCoroutineScope : Java.Lang.Object, ICoroutineScope
         {
             // The lookup key is "name.descriptor", and the descriptor must match the Kotlin
             // object's static field type.
-            var field = _members.StaticFields.GetObjectValue("INSTANCE.Lcom/calvitia/coroutine/CalvitiaCoroutineScope;");
+            var @field = _members.StaticFields.GetObjectValue("INSTANCE.Lcom/calvitia/coroutine/CalvitiaCoroutineScope;");
             // TransferLocalRef hands the local reference to the wrapper, which releases it, so the
             // caller must not delete it again.
-            return Java.Lang.Object.GetObject<CalvitiaCoroutineScope>(field.Handle, JniHandleOwnership.TransferLocalRef);
+            return Java.Lang.Object.GetObject<CalvitiaCoroutineScope>(@field.Handle, JniHandleOwnership.TransferLocalRef);
         }
     }
 

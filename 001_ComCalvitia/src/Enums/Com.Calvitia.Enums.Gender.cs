@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using Android.Runtime;
+using Java.Interop;
 
 
 
@@ -199,7 +200,7 @@ namespace Com.Calvitia.Enums {
 		{
 			// The null-conditional keeps a null string from forJsonPut as null instead of
 			// throwing.
-			return (global::Java.Lang.Object?) (object?) ForJsonPut ()?.ToString ();
+			return (global::Java.Lang.Object?) ForJsonPut ()?.ToString ();
 		}
 
 

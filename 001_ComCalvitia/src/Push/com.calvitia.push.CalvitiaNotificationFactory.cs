@@ -6,7 +6,7 @@ namespace Com.Calvitia.Push
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.calvitia.push']/class[@name='CalvitiaNotificationFactory']"
 	[global::Android.Runtime.Register ("com/calvitia/push/CalvitiaNotificationFactory", DoNotGenerateAcw=true)]
-	public class CalvitiaNotificationFactory : global::Java.Lang.Object, global::Com.Calvitia.Push.ICalvitiaNotificationFactory {
+	public class CalvitiaNotificationFactory : global::Java.Lang.Object, global::Com.Calvitia.ICalvitiaNotificationFactory {
 
 		/// <summary>
 		/// The cached marshalling delegate is created lazily once and reused, so repeated Java

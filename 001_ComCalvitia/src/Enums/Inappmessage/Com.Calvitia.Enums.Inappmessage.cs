@@ -37,9 +37,9 @@ public sealed class ImageStyle : Java.Lang.Enum
         {
             // The field name must be the Java constant name in upper case, since the lookup is by
             // "NAME.descriptor".
-            var field = _members.StaticFields.GetObjectValue("GRAPHIC.Lcom/calvitia/enums/inappmessage/ImageStyle;");
+            var @field = _members.StaticFields.GetObjectValue("GRAPHIC.Lcom/calvitia/enums/inappmessage/ImageStyle;");
             // Each read takes over a fresh local reference, so reads do not leak references.
-            return Java.Lang.Object.GetObject<ImageStyle>(field.Handle, JniHandleOwnership.TransferLocalRef);
+            return Java.Lang.Object.GetObject<ImageStyle>(@field.Handle, JniHandleOwnership.TransferLocalRef);
         }
     }
 
@@ -48,8 +48,8 @@ public sealed class ImageStyle : Java.Lang.Enum
     {
         get
         {
-            var field = _members.StaticFields.GetObjectValue("TOP.Lcom/calvitia/enums/inappmessage/ImageStyle;");
-            return Java.Lang.Object.GetObject<ImageStyle>(field.Handle, JniHandleOwnership.TransferLocalRef);
+            var @field = _members.StaticFields.GetObjectValue("TOP.Lcom/calvitia/enums/inappmessage/ImageStyle;");
+            return Java.Lang.Object.GetObject<ImageStyle>(@field.Handle, JniHandleOwnership.TransferLocalRef);
         }
     }
 
@@ -130,8 +130,8 @@ public sealed class MessageType : Java.Lang.Enum
     {
         get
         {
-            var field = _members.StaticFields.GetObjectValue("CONTROL.Lcom/calvitia/enums/inappmessage/MessageType;");
-            return Java.Lang.Object.GetObject<MessageType>(field.Handle, JniHandleOwnership.TransferLocalRef);
+            var @field = _members.StaticFields.GetObjectValue("CONTROL.Lcom/calvitia/enums/inappmessage/MessageType;");
+            return Java.Lang.Object.GetObject<MessageType>(@field.Handle, JniHandleOwnership.TransferLocalRef);
         }
     }
 
@@ -140,8 +140,8 @@ public sealed class MessageType : Java.Lang.Enum
     {
         get
         {
-            var field = _members.StaticFields.GetObjectValue("FULL.Lcom/calvitia/enums/inappmessage/MessageType;");
-            return Java.Lang.Object.GetObject<MessageType>(field.Handle, JniHandleOwnership.TransferLocalRef);
+            var @field = _members.StaticFields.GetObjectValue("FULL.Lcom/calvitia/enums/inappmessage/MessageType;");
+            return Java.Lang.Object.GetObject<MessageType>(@field.Handle, JniHandleOwnership.TransferLocalRef);
         }
     }
 
@@ -150,8 +150,8 @@ public sealed class MessageType : Java.Lang.Enum
     {
         get
         {
-            var field = _members.StaticFields.GetObjectValue("HTML.Lcom/calvitia/enums/inappmessage/MessageType;");
-            return Java.Lang.Object.GetObject<MessageType>(field.Handle, JniHandleOwnership.TransferLocalRef);
+            var @field = _members.StaticFields.GetObjectValue("HTML.Lcom/calvitia/enums/inappmessage/MessageType;");
+            return Java.Lang.Object.GetObject<MessageType>(@field.Handle, JniHandleOwnership.TransferLocalRef);
         }
     }
 
@@ -162,8 +162,8 @@ public sealed class MessageType : Java.Lang.Enum
         {
             // The Java constant name is HTML_FULL, with the underscore; ValueOf needs that exact
             // form.
-            var field = _members.StaticFields.GetObjectValue("HTML_FULL.Lcom/calvitia/enums/inappmessage/MessageType;");
-            return Java.Lang.Object.GetObject<MessageType>(field.Handle, JniHandleOwnership.TransferLocalRef);
+            var @field = _members.StaticFields.GetObjectValue("HTML_FULL.Lcom/calvitia/enums/inappmessage/MessageType;");
+            return Java.Lang.Object.GetObject<MessageType>(@field.Handle, JniHandleOwnership.TransferLocalRef);
         }
     }
 
@@ -172,8 +172,8 @@ public sealed class MessageType : Java.Lang.Enum
     {
         get
         {
-            var field = _members.StaticFields.GetObjectValue("MODAL.Lcom/calvitia/enums/inappmessage/MessageType;");
-            return Java.Lang.Object.GetObject<MessageType>(field.Handle, JniHandleOwnership.TransferLocalRef);
+            var @field = _members.StaticFields.GetObjectValue("MODAL.Lcom/calvitia/enums/inappmessage/MessageType;");
+            return Java.Lang.Object.GetObject<MessageType>(@field.Handle, JniHandleOwnership.TransferLocalRef);
         }
     }
 
@@ -183,8 +183,8 @@ public sealed class MessageType : Java.Lang.Enum
         get
         {
             // The Java constant is SLIDEUP, one word, so ValueOf("SLIDE_UP") would throw.
-            var field = _members.StaticFields.GetObjectValue("SLIDEUP.Lcom/calvitia/enums/inappmessage/MessageType;");
-            return Java.Lang.Object.GetObject<MessageType>(field.Handle, JniHandleOwnership.TransferLocalRef);
+            var @field = _members.StaticFields.GetObjectValue("SLIDEUP.Lcom/calvitia/enums/inappmessage/MessageType;");
+            return Java.Lang.Object.GetObject<MessageType>(@field.Handle, JniHandleOwnership.TransferLocalRef);
         }
     }
 
@@ -262,8 +262,8 @@ public sealed class Orientation : Java.Lang.Enum
     {
         get
         {
-            var field = _members.StaticFields.GetObjectValue("ANY.Lcom/calvitia/enums/inappmessage/Orientation;");
-            return Java.Lang.Object.GetObject<Orientation>(field.Handle, JniHandleOwnership.TransferLocalRef);
+            var @field = _members.StaticFields.GetObjectValue("ANY.Lcom/calvitia/enums/inappmessage/Orientation;");
+            return Java.Lang.Object.GetObject<Orientation>(@field.Handle, JniHandleOwnership.TransferLocalRef);
         }
     }
 
@@ -272,8 +272,8 @@ public sealed class Orientation : Java.Lang.Enum
     {
         get
         {
-            var field = _members.StaticFields.GetObjectValue("LANDSCAPE.Lcom/calvitia/enums/inappmessage/Orientation;");
-            return Java.Lang.Object.GetObject<Orientation>(field.Handle, JniHandleOwnership.TransferLocalRef);
+            var @field = _members.StaticFields.GetObjectValue("LANDSCAPE.Lcom/calvitia/enums/inappmessage/Orientation;");
+            return Java.Lang.Object.GetObject<Orientation>(@field.Handle, JniHandleOwnership.TransferLocalRef);
         }
     }
 
@@ -282,8 +282,8 @@ public sealed class Orientation : Java.Lang.Enum
     {
         get
         {
-            var field = _members.StaticFields.GetObjectValue("PORTRAIT.Lcom/calvitia/enums/inappmessage/Orientation;");
-            return Java.Lang.Object.GetObject<Orientation>(field.Handle, JniHandleOwnership.TransferLocalRef);
+            var @field = _members.StaticFields.GetObjectValue("PORTRAIT.Lcom/calvitia/enums/inappmessage/Orientation;");
+            return Java.Lang.Object.GetObject<Orientation>(@field.Handle, JniHandleOwnership.TransferLocalRef);
         }
     }
 
@@ -350,8 +350,8 @@ public sealed class SlideFrom : Java.Lang.Enum
     {
         get
         {
-            var field = _members.StaticFields.GetObjectValue("BOTTOM.Lcom/calvitia/enums/inappmessage/SlideFrom;");
-            return Java.Lang.Object.GetObject<SlideFrom>(field.Handle, JniHandleOwnership.TransferLocalRef);
+            var @field = _members.StaticFields.GetObjectValue("BOTTOM.Lcom/calvitia/enums/inappmessage/SlideFrom;");
+            return Java.Lang.Object.GetObject<SlideFrom>(@field.Handle, JniHandleOwnership.TransferLocalRef);
         }
     }
 
@@ -362,8 +362,8 @@ public sealed class SlideFrom : Java.Lang.Enum
         {
             // The field name is the same as ImageStyle's TOP, so the descriptor's class part is
             // what tells them apart.
-            var field = _members.StaticFields.GetObjectValue("TOP.Lcom/calvitia/enums/inappmessage/SlideFrom;");
-            return Java.Lang.Object.GetObject<SlideFrom>(field.Handle, JniHandleOwnership.TransferLocalRef);
+            var @field = _members.StaticFields.GetObjectValue("TOP.Lcom/calvitia/enums/inappmessage/SlideFrom;");
+            return Java.Lang.Object.GetObject<SlideFrom>(@field.Handle, JniHandleOwnership.TransferLocalRef);
         }
     }
 
@@ -433,8 +433,8 @@ public sealed class TextAlign : Java.Lang.Enum
     {
         get
         {
-            var field = _members.StaticFields.GetObjectValue("CENTER.Lcom/calvitia/enums/inappmessage/TextAlign;");
-            return Java.Lang.Object.GetObject<TextAlign>(field.Handle, JniHandleOwnership.TransferLocalRef);
+            var @field = _members.StaticFields.GetObjectValue("CENTER.Lcom/calvitia/enums/inappmessage/TextAlign;");
+            return Java.Lang.Object.GetObject<TextAlign>(@field.Handle, JniHandleOwnership.TransferLocalRef);
         }
     }
 
@@ -443,8 +443,8 @@ public sealed class TextAlign : Java.Lang.Enum
     {
         get
         {
-            var field = _members.StaticFields.GetObjectValue("END.Lcom/calvitia/enums/inappmessage/TextAlign;");
-            return Java.Lang.Object.GetObject<TextAlign>(field.Handle, JniHandleOwnership.TransferLocalRef);
+            var @field = _members.StaticFields.GetObjectValue("END.Lcom/calvitia/enums/inappmessage/TextAlign;");
+            return Java.Lang.Object.GetObject<TextAlign>(@field.Handle, JniHandleOwnership.TransferLocalRef);
         }
     }
 
@@ -453,8 +453,8 @@ public sealed class TextAlign : Java.Lang.Enum
     {
         get
         {
-            var field = _members.StaticFields.GetObjectValue("START.Lcom/calvitia/enums/inappmessage/TextAlign;");
-            return Java.Lang.Object.GetObject<TextAlign>(field.Handle, JniHandleOwnership.TransferLocalRef);
+            var @field = _members.StaticFields.GetObjectValue("START.Lcom/calvitia/enums/inappmessage/TextAlign;");
+            return Java.Lang.Object.GetObject<TextAlign>(@field.Handle, JniHandleOwnership.TransferLocalRef);
         }
     }
 

@@ -1291,7 +1291,7 @@ namespace Com.Calvitia.Models.Inappmessage {
 			global::Com.Calvitia.Models.Inappmessage.IInAppMessage __this = global::Java.Lang.Object.GetObject<global::Com.Calvitia.Models.Inappmessage.IInAppMessage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// ForJsonPut is reached through IPutIntoJson, so an implementation declared explicitly
 			// for that interface is also found.
-			return JNIEnv.ToLocalJniHandle (((global::Com.Calvitia.Models.Inappmessage.IPutIntoJson) __this).ForJsonPut ());
+			return JNIEnv.ToLocalJniHandle (((global::Com.Calvitia.Models.IPutIntoJson) __this).ForJsonPut ());
 		}
 
 		IntPtr id_forJsonPut;

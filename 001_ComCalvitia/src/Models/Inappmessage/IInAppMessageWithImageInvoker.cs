@@ -76,7 +76,7 @@ namespace Com.Calvitia.Models.Inappmessage {
 		}
 
 #pragma warning disable 0169
-		static global::Delegate? cb_getBitmap;
+		static Delegate? cb_getBitmap;
 #pragma warning restore 0169
 
 		static Delegate GetGetBitmapHandler ()
@@ -138,7 +138,7 @@ namespace Com.Calvitia.Models.Inappmessage {
 		}
 
 #pragma warning disable 0169
-		static global::Delegate? cb_getImageDownloadSuccessful;
+		static Delegate? cb_getImageDownloadSuccessful;
 #pragma warning restore 0169
 
 		static Delegate GetGetImageDownloadSuccessfulHandler ()
@@ -155,7 +155,7 @@ namespace Com.Calvitia.Models.Inappmessage {
 		}
 
 #pragma warning disable 0169
-		static global::Delegate? cb_setImageDownloadSuccessful_Z;
+		static Delegate? cb_setImageDownloadSuccessful_Z;
 #pragma warning restore 0169
 
 		static Delegate GetSetImageDownloadSuccessful_ZHandler ()
@@ -191,7 +191,7 @@ namespace Com.Calvitia.Models.Inappmessage {
 		}
 
 #pragma warning disable 0169
-		static global::Delegate? cb_getImageUrl;
+		static Delegate? cb_getImageUrl;
 #pragma warning restore 0169
 
 		static Delegate GetGetImageUrlHandler ()
@@ -223,7 +223,7 @@ namespace Com.Calvitia.Models.Inappmessage {
 		}
 
 #pragma warning disable 0169
-		static global::Delegate? cb_getLocalImageUrl;
+		static Delegate? cb_getLocalImageUrl;
 #pragma warning restore 0169
 
 		static Delegate GetGetLocalImageUrlHandler ()
@@ -240,7 +240,7 @@ namespace Com.Calvitia.Models.Inappmessage {
 		}
 
 #pragma warning disable 0169
-		static global::Delegate? cb_setLocalImageUrl_Ljava_lang_String_;
+		static Delegate? cb_setLocalImageUrl_Ljava_lang_String_;
 #pragma warning restore 0169
 
 		static Delegate GetSetLocalImageUrl_Ljava_lang_String_Handler ()
@@ -281,7 +281,7 @@ namespace Com.Calvitia.Models.Inappmessage {
 		}
 
 #pragma warning disable 0169
-		static global::Delegate? cb_getRemoteImageUrl;
+		static Delegate? cb_getRemoteImageUrl;
 #pragma warning restore 0169
 
 		static Delegate GetGetRemoteImageUrlHandler ()
@@ -298,7 +298,7 @@ namespace Com.Calvitia.Models.Inappmessage {
 		}
 
 #pragma warning disable 0169
-		static global::Delegate? cb_setRemoteImageUrl_Ljava_lang_String_;
+		static Delegate? cb_setRemoteImageUrl_Ljava_lang_String_;
 #pragma warning restore 0169
 
 		static Delegate GetSetRemoteImageUrl_Ljava_lang_String_Handler ()

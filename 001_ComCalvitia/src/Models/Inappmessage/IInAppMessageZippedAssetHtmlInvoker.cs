@@ -1684,7 +1684,7 @@ namespace Com.Calvitia.Models.Inappmessage {
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Calvitia.Models.Inappmessage.IInAppMessageZippedAssetHtml> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// ForJsonPut is declared on IPutIntoJson, so it is reached through that interface.
-			return JNIEnv.ToLocalJniHandle (((global::Com.Calvitia.Models.Inappmessage.IPutIntoJson) __this).ForJsonPut ());
+			return JNIEnv.ToLocalJniHandle (((global::Com.Calvitia.Models.IPutIntoJson) __this).ForJsonPut ());
 		}
 
 #pragma warning restore 0169

@@ -14,7 +14,7 @@ namespace Com.Calvitia.Models.Inappmessage {
 	/// one millisecond under a second.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/calvitia/models/inappmessage/InAppMessageBase", DoNotGenerateAcw=true)]
-	public abstract class InAppMessageBase : global::Java.Lang.Object, global::Com.Calvitia.Models.Inappmessage.IInAppMessage, global::Com.Calvitia.Models.IPutIntoJson, global::Com.Calvitia.Images.IInAppMessageThemeable {
+	public abstract class InAppMessageBase : global::Java.Lang.Object, global::Com.Calvitia.Models.Inappmessage.IInAppMessage, global::Com.Calvitia.Models.IPutIntoJson, global::Com.Calvitia.Models.Inappmessage.IInAppMessageThemeable {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.calvitia.models.inappmessage']/class[@name='InAppMessageBase']/field[@name='BG_COLOR']"
 		[Register ("BG_COLOR")]
 		public const string BgColor = (string) "bg_color";

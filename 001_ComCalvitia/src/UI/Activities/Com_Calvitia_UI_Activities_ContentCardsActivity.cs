@@ -31,7 +31,6 @@ namespace Com.Calvitia.UI.Activities {
 		}
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.calvitia.ui.activities']/class[@name='ContentCardsActivity']"
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		[global::System.Obsolete (global::Android.Runtime.XmlDoc.HideJavaBaseConstructorMessage)]
 		[global::Android.Runtime.ObsoleteNote (global::Android.Runtime.XmlDoc.HideJavaBaseConstructorMessage)]

@@ -85,7 +85,6 @@ namespace Com.Calvitia.UI.Adapters {
 		}
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.calvitia.ui.adapters']/class[@name='CalvitiaListAdapter']"
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		[global::System.Obsolete (global::Android.Runtime.XmlDoc.HideJavaBaseConstructorMessage)]
 		[global::Android.Runtime.ObsoleteNote (global::Android.Runtime.XmlDoc.HideJavaBaseConstructorMessage)]

@@ -1,6 +1,7 @@
 using System;
 using AndroidX.Core.View;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Calvitia.UI.Inappmessage.Views {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.calvitia.ui.inappmessage.views']/interface[@name='IInAppMessageView']"
