@@ -1,3 +1,4 @@
+using Microsoft.Maui.Controls.Internals;
 using SELROZO.Parent.ViewModels;
 
 namespace SELROZO.Parent;

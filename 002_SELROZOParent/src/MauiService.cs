@@ -8,6 +8,8 @@ using SELROZO.Parent.Architecture.Global;
 using SELROZO.Parent.Core;
 using SELROZO.Parent.Core.Interfaces;
 using SELROZO.Parent.Interfaces;
+using SELROZO.Parent.Pages;
+using SELROZO.Parent.ViewModels;
 using SELROZO.Parent.Services;
 using SELROZO.Parent.Services.Endpoint;
 using TinyMessenger;
@@ -50,6 +52,15 @@ public static partial class MauiProgram
 			.AddHttpMessageHandler(provider => new MobileResilienceHandler(
 				Polly.ResiliencePipeline<HttpResponseMessage>.Empty,
 				provider.GetRequiredService<ILogger<MobileResilienceHandler>>()));
+
+		services.AddSingleton<ICustomRootObjectProvider, PageRootObjectProvider>();
+
+		services.AddPage<LaunchPage, LaunchViewModel>(pages);
+		services.AddPage<HomePage, HomeViewModel>(pages);
+		services.AddPage<AddFundsMainPage, AddFundsMainViewModel>(pages);
+		services.AddPage<StoreLandingPage, StoreLandingViewModel>(pages);
+		services.AddPage<InvoicesPage, InvoicesViewModel>(pages);
+		services.AddPage<QuickLinksPage, QuickLinksViewModel>(pages);
 
 		Routing.RegisterRoute(Routes.Logs, typeof(DeviceLogPage));
 

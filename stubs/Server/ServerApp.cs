@@ -22,8 +22,8 @@ public static class ServerApp
 
 		var api = app.MapGroup("/api");
 		api.MapPost("/account/login", (JsonObject body) =>
-			store.Login((string)body["username"], (string)body["password"]) is { } token
-				? Results.Ok(new JsonObject { ["token"] = token })
+			store.Login((string)body["username"], (string)body["password"]) is { } login
+				? Results.Ok(login)
 				: Error(HttpStatusCode.BadRequest, "InvalidArgument", "Wrong username or password"));
 
 		var user = api.MapGroup("").AddEndpointFilter(async (context, next) =>
@@ -37,6 +37,12 @@ public static class ServerApp
 			return await next(context);
 		});
 		user.MapGet("/parent/profile", () => Results.Ok(store.Profile()));
+		user.MapGet("/parent/students", () => Results.Ok(store.Students()));
+		user.MapGet("/parent/districts", () => Results.Ok(store.List("districts")));
+		user.MapGet("/parent/messages", () => Results.Ok(store.List("messages")));
+		user.MapGet("/products/{clientKey}", (string clientKey) => Results.Ok(store.Products(clientKey)));
+		user.MapGet("/util/quick-links", () => Results.Ok(store.QuickLinks()));
+		user.MapGet("/util/feature-flags/{key}/enabled", (string key, string clientKey) => Results.Ok(store.FeatureFlag(key, clientKey)));
 
 		return app;
 	}

@@ -19,9 +19,10 @@ public class Store
 	private JsonObject Account => _data["account"].AsObject();
 
 	/// <summary>
-	/// A new token when the username and password match the account, else null.
+	/// A new token and what the parent's districts turn on, when the username and password match
+	/// the account; else null.
 	/// </summary>
-	public string Login(string username, string password)
+	public JsonObject Login(string username, string password)
 	{
 		lock (_lock)
 		{
@@ -32,9 +33,89 @@ public class Store
 
 			var token = Guid.NewGuid().ToString("N");
 			_tokens.Add(token);
-			return token;
+			var districts = Items("districts");
+			bool Any(string flag) => districts.Any(d => (bool?)d[flag] == true);
+			return new JsonObject
+			{
+				["token"] = token,
+				["parent"] = new JsonObject(),
+				["displayMeals"] = Any("mealsEnabled"),
+				["displayStore"] = Any("storeEnabled"),
+				["displayInvoice"] = Any("invoicesEnabled"),
+				["displayDonation"] = Any("donationsEnabled"),
+				["displayEvents"] = Any("eventsEnabled"),
+				["enableGreenLight"] = Any("greenLightEnabled"),
+				["enableFamilyPass"] = Any("familyPassEnabled"),
+				["invoiceCount"] = Items("invoices").Count(i => (decimal?)i["balance"] > 0)
+			};
 		}
 	}
+
+	public JsonArray List(string name)
+	{
+		lock (_lock)
+		{
+			return (JsonArray)(_data[name]?.DeepClone() ?? new JsonArray());
+		}
+	}
+
+	/// <summary>
+	/// The students, each with its school's name from the districts' schools.
+	/// </summary>
+	public JsonArray Students()
+	{
+		lock (_lock)
+		{
+			var schools = Items("districts").SelectMany(d => (d["schools"] as JsonArray ?? new JsonArray()).OfType<JsonObject>()).ToList();
+			var students = List("students");
+			foreach (var student in students.OfType<JsonObject>())
+			{
+				student["schoolName"] = (string)schools.FirstOrDefault(s => (string)s["schoolSID"] == (string)student["schoolSID"])?["schoolName"];
+			}
+
+			return students;
+		}
+	}
+
+	public JsonArray Products(string clientKey)
+	{
+		lock (_lock)
+		{
+			return new JsonArray(Items("products").Where(p => (string)p["clientKey"] == clientKey).Select(p => p.DeepClone()).ToArray());
+		}
+	}
+
+	/// <summary>
+	/// The district's links and tools, and one card per school of the students.
+	/// </summary>
+	public JsonObject QuickLinks()
+	{
+		lock (_lock)
+		{
+			var schoolSids = Items("students").Select(s => (string)s["schoolSID"]).ToHashSet();
+			var cards = Items("districts").SelectMany(d => (d["schools"] as JsonArray ?? new JsonArray()).OfType<JsonObject>())
+				.Where(s => schoolSids.Contains((string)s["schoolSID"]))
+				.Select(s => (JsonNode)new JsonObject { ["title"] = (string)s["schoolName"], ["text"] = (string)s["website"] });
+			return new JsonObject
+			{
+				["requestQuickLinks"] = List("quickLinks"),
+				["requestSiteQuickLinks"] = new JsonArray(cards.ToArray())
+			};
+		}
+	}
+
+	/// <summary>
+	/// A flag is on for a district when the district lists it.
+	/// </summary>
+	public bool FeatureFlag(string key, string clientKey)
+	{
+		lock (_lock)
+		{
+			return Items("districts").Any(d => (string)d["districtKey"] == clientKey && (d["featureFlags"] as JsonArray ?? new JsonArray()).Any(f => (string)f == key));
+		}
+	}
+
+	private IEnumerable<JsonObject> Items(string name) => (_data[name] as JsonArray ?? new JsonArray()).OfType<JsonObject>();
 
 	public bool IsSignedIn(string token)
 	{

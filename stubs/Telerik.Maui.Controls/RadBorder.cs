@@ -1,29 +1,19 @@
-// Stand-in for Telerik.Maui.Controls.RadBorder: a Border whose BorderColor, BorderThickness and
-// CornerRadius (a Thickness: top-left, top-right, bottom-right, bottom-left) become the Border's
-// stroke and shape. It shows its Content.
-using Microsoft.Maui.Controls.Shapes;
-
+// Stand-in for Telerik.Maui.Controls.RadBorder: a ContentView that shows its Content and carries
+// BorderColor, BorderThickness and CornerRadius (a Thickness: top-left, top-right, bottom-right,
+// bottom-left). It is a ContentView, not a Border, because the app sets ContentView.Content on it
+// (in code and in triggers), which only a templated view accepts.
 namespace Telerik.Maui.Controls;
 
-public class RadBorder : Border
+public class RadBorder : ContentView
 {
     public static readonly BindableProperty BorderColorProperty =
-        BindableProperty.Create(nameof(BorderColor), typeof(Color), typeof(RadBorder), null,
-            propertyChanged: (b, o, n) => ((RadBorder)b).Stroke = n is Color c ? new SolidColorBrush(c) : null);
+        BindableProperty.Create(nameof(BorderColor), typeof(Color), typeof(RadBorder), null);
 
     public static readonly BindableProperty BorderThicknessProperty =
-        BindableProperty.Create(nameof(BorderThickness), typeof(Thickness), typeof(RadBorder), default(Thickness),
-            propertyChanged: (b, o, n) => ((RadBorder)b).StrokeThickness = Widest((Thickness)n));
+        BindableProperty.Create(nameof(BorderThickness), typeof(Thickness), typeof(RadBorder), default(Thickness));
 
     public static readonly BindableProperty CornerRadiusProperty =
-        BindableProperty.Create(nameof(CornerRadius), typeof(Thickness), typeof(RadBorder), default(Thickness),
-            propertyChanged: (b, o, n) => ((RadBorder)b).StrokeShape = Shape((Thickness)n));
-
-    public RadBorder()
-    {
-        StrokeThickness = Widest(BorderThickness);
-        StrokeShape = Shape(CornerRadius);
-    }
+        BindableProperty.Create(nameof(CornerRadius), typeof(Thickness), typeof(RadBorder), default(Thickness));
 
     public Color? BorderColor
     {
@@ -42,8 +32,4 @@ public class RadBorder : Border
         get => (Thickness)GetValue(CornerRadiusProperty);
         set => SetValue(CornerRadiusProperty, value);
     }
-
-    private static double Widest(Thickness t) => Math.Max(Math.Max(t.Left, t.Top), Math.Max(t.Right, t.Bottom));
-
-    private static RoundRectangle Shape(Thickness r) => new() { CornerRadius = new CornerRadius(r.Left, r.Top, r.Bottom, r.Right) };
 }

@@ -7,35 +7,35 @@ using SELROZO.Parent.Core.Interfaces;
 using SELROZO.Parent.Services;
 using SELROZO.Parent.Services.Endpoint;
 using SELROZO.Parent.ViewModels;
+using SELROZO.Device;
 
 namespace SELROZO.Parent.Tests;
 
 [Collection("server")]
 public class PlumbingTests
 {
-	private readonly ServiceProvider _services = Services();
+	private readonly Phone _phone = new();
 
-	private Session Session => (Session)_services.GetRequiredService<ISession>();
+	private MauiApp _app => _phone.MauiApp;
 
-	/// <summary>
-	/// The app's plumbing as MauiService registers it (the start itself is not in the build yet).
-	/// </summary>
-	private static ServiceProvider Services()
-	{
-		var services = new ServiceCollection()
-			.AddLogging()
-			.AddSingleton<IAppSettings, AppSettings>()
-			.AddSingleton<ISession, Session>();
-		services.AddHttpClient<IEndpoint, HttpEndpoint>();
-		var provider = services.BuildServiceProvider();
-		Core.IoC.SetProvider(provider);
-		return provider;
-	}
+	private Session Session => (Session)_app.Services.GetRequiredService<ISession>();
 
 	private Task SignIn() => ServiceBuilder<IEndpoint, JsonObject>.Builder
 		.Do(endpoint => endpoint.Post<JsonObject>(new Request("api/account/login", new { username = "parent@example.com", password = "Lunch-2024" })))
 		.Then(login => Session.SessionToken = (string)login["token"])
 		.Build();
+
+	[Fact]
+	public void StartResolvesTheAppAndEveryRegisteredViewModel()
+	{
+		Assert.IsType<App>(_app.Services.GetRequiredService<IApplication>());
+		Assert.NotNull(_app.Services.GetRequiredService<INavigationService>());
+		Assert.NotNull(_app.Services.GetRequiredService<ISession>());
+		foreach (var viewModel in _app.Services.GetRequiredService<Architecture.Global.PageMap>().Keys)
+		{
+			Assert.IsAssignableFrom<BaseViewModel>(_app.Services.GetRequiredService(viewModel));
+		}
+	}
 
 	[Fact]
 	public async Task EndpointSendsTheSessionTokenAndBuilderRunsThenAndFinally()
@@ -58,7 +58,7 @@ public class PlumbingTests
 	[Fact]
 	public async Task AnErrorStatusBecomesAResponseErrorAndGoesToOnException()
 	{
-		var endpoint = _services.GetRequiredService<IEndpoint>();
+		var endpoint = _app.Services.GetRequiredService<IEndpoint>();
 		var (_, error) = await endpoint.Get<JsonObject>(new Request("api/parent/profile"));
 		Assert.Equal(HttpStatusCode.Unauthorized, error.StatusCode);
 		Assert.Equal(ErrorResultCode.NotAuthenticated, error.Result);

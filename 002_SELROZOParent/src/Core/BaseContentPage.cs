@@ -20,6 +20,14 @@ public class BaseContentPage : ContentPage, IPage
 	/// </summary>
 	public Action CustomBackButtonAction { get; set; }
 
+	public BaseContentPage()
+	{
+		if (IoC.Current.Resolve<SELROZO.Parent.Interfaces.ICustomRootObjectProvider>() is Services.PageRootObjectProvider provider)
+		{
+			provider.RootObject = this;
+		}
+	}
+
 	/// <summary>
 	/// Shows a glyph (FontAwesome) as the back button; the optional command replaces going back.
 	/// </summary>

@@ -1,8 +1,15 @@
 namespace SELROZO.Parent.Models;
 
 /// <summary>
-/// Returned by IProductService.GetProducts. No member is read anywhere yet.
+/// A product as the store lists it.
 /// </summary>
 public class ProductSummary
 {
+    public string ProductKey { get; set; }
+
+    public string ClientKey { get; set; }
+
+    public string Name { get; set; }
+
+    public decimal Price { get; set; }
 }

@@ -1,3 +1,6 @@
+using System.Windows.Input;
+using SELROZO.Parent.Core.Enums;
+
 namespace SELROZO.Parent.Models;
 
 /// <summary>
@@ -8,6 +11,11 @@ public class WebForm
     public int ID { get; set; }
 
     public string Label { get; set; }
+
+    /// <summary>
+    /// The kind of question; WebFormTemplateSelector picks its cell by it.
+    /// </summary>
+    public WebFormType Type { get; set; }
 
     public bool IsRequired { get; set; }
 
@@ -32,4 +40,9 @@ public class WebForm
     /// The choices of a radio or multi-select question.
     /// </summary>
     public List<string> RadioOptions { get; set; }
+
+    /// <summary>
+    /// Run with the signature pad each time a stroke of a signature question ends.
+    /// </summary>
+    public ICommand SignatureCommand { get; set; }
 }

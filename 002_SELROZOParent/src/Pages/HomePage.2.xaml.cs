@@ -24,7 +24,7 @@ public partial class HomePage : BaseContentPage<HomeViewModel>
 
             // Each template instance gets its own name scope, so the same names can be registered
             // again for every banner without clashing.
-            var nameScope = new NameScope();
+            INameScope nameScope = new NameScope();
             var container = new ScaledContentView();
             NameScope.SetNameScope(container, nameScope);
 

@@ -4,22 +4,15 @@ using SELROZO.Parent.Core.Behaviors;
 using SELROZO.Parent.Interfaces;
 using SELROZO.Parent.Models;
 using SELROZO.Parent.Core;
-using SELROZO.Parent.Core.Extensions;
 using SELROZO.Parent.Pages;
-using SELROZO.Parent.Pages.Debug;
 using SELROZO.Parent.Services;
-using SELROZO.Parent.Converters;
-using SELROZO.Parent.Controller;
 
-using Location = SELROZO.ApiModels.V2.School.LocationInfo;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Layouts;
 using Color = Microsoft.Maui.Graphics.Color;
-using SELROZO.Parent.Pages.Bottomsheets;
 using CommunityToolkit.Maui.Core.Extensions;
 using Telerik.Maui.Controls.Compatibility;
-using SELROZO.Parent.Resources.StyleConstants;
 using Telerik.Maui.Controls;
 using CommunityToolkit.Maui.Core.Primitives;
 using CommunityToolkit.Maui.Extensions;
@@ -28,19 +21,11 @@ using Microsoft.Maui.Animations;
 using System.ComponentModel.DataAnnotations;
 using CommunityToolkit.Maui;
 using SELROZO.Parent.Core.Constants;
-using SELROZO.ApiModels.V2.Account.Entities;
-using SELROZO.Parent.Pages.Bottomsheets.RegularBottomsheets;
 using Plugin.Maui.BottomSheet;
 
 namespace SELROZO.Parent.Pages;
 public partial class HomePage : BaseContentPage<HomeViewModel>
 {
-    public HomePage()
-	{
-        InitializeComponent();
-        
-    }
-
     /// <summary>
     /// Builds the onboarding step that lists the household's students and offers to add the
     /// selected ones or defer. Each call returns a new view tree bound to the given item template.
@@ -144,22 +129,7 @@ public partial class HomePage : BaseContentPage<HomeViewModel>
 
     private static object GetLocalizedText(string id)
     {
-        // ProvideValue gets a null service provider, so the extension must not depend on one.
-        return ((IMarkupExtension)new LocalizationExtension { Id = id }).ProvideValue(null);
-    }
-
-    /// <summary>
-    /// Looks up the page's resources first, then the application's. A missing key yields null
-    /// rather than throwing, so a misspelled key silently leaves a style or colour unset.
-    /// </summary>
-    private object FindStaticResource(string key)
-    {
-        if (Resources.TryGetValue(key, out var value))
-            return value;
-
-        if (Application.Current != null && Application.Current.Resources.TryGetValue(key, out value))
-            return value;
-
-        return null;
+        // LocalizationExtension refuses a null service provider, so it gets an empty one.
+        return ((IMarkupExtension)new LocalizationExtension { Id = id }).ProvideValue(new Microsoft.Maui.Controls.Xaml.Internals.XamlServiceProvider());
     }
 }

@@ -14,6 +14,7 @@ using SELROZO.Parent.Resources.Styles;
 using SELROZO.Parent.ViewModels;
 using CustomRefreshView = SELROZO.Parent.Core.Controls.CustomRefreshView;
 using StatusBar = SELROZO.Parent.Core.Controls.StatusBar;
+using Colors = Microsoft.Maui.Graphics.Colors;
 using StatusBarStyle = SELROZO.Parent.Core.Enums.StatusBarStyle;
 using StyleControls = SELROZO.Parent.Resources.StyleControls;
 
@@ -375,7 +376,7 @@ namespace SELROZO.Parent.Pages
             // The add-student button shows only when ShowAddStudentsButton is true, even when the
             // no-students text is visible.
             addStudentBorder.SetBinding(VisualElement.IsVisibleProperty, new Binding("ShowAddStudentsButton"));
-            addStudentBorder.SetValue(ContentView.ContentProperty, addStudentButton);
+            addStudentBorder.Content = addStudentButton;
             grid.Add(addStudentBorder, 0, 3);
 
             return grid;

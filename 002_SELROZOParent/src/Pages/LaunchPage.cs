@@ -19,7 +19,6 @@ public class LaunchPage : BaseContentPage<LaunchViewModel>
 
 		var password = new Entry { AutomationId = "PasswordEntry", IsPassword = true, Placeholder = Text("SignUp", "Password") };
 		password.SetBinding(Entry.TextProperty, nameof(LaunchViewModel.Password));
-		password.SetBinding(Entry.ReturnCommandProperty, nameof(LaunchViewModel.LoginCommand));
 
 		var error = new Label { AutomationId = "LoginErrorLabel", TextColor = Colors.Red };
 		error.SetBinding(Label.TextProperty, nameof(LaunchViewModel.ErrorMessage));

@@ -5,8 +5,6 @@ using SELROZO.Parent.Core.Interfaces;
 using SELROZO.Parent.Helpers;
 using SELROZO.Parent.Services;
 using SELROZO.Parent.Services.Endpoint;
-using SELROZO.Parent.UI;
-using SELROZO.Parent.UI.Views;
 using SELROZO.Parent.ViewModels.Parameters;
 
 namespace SELROZO.Parent.ViewModels;

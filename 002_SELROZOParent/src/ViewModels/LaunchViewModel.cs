@@ -47,7 +47,7 @@ public class LaunchViewModel : BaseViewModel
 		ErrorMessage = null;
 		if (string.IsNullOrWhiteSpace(Username) || string.IsNullOrEmpty(Password))
 		{
-			ErrorMessage = TextProvider.GetText<LaunchViewModel>("WrongCredentials");
+			ErrorMessage = TextProvider.GetText(string.Empty, "Login", "WrongCredentials");
 			return;
 		}
 
@@ -56,7 +56,7 @@ public class LaunchViewModel : BaseViewModel
 			.Before(() => IsBusy = true)
 			.Do(service => service.Login(Username.Trim(), Password))
 			.Then(result => login = result)
-			.OnException(_ => ErrorMessage = TextProvider.GetText<LaunchViewModel>("WrongCredentials"))
+			.OnException(_ => ErrorMessage = TextProvider.GetText(string.Empty, "Login", "WrongCredentials"))
 			.Build();
 
 		if (login?.Token == null)

@@ -146,7 +146,7 @@ public sealed partial class DatePicker : Grid
 
         PickerPopupSettings popupSettings = new PickerPopupSettings();
         popupSettings.SetValue(PickerPopupSettings.HeaderTemplateProperty,
-            new ControlTemplate(new PopupHeaderTemplate { root = this }.LoadDataTemplate));
+            new ControlTemplate(new PopupHeaderTemplate(this).LoadDataTemplate));
         popupSettings.SetValue(PickerPopupSettings.PopupViewStyleProperty, new Style(typeof(PickerPopupContentView))
         {
             Setters =

@@ -8,7 +8,6 @@ using Telerik.Maui.Controls;
 
 namespace SELROZO.Parent.Resources.StyleControls;
 
-[global::Microsoft.Maui.Controls.Xaml.XamlFilePathAttribute("Resources\\StyleControls\\DropDown.xaml")]
 public partial class DropDown : global::Microsoft.Maui.Controls.Grid
 {
     private View CreateActionBar()

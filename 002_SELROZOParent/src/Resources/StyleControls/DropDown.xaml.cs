@@ -4,7 +4,6 @@ using Microsoft.Maui.Controls.Xaml;
 using Microsoft.Maui.Graphics;
 using Telerik.Maui.Controls;
 using SELROZO.Parent.Core;
-using SELROZO.Parent.Core.Extensions;
 
 namespace SELROZO.Parent.Resources.StyleControls
 {

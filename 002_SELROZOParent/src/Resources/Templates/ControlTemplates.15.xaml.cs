@@ -2,8 +2,6 @@ namespace SELROZO.Parent.Resources.Templates;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
-[XamlFilePath("Resources\\Templates\\ControlTemplates.xaml")]
-[global::Microsoft.Maui.Controls.Xaml.XamlCompilation(global::Microsoft.Maui.Controls.Xaml.XamlCompilationOptions.Compile)]
 public partial class ControlTemplates: global::Microsoft.Maui.Controls.ResourceDictionary {
 
 	/// <summary>
@@ -49,7 +47,7 @@ public partial class ControlTemplates: global::Microsoft.Maui.Controls.ResourceD
 		var badge = new global::Telerik.Maui.Controls.RadBadgeView();
 		badge.SetValue(global::Telerik.Maui.Controls.RadBadgeView.BadgeOffsetXProperty, -1d);
 		badge.SetValue(global::Telerik.Maui.Controls.RadBadgeView.BadgeTextProperty, "0");
-		badge.Style = FindResource("ToolbarBadgeView") as Style;
+		badge.Style = FindResourceOrNull("ToolbarBadgeView") as Style;
 
 		var tap = new TapGestureRecognizer {
 			CommandParameter = "menu"
@@ -62,7 +60,7 @@ public partial class ControlTemplates: global::Microsoft.Maui.Controls.ResourceD
 		var helpButton = new global::Telerik.Maui.Controls.RadButton {
 			AutomationId = "QuestionCircle",
 			CommandParameter = "menu",
-			Style = FindResource("ToolbarButton") as Style,
+			Style = FindResourceOrNull("ToolbarButton") as Style,
 			Text = "\uF059"
 		};
 		helpButton.SetBinding(Button.CommandProperty, new Binding(DrawerOpenCommandPath, source: RelativeBindingSource.TemplatedParent));
@@ -77,7 +75,7 @@ public partial class ControlTemplates: global::Microsoft.Maui.Controls.ResourceD
 		return root;
 	}
 
-	private object FindResource(string key) {
+	private object FindResourceOrNull(string key) {
 		if (TryGetValue(key, out var value))
 			return value;
 		// Falls back to application resources when this dictionary lacks the key, and returns null

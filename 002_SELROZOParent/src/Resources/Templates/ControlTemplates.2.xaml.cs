@@ -10,7 +10,6 @@ using System.Diagnostics.CodeAnalysis;
 
 namespace SELROZO.Parent.Resources.Templates{
     [Microsoft.Maui.Controls.Xaml.XamlFilePath("Resources\\Templates\\ControlTemplates.xaml")]
-    [Microsoft.Maui.Controls.Xaml.XamlCompilation(Microsoft.Maui.Controls.Xaml.XamlCompilationOptions.Compile)]
     public partial class ControlTemplates : ResourceDictionary{
         /// <summary>
         /// Registers nineteen control templates by key. Each one's content is built only when its

@@ -12,13 +12,8 @@ using Telerik.Maui.Controls;
 
 namespace SELROZO.Parent.Resources.Templates;
 
-[XamlCompilation(XamlCompilationOptions.Compile)]
 public partial class ControlTemplates : ResourceDictionary
 {
-
-
-    public ControlTemplates()
-        => InitializeComponent();
 
     private ScaledContentView CreateCartHeaderTemplate()
     {

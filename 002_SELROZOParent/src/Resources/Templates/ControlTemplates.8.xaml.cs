@@ -92,17 +92,5 @@ namespace SELROZO.Parent.Resources.Templates {
         private static Binding BindToTemplatedParent(string path) {
             return new Binding(path, source: RelativeBindingSource.TemplatedParent);
         }
-
-        /// <summary>
-        /// Looks in this dictionary first, then the application resources; a key found in neither
-        /// throws KeyNotFoundException rather than returning null.
-        /// </summary>
-        private object FindResource(string key) {
-            if (TryGetValue(key, out var value))
-                return value;
-            if (Application.Current != null && Application.Current.Resources.TryGetValue(key, out value))
-                return value;
-            throw new KeyNotFoundException("StaticResource not found for key " + key);
-        }
     }
 }

@@ -8,7 +8,7 @@ using Telerik.Maui.Controls;
 
 public partial class ControlTemplates : ResourceDictionary
 {
-    object LoadDataTemplate()
+    object LoadCloseBackWithHeaderTemplate()
     {
         {
             var backButton = new RadButton();

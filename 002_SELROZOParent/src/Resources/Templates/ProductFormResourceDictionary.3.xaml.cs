@@ -1,22 +1,13 @@
 using SELROZO.Parent.Core.Constants;
 using SELROZO.Parent.Core.Enums;
-using SELROZO.Parent.Core.Pages.SearchableItems;
-using SELROZO.Parent.Features.WebForms;
-using SELROZO.Parent.Helper;
 using SELROZO.Parent.Models;
 using SELROZO.Parent.Resources.StyleControls;
-using BatchScanTagLibrary;
 using Microsoft.Maui.Controls;
 using Telerik.Maui.Controls.Compatibility;
 
 namespace SELROZO.Parent.Resources.Templates;
 public partial class ProductFormResourceDictionary
 {
-	public ProductFormResourceDictionary()
-	{
-		InitializeComponent();
-	}
-
 	private static DataTemplate CreatePhoneEntryTemplate()
 	{
 		// The factory runs for each templated item, giving every WebForm its own Entry bound to

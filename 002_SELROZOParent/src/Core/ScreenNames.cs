@@ -1,0 +1,9 @@
+namespace SELROZO.Parent.Core;
+
+/// <summary>
+/// The AutomationId each screen's page carries.
+/// </summary>
+public static class ScreenNames
+{
+	public const string Home = "Home";
+}

@@ -1,0 +1,33 @@
+using SELROZO.Parent.Core;
+using SELROZO.Parent.Core.Converters;
+using SELROZO.Parent.Helpers;
+using SELROZO.Parent.Models;
+using SELROZO.Parent.ViewModels;
+
+namespace SELROZO.Parent.Pages;
+
+/// <summary>
+/// The store tab: each product with its price.
+/// </summary>
+public class StoreLandingPage : BaseContentPage<StoreLandingViewModel>
+{
+	public StoreLandingPage()
+	{
+		Title = LocalizationHelper.GetLocalizedString(string.Empty, "StoreLanding", "StoreTitle");
+		var products = new CollectionView
+		{
+			AutomationId = "ProductsList",
+			SelectionMode = SelectionMode.Single,
+			ItemTemplate = new DataTemplate(() =>
+			{
+				var name = new Label();
+				name.SetBinding(Label.TextProperty, nameof(ProductSummary.Name));
+				var price = new Label();
+				price.SetBinding(Label.TextProperty, new Binding(nameof(ProductSummary.Price), converter: new CurrencyConverter()));
+				return new HorizontalStackLayout { Padding = 10, Spacing = 10, Children = { name, price } };
+			})
+		};
+		products.SetBinding(ItemsView.ItemsSourceProperty, nameof(StoreLandingViewModel.Products));
+		Content = products;
+	}
+}

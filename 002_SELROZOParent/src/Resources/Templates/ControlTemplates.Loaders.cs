@@ -1,0 +1,137 @@
+using Microsoft.Maui.Controls.Internals;
+
+namespace SELROZO.Parent.Resources.Templates;
+
+/// <summary>
+/// The loaders InitializeComponent (.2) creates for its nineteen keys. Each hands the call on to
+/// the template's body in the other pieces.
+/// </summary>
+public partial class ControlTemplates
+{
+	/// <summary>
+	/// The fields InitializeComponent fills on every loader: the parent chain, this dictionary and
+	/// the shared name scope.
+	/// </summary>
+	private abstract class TemplateLoader
+	{
+		internal object[] parentValues;
+		internal ControlTemplates root;
+		internal NameScope _scope0, _scope1, _scope2, _scope3, _scope4, _scope5, _scope6, _scope7, _scope8, _scope9,
+			_scope10, _scope11, _scope12, _scope13, _scope14, _scope15, _scope16, _scope17, _scope18, _scope19,
+			_scope20, _scope21, _scope22, _scope23, _scope24, _scope25, _scope26, _scope27, _scope28, _scope29,
+			_scope30, _scope31, _scope32, _scope33, _scope34, _scope35, _scope36, _scope37, _scope38, _scope39;
+	}
+
+	private sealed class _SheetLoaderTemplateTemplateValues_obj11_Property_LoadTemplate_factory : TemplateLoader
+	{
+		internal object LoadDataTemplate() => new bch { parentValues = parentValues, root = root, _scope0 = _scope0, _scope2 = _scope2 }.LoadDataTemplate();
+	}
+
+	private sealed class _SheetSelectorTemplateTemplateValues_obj11_Property_LoadTemplate_factory : TemplateLoader
+	{
+		internal object LoadDataTemplate() => new bci().LoadDataTemplate();
+	}
+
+	private sealed class _BackOnlyTemplateTemplateValues_obj11_Property_LoadTemplate_factory : TemplateLoader
+	{
+		internal object LoadDataTemplate() => root.LoadDataTemplate();
+	}
+
+	private sealed class _BackWithHeaderTemplateTemplateValues_obj11_Property_LoadTemplate_factory : TemplateLoader
+	{
+		internal object LoadDataTemplate() => root.LoadDataTemplate_2();
+	}
+
+	private sealed class _BackWithHeaderAndCartTemplateTemplateValues_obj11_Property_LoadTemplate_factory : TemplateLoader
+	{
+		internal object LoadDataTemplate() => root.CreateCartHeaderTemplate();
+	}
+
+	private sealed class _HeaderOnlyTemplateTemplateValues_obj11_Property_LoadTemplate_factory : TemplateLoader
+	{
+		internal object LoadDataTemplate() => new bcm { root = root }.LoadDataTemplate();
+	}
+
+	private sealed class _CloseBackTemplateTemplateValues_obj11_Property_LoadTemplate_factory : TemplateLoader
+	{
+		internal object LoadDataTemplate() => new bcn().LoadDataTemplate();
+	}
+
+	private sealed class _CloseWithHeaderTemplateTemplateValues_obj11_Property_LoadTemplate_factory : TemplateLoader
+	{
+		internal object LoadDataTemplate() => root.CreateTitleWithCloseTemplate();
+	}
+
+	private sealed class _CloseBackWithCartTemplateTemplateValues_obj11_Property_LoadTemplate_factory : TemplateLoader
+	{
+		internal object LoadDataTemplate() => root.CreateToolbarTemplateContent();
+	}
+
+	private sealed class _CloseBackWithHeaderTemplateTemplateValues_obj11_Property_LoadTemplate_factory : TemplateLoader
+	{
+		internal object LoadDataTemplate() => root.LoadCloseBackWithHeaderTemplate();
+	}
+
+	private sealed class _HidableCloseBackWithHeaderTemplateTemplateValues_obj11_Property_LoadTemplate_factory : TemplateLoader
+	{
+		internal object LoadDataTemplate() => new bcr { parentValues = parentValues, root = root, _scope0 = _scope0, _scope22 = _scope22 }.LoadDataTemplate();
+	}
+
+	private sealed class _HomeTitleControlTemplateTemplateValues_obj11_Property_LoadTemplate_factory : TemplateLoader
+	{
+		internal object LoadDataTemplate() => new bcs { root = root }.LoadDataTemplate();
+	}
+
+	private sealed class _MainTitleControlTemplateAppBarTemplateValues_obj11_Property_LoadTemplate_factory : TemplateLoader
+	{
+		internal object LoadDataTemplate() => new bct { parentValues = parentValues, root = root }.LoadDataTemplate();
+	}
+
+	private sealed class _MainTitleControlTemplateTemplateValues_obj11_Property_LoadTemplate_factory : TemplateLoader
+	{
+		internal object LoadDataTemplate() => root.LoadToolbarIconsTemplate();
+	}
+
+	private sealed class _CartOnlyTitleControlTemplateTemplateValues_obj11_Property_LoadTemplate_factory : TemplateLoader
+	{
+		internal object LoadDataTemplate() => new bcv { root = root }.LoadDataTemplate();
+	}
+
+	private sealed class _MessagesOnlyTitleControlTemplateTemplateValues_obj11_Property_LoadTemplate_factory : TemplateLoader
+	{
+		internal object LoadDataTemplate() => new bcw { root = root }.LoadDataTemplate();
+	}
+
+	private sealed class _GreenlightTitleControlTemplateTemplateValues_obj11_Property_LoadTemplate_factory : TemplateLoader
+	{
+		internal object LoadDataTemplate() => root.CreateHeaderView();
+	}
+
+	private sealed class _BackWithGLHeaderTemplateTemplateValues_obj11_Property_LoadTemplate_factory : TemplateLoader
+	{
+		internal object LoadDataTemplate() => root.CreateBackWithGLHeaderView(showHelp: false);
+	}
+
+	private sealed class _BackWithGLHeaderAndHelpTemplateTemplateValues_obj11_Property_LoadTemplate_factory : TemplateLoader
+	{
+		internal object LoadDataTemplate() => root.CreateBackWithGLHeaderView(showHelp: true);
+	}
+
+	// The bodies of these three read fields their pieces do not declare.
+	private sealed partial class bcm
+	{
+		internal ControlTemplates root;
+	}
+
+	private sealed partial class bcr
+	{
+		internal object[] parentValues;
+		internal ControlTemplates root;
+		internal NameScope _scope0, _scope22;
+	}
+
+	private sealed partial class bcv
+	{
+		internal ControlTemplates root;
+	}
+}

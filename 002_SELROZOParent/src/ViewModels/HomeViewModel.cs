@@ -1,0 +1,177 @@
+using System.Collections.ObjectModel;
+using System.Windows.Input;
+using Microsoft.Extensions.Logging;
+using SELROZO.Parent.Core;
+using SELROZO.Parent.Core.Interfaces;
+using SELROZO.Parent.Models;
+using SELROZO.Parent.Services;
+using SELROZO.Parent.Services.Endpoint;
+
+namespace SELROZO.Parent.ViewModels;
+
+/// <summary>
+/// The home tab: a card per student, then the marketing, debit-card, family pass and events cards
+/// the session turns on.
+/// </summary>
+public class HomeViewModel : BaseViewModel
+{
+	private string _studentLayoutState = "Loading";
+	private bool _isRefreshing;
+	private bool _isExpanded;
+	private ICommand _refreshCommand;
+	private ICommand _marketingExpandCollapseCommand;
+	private ICommand _familyPassExpandCollapseCommand;
+	private ICommand _greenLightMarketingCommand;
+	private ICommand _accessBenefitsCommand;
+
+	public HomeViewModel()
+	{
+		ShowFlyout = true;
+		BackVisible = false;
+	}
+
+	public ObservableCollection<IHomeItem> HomeItems { get; } = new();
+
+	/// <summary>
+	/// Loading, Empty (no students) or Success; the page shows the matching view.
+	/// </summary>
+	public string StudentLayoutState
+	{
+		get => _studentLayoutState;
+		set => SetProperty(ref _studentLayoutState, value);
+	}
+
+	public bool IsRefreshing
+	{
+		get => _isRefreshing;
+		set => SetProperty(ref _isRefreshing, value);
+	}
+
+	public bool ShowBalanceTransfer => Session.ShowBalanceTransfer;
+
+	public bool GreenLightMarketingEnabled => Session.GreenLightMarketingEnabled;
+
+	public bool ShowAddStudentsButton => true;
+
+	public IEnumerable<StudentRegistration> HouseholdStudents => Session.HouseHolds;
+
+	public bool ShowMarketingImage => !string.IsNullOrEmpty(Session.MarketingBanner);
+
+	public string MarketingCollapseImage => Session.GreenlightAdImageSmall;
+
+	public string MarketingExpandImage => Session.GreenlightAdImageLarge;
+
+	public bool IsExpanded
+	{
+		get => _isExpanded;
+		set => SetProperty(ref _isExpanded, value);
+	}
+
+	public bool IsFamilyPassExpanded
+	{
+		get => Session.IsFamilyPassExpanded;
+		set
+		{
+			Session.IsFamilyPassExpanded = value;
+			OnPropertyChanged();
+		}
+	}
+
+	public bool IsTicketEventEnabled => Session.DisplayEvents;
+
+	public bool IsTicketEventAvailable => Session.TicketEventsCount > 0;
+
+	public string TicketEventsCountText => Session.TicketEventsCount.ToString();
+
+	public ICommand RefreshCommand => _refreshCommand ??= new AsyncCommand(async () =>
+	{
+		await LoadStudents();
+		IsRefreshing = false;
+	});
+
+	public ICommand MarketingExpandCollapseCommand => _marketingExpandCollapseCommand ??= new Command(() => IsExpanded = !IsExpanded);
+
+	public ICommand FamilyPassExpandCollapseCommand => _familyPassExpandCollapseCommand ??= new Command(() => IsFamilyPassExpanded = !IsFamilyPassExpanded);
+
+	public ICommand GreenLightMarketingCommand => _greenLightMarketingCommand ??= new AsyncCommand(() => OpenLink(Session.GreenlightAppURL));
+
+	public ICommand AccessBenefitsCommand => _accessBenefitsCommand ??= new AsyncCommand(() => OpenLink(Session.FamilyPassBenefitsUrl));
+
+	// Screens of later steps: their view models do not exist yet.
+	public ICommand StudentDetailCommand => null;
+
+	public ICommand AddStudentsCommand => null;
+
+	public ICommand UpcomingEventsCommand => null;
+
+	public ICommand GreenlightCardDetailCommand => null;
+
+	public ICommand AddSelectedStudentCommand => null;
+
+	public ICommand LaterAddStudentCommand => null;
+
+	public override Task Init()
+	{
+		ShowItems();
+		return Task.CompletedTask;
+	}
+
+	public override async Task Start()
+	{
+		await base.Start();
+		await LoadStudents();
+	}
+
+	private async Task LoadStudents()
+	{
+		await ServiceBuilder<IParentService, List<Student>>.Builder
+			.Do(service => service.GetStudents(true))
+			.Then(students => ((Session)Session).Students = students)
+			.OnException(ex => Logger?.LogError(ex, ex.Message))
+			.Build();
+		ShowItems();
+	}
+
+	private void ShowItems()
+	{
+		var students = Session.Students?.ToList() ?? new List<Student>();
+		HomeItems.Clear();
+		foreach (var student in students)
+		{
+			HomeItems.Add(new StudentHomeItem { Student = student, TappedCommand = StudentDetailCommand });
+		}
+
+		if (ShowMarketingImage)
+		{
+			HomeItems.Add(new MarketingHomeItem());
+		}
+
+		if (Session.EnableGreenLight)
+		{
+			foreach (var card in Session.GreenlightCards ?? Enumerable.Empty<GreenlightCard>())
+			{
+				HomeItems.Add(new GreenlightCardItem { GreenlightCard = card, TappedCommand = GreenlightCardDetailCommand });
+			}
+		}
+
+		if (Session.EnableFamilyPass)
+		{
+			HomeItems.Add(new FamilyPassHomeItem { TappedCommand = FamilyPassExpandCollapseCommand });
+		}
+
+		if (Session.DisplayEvents)
+		{
+			HomeItems.Add(new EventsHomeItem { TappedCommand = UpcomingEventsCommand });
+		}
+
+		StudentLayoutState = students.Count == 0 ? "Empty" : "Success";
+		OnPropertyChanged(nameof(ShowBalanceTransfer));
+		OnPropertyChanged(nameof(GreenLightMarketingEnabled));
+		OnPropertyChanged(nameof(IsTicketEventEnabled));
+		OnPropertyChanged(nameof(IsTicketEventAvailable));
+		OnPropertyChanged(nameof(TicketEventsCountText));
+	}
+
+	private static Task OpenLink(string url) =>
+		string.IsNullOrEmpty(url) ? Task.CompletedTask : Launcher.OpenAsync(url);
+}

@@ -1,0 +1,43 @@
+using System.Collections.ObjectModel;
+using Microsoft.Extensions.Logging;
+using SELROZO.Parent.Core.Interfaces;
+using SELROZO.Parent.Models;
+using SELROZO.Parent.Services.Endpoint;
+
+namespace SELROZO.Parent.ViewModels;
+
+/// <summary>
+/// The store tab: the products of each of the parent's districts.
+/// </summary>
+public class StoreLandingViewModel : BaseViewModel
+{
+	public StoreLandingViewModel()
+	{
+		ShowFlyout = true;
+		BackVisible = false;
+	}
+
+	public ObservableCollection<ProductSummary> Products { get; } = new();
+
+	public override async Task Start()
+	{
+		await base.Start();
+		var products = new List<ProductSummary>();
+		foreach (var district in Session?.AssociatedDistricts ?? Enumerable.Empty<District>())
+		{
+			await ServiceBuilder<IProductService, IEnumerable<ProductSummary>>.Builder
+				.Before(() => IsBusy = true)
+				.Do(service => service.GetProducts(district.DistrictKey))
+				.Then(result => products.AddRange(result ?? Enumerable.Empty<ProductSummary>()))
+				.OnException(ex => Logger?.LogError(ex, ex.Message))
+				.Finally(() => IsBusy = false)
+				.Build();
+		}
+
+		Products.Clear();
+		foreach (var product in products)
+		{
+			Products.Add(product);
+		}
+	}
+}
