@@ -83,7 +83,7 @@ public sealed class Dialog(string kind, string title, string message, string[] b
     internal PromptArguments Prompt { get; init; }
     public string Input { get; set; }
 
-    public void Answer(string button)
+    internal void Answer(string button)
     {
         if (Prompt != null) Prompt.SetResult(button != null && button == Prompt.Accept ? Input : null);
         else answer(button);

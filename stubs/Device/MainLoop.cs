@@ -1,6 +1,6 @@
 // Stands in for the phone's UI thread: one thread running a message loop, with MAUI's dispatcher
-// (IDispatcher / IDispatcherProvider), a SynchronizationContext and the animation ticker over it. Settle() waits until the
-// loop and the app's HTTP calls have been quiet for a short while.
+// (IDispatcher / IDispatcherProvider), a SynchronizationContext and the animation ticker over it.
+// Settle() waits until the loop and the app's HTTP calls have been quiet for a short while.
 using System.Collections.Concurrent;
 using System.Diagnostics;
 using System.Globalization;
@@ -48,13 +48,13 @@ sealed class MainLoop : SynchronizationContext, IDispatcher, IDispatcherProvider
 
     public void Enqueue(Action work, bool background = false)
     {
-        if (_queue.IsAddingCompleted) return;
         if (!background)
         {
             _lastBusy = Environment.TickCount64;
             Interlocked.Increment(ref _busy);
         }
-        _queue.Add((work, background));
+        try { _queue.Add((work, background)); }
+        catch (InvalidOperationException) { } // the phone was put away (Stop)
     }
 
     public T Invoke<T>(Func<T> work)
@@ -62,21 +62,25 @@ sealed class MainLoop : SynchronizationContext, IDispatcher, IDispatcherProvider
         if (IsMainThread) return work();
         var done = new TaskCompletionSource<T>(TaskCreationOptions.RunContinuationsAsynchronously);
         Enqueue(() => { try { done.SetResult(work()); } catch (Exception e) { done.SetException(e); } });
+        if (!((IAsyncResult)done.Task).AsyncWaitHandle.WaitOne(TimeSpan.FromSeconds(30)))
+            throw new PhoneException("The app's main thread has not answered for 30 s (it is stuck).");
         return done.Task.GetAwaiter().GetResult();
     }
 
     public void Invoke(Action work) => Invoke<object>(() => { work(); return null; });
 
-    /// <summary>Waits until nothing has run on the loop for quietMs and no HTTP call is open; false after maxMs.</summary>
+    /// <summary>Waits until for quietMs nothing has run on the loop and no HTTP call was open; false after maxMs.</summary>
     public bool Settle(int quietMs = 250, int maxMs = 15000)
     {
         if (IsMainThread) throw new InvalidOperationException("Settle cannot wait on the main thread itself.");
         var end = Environment.TickCount64 + maxMs;
+        var quietSince = _lastBusy;
         while (Environment.TickCount64 < end)
         {
-            if (_busy == 0 && HttpWatch.Open == 0 && Environment.TickCount64 - _lastBusy >= quietMs)
-                return true;
-            Thread.Sleep(15);
+            var now = Environment.TickCount64;
+            if (_busy > 0 || HttpWatch.Open > 0) quietSince = now;
+            else if (now - Math.Max(quietSince, _lastBusy) >= quietMs) return true;
+            Thread.Sleep(10);
         }
         return false;
     }

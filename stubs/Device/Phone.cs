@@ -15,8 +15,9 @@ public sealed partial class Phone : IDisposable
 {
     static readonly MethodInfo FlushPendingActions =
         typeof(Page).GetMethod("FlushPendingActions", BindingFlags.Instance | BindingFlags.NonPublic);
-    static readonly MethodInfo SendTapped =
-        typeof(TapGestureRecognizer).GetMethod("SendTapped", BindingFlags.Instance | BindingFlags.NonPublic);
+    static readonly Action<TapGestureRecognizer, View, Func<IElement, Point?>> SendTapped =
+        typeof(TapGestureRecognizer).GetMethod("SendTapped", BindingFlags.Instance | BindingFlags.NonPublic)
+            .CreateDelegate<Action<TapGestureRecognizer, View, Func<IElement, Point?>>>();
 
     readonly MainLoop _loop = new();
     readonly PhoneAccelerometer _accelerometer = new();
@@ -71,7 +72,9 @@ public sealed partial class Phone : IDisposable
     public void Settle()
     {
         var end = Environment.TickCount64 + 15000;
-        while (_loop.Settle(maxMs: (int)Math.Max(0, end - Environment.TickCount64)) && _loop.Invoke(ShowPages)) { }
+        bool quiet;
+        do quiet = _loop.Settle(maxMs: (int)Math.Max(0, end - Environment.TickCount64));
+        while (_loop.Invoke(ShowPages) && quiet);
     }
 
     /// <summary>As the platform does for what is on screen: creates the shell's current page, gives each
@@ -158,15 +161,20 @@ public sealed partial class Phone : IDisposable
                 case "back": return Back();
                 case "answer": return Answer(Unquote(rest));
                 case "shake": return Shake();
-                case "wait": return Wait(int.Parse(rest));
+                case "wait": return Wait(int.TryParse(rest, out var ms) ? ms : throw new PhoneException("wait takes milliseconds."));
                 case "quit": return null;
                 default: return Report("unknown command: " + verb + " (screen, tap, type, pick, back, answer, shake, wait, quit)");
             }
         }
-        catch (Exception e) when (e is InvalidOperationException or FormatException)
+        catch (Exception e) when (e is PhoneException or FormatException)
         {
             Settle();
             return Report(e.Message);
+        }
+        catch (Exception e)
+        {
+            Settle();
+            return Report("app error: " + e.GetType().Name + ": " + e.Message);
         }
     }
 
@@ -185,8 +193,8 @@ public sealed partial class Phone : IDisposable
     public string Tap(string target) => Act(() =>
     {
         var node = Find(target, n => n.Tap != null || BubbleTap(n) != null);
-        if (!node.Enabled) throw new InvalidOperationException($"'{target}' is disabled.");
-        (node.Tap ?? BubbleTap(node) ?? throw new InvalidOperationException($"Nothing happens when '{target}' is tapped."))();
+        if (!node.Enabled) throw new PhoneException($"'{target}' is disabled.");
+        (node.Tap ?? BubbleTap(node) ?? throw new PhoneException($"Nothing happens when '{target}' is tapped."))();
     });
 
     /// <summary>Types into an Entry, Editor or SearchBar (or the open prompt), then presses the keyboard's done key.</summary>
@@ -194,10 +202,10 @@ public sealed partial class Phone : IDisposable
     {
         var node = Find(target, n => n.Element is InputView || n.Dialog != null);
         if (node.Dialog != null) { node.Dialog.Input = text; return; }
-        if (node.Element is not InputView input) throw new InvalidOperationException($"'{target}' is not a text field.");
-        if (!input.IsEnabled || input.IsReadOnly) throw new InvalidOperationException($"'{target}' cannot be typed into.");
+        if (node.Element is not InputView input) throw new PhoneException($"'{target}' is not a text field.");
+        if (!input.IsEnabled || input.IsReadOnly) throw new PhoneException($"'{target}' cannot be typed into.");
         ((IView)input).IsFocused = true;
-        input.Text = text;
+        input.Text = text.Length > input.MaxLength ? text[..input.MaxLength] : text;
         switch (input)
         {
             case Entry entry: ((IEntryController)entry).SendCompleted(); break;
@@ -212,8 +220,8 @@ public sealed partial class Phone : IDisposable
     public string Pick(string target, string item) => Act(() =>
     {
         var node = Find(target, n => n.Pick != null);
-        if (node.Pick == null) throw new InvalidOperationException($"'{target}' has nothing to pick.");
-        if (!node.Enabled) throw new InvalidOperationException($"'{target}' is disabled.");
+        if (node.Pick == null) throw new PhoneException($"'{target}' has nothing to pick.");
+        if (!node.Enabled) throw new PhoneException($"'{target}' is disabled.");
         node.Pick(item);
     });
 
@@ -228,13 +236,13 @@ public sealed partial class Phone : IDisposable
         }
         if (((IWindow)Window).BackButtonClicked()) return;
         if (Window.Navigation.ModalStack.Count > 0) { _ = Window.Navigation.PopModalAsync(); return; }
-        throw new InvalidOperationException("Back leaves the app (nothing to go back to).");
+        throw new PhoneException("Back leaves the app (nothing to go back to).");
     });
 
     /// <summary>Presses BUTTON on the open alert or action sheet; on a prompt, any other text is typed and accepted.</summary>
     public string Answer(string button) => Act(() =>
     {
-        var dialog = _dialogs.LastOrDefault() ?? throw new InvalidOperationException("No alert is open.");
+        var dialog = _dialogs.LastOrDefault() ?? throw new PhoneException("No alert is open.");
         var pressed = dialog.Buttons.FirstOrDefault(b => b == button)
             ?? dialog.Buttons.FirstOrDefault(b => string.Equals(b, button, StringComparison.OrdinalIgnoreCase));
         if (pressed == null && dialog.Prompt != null)
@@ -242,7 +250,7 @@ public sealed partial class Phone : IDisposable
             dialog.Input = button;
             pressed = dialog.Prompt.Accept;
         }
-        Close(dialog, pressed ?? throw new InvalidOperationException(
+        Close(dialog, pressed ?? throw new PhoneException(
             $"The {dialog.Kind} has no button '{button}' ({string.Join(", ", dialog.Buttons)})."));
     });
 
@@ -283,16 +291,27 @@ public sealed partial class Phone : IDisposable
     }
 
     /// <summary>What tapping an element without its own action does: the nearest tap gesture up to its row or
-    /// page, else selecting the list row it is in.</summary>
+    /// page, else the first button or tap gesture inside it, else selecting the list row it is in.</summary>
     Action BubbleTap(Node node)
     {
         for (var e = node.Element; e != null && e != node.RowRoot?.Parent && e is not Page; e = e.Parent)
-        {
-            if (e is View view && view.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault(t => t.NumberOfTapsRequired <= 1) is { } tap)
-                return () => SendTapped.Invoke(tap, [view, null]);
-        }
-        return node.RowTap;
+            if (TapOf(e) is { } tap) return tap;
+        return Inside(node.Element) ?? node.RowTap;
+
+        static Action Inside(Element e) => e is not IVisualTreeElement tree ? null : tree.GetVisualChildren().OfType<Element>()
+            .Where(c => c is not VisualElement { IsVisible: false }).Select(c => TapOf(c) ?? Inside(c)).FirstOrDefault(a => a != null);
     }
+
+    static Action TapOf(Element e) => e switch
+    {
+        IButtonController button when e is Button or ImageButton => button.SendClicked,
+        View view when view.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault(t => t.NumberOfTapsRequired <= 1) is { } tap
+            => () => SendTapped(tap, view, null),
+        _ => null
+    };
 
     public void Dispose() => _loop.Stop();
 }
+
+/// <summary>A command the phone cannot carry out (nothing on the screen by that name, a disabled button...).</summary>
+public sealed class PhoneException(string message) : Exception(message);

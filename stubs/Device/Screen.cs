@@ -68,17 +68,23 @@ public sealed partial class Phone
         }
         if (page == null) return [new Node { Kind = "== (no page)" }];
 
-        var back = Window.Navigation.ModalStack.Count > 0 || page.Navigation.NavigationStack.Count > 1 ? "< " : "";
-        nodes.Add(new Node { Kind = $"== {back}{page.Title} ({Kind(page)})" });
-        if (shell != null && shell.FlyoutBehavior == FlyoutBehavior.Flyout && back == ""
-            && (((IShellController)shell).FlyoutContent != null || ((IShellController)shell).GenerateFlyoutGrouping().Any(g => g.Count > 0)))
-            nodes.Add(new Node { Kind = "FlyoutButton", Id = "menu", Tap = () => shell.FlyoutIsPresented = true });
-        if ((shell != null ? Shell.GetTitleView(page) : NavigationPage.GetTitleView(page)) is { } titleView) Walk(titleView, 0, nodes, null);
-        foreach (var item in page.ToolbarItems)
-            nodes.Add(new Node { Kind = "ToolbarItem", Text = item.Text, Id = item.AutomationId, Enabled = item.IsEnabled, Element = item, Tap = ((IMenuItemController)item).Activate });
+        var navBar = shell == null || Effective<bool>(page, Shell.NavBarIsVisibleProperty);
+        var back = navBar && page.Navigation.NavigationStack.Count > 1 ? "< " : "";
+        var modal = Window.Navigation.ModalStack.Count > 0 ? " [modal]" : "";
+        nodes.Add(new Node { Kind = $"== {back}{page.Title} ({Kind(page)}){modal}" });
+        if (navBar)
+        {
+            if (shell != null && back == "" && Effective<FlyoutBehavior>(page, Shell.FlyoutBehaviorProperty) == FlyoutBehavior.Flyout
+                && (((IShellController)shell).FlyoutContent != null || ((IShellController)shell).GenerateFlyoutGrouping().Any(g => g.Count > 0)))
+                nodes.Add(new Node { Kind = "FlyoutButton", Id = "menu", Tap = () => shell.FlyoutIsPresented = true });
+            if ((shell != null ? Shell.GetTitleView(page) : NavigationPage.GetTitleView(page)) is { } titleView) Walk(titleView, 0, nodes, null);
+            foreach (var item in page.ToolbarItems)
+                nodes.Add(new Node { Kind = "ToolbarItem", Text = item.Text, Id = item.AutomationId, Enabled = item.IsEnabled, Element = item, Tap = ((IMenuItemController)item).Activate });
+        }
+        else if (Shell.GetTitleView(page) is { } hidden) _walked.Add(hidden);
         Walk(page, 0, nodes, null);
 
-        if (shell?.CurrentItem is { } shellItem && Shell.GetTabBarIsVisible(page))
+        if (shell?.CurrentItem is { } shellItem && Effective<bool>(page, Shell.TabBarIsVisibleProperty))
         {
             var section = shellItem.CurrentItem;
             if (section?.Items.Count > 1)
@@ -89,6 +95,14 @@ public sealed partial class Phone
                     nodes.Add(new Node { Kind = "Tab", Text = tab.Title ?? tab.Items[0].Title, Name = AutomationProperties.GetName(tab) ?? AutomationProperties.GetName(tab.Items[0]), Extra = tab == section ? "(selected)" : null, Element = tab, Tap = () => ((IShellItemController)shellItem).ProposeSection(tab) });
         }
         return nodes;
+    }
+
+    /// <summary>A Shell setting as it applies to the page: set on the page, else on the nearest of its shell parents.</summary>
+    static T Effective<T>(Element page, BindableProperty property)
+    {
+        for (var e = page; e != null; e = e.Parent)
+            if (e.IsSet(property)) return (T)e.GetValue(property);
+        return (T)property.DefaultValue;
     }
 
     static string TitleOf(Element item) =>
@@ -109,9 +123,12 @@ public sealed partial class Phone
                     WalkRow(child, depth + 1, nodes, null);
                 return;
         }
-        if (e is IVisualTreeElement tree)
-            foreach (var child in tree.GetVisualChildren().OfType<Element>())
-                Walk(child, depth, nodes, row);
+        var children = (e as IVisualTreeElement)?.GetVisualChildren().OfType<Element>().ToList() ?? [];
+        if (children.Count == 0 && Property(e, "ItemTemplate") is DataTemplate template && Property(e, "ItemsSource") is IEnumerable source)
+            foreach (var item in source)
+                if (Make(template, item, e) is { } made) WalkRow(made, depth + 1, nodes, null);
+        foreach (var child in children)
+            Walk(child, depth, nodes, row);
     }
 
     /// <summary>Adds one list row; its first line is marked "- ".</summary>
@@ -193,7 +210,7 @@ public sealed partial class Phone
                 show = true;
                 break;
             default:
-                node.Text = e.GetType().GetProperty("Text", typeof(string))?.GetValue(e) as string;
+                node.Text = Property(e, "Text") as string;
                 break;
         }
         return show || !string.IsNullOrWhiteSpace(node.Text) ? node : null;
@@ -257,16 +274,16 @@ public sealed partial class Phone
             CarouselView c => Equals(c.CurrentItem, item),
             _ => false
         };
-        if (selected) nodes[before].Extra = (nodes[before].Extra + (list is CarouselView ? " (current)" : " (selected)")).Trim();
+        if (selected && nodes.Count > before) nodes[before].Extra = (nodes[before].Extra + (list is CarouselView ? " (current)" : " (selected)")).Trim();
     }
 
-    /// <summary>A header, footer, group header or empty view: a view, a template over a value, or plain text.</summary>
+    /// <summary>A header, footer, group header or empty view: a view, a template over a value, or plain text
+    /// (a group without a header template shows nothing).</summary>
     void Part(object value, DataTemplate template, Element list, int depth, List<Node> nodes, bool asContext = false)
     {
         if (template != null) { if (Make(template, value, list) is { } made) Walk(made, depth, nodes, null); }
         else if (value is Element element) Walk(element, depth, nodes, null);
         else if (value != null && !asContext) nodes.Add(new Node { Depth = depth, Kind = "Label", Text = value.ToString() });
-        else if (value != null) nodes.Add(new Node { Depth = depth, Kind = "Group", Text = value.ToString() });
     }
 
     /// <summary>Creates a template's content (a selector picks the template) with the item as its BindingContext,
@@ -301,7 +318,7 @@ public sealed partial class Phone
         var ran = false;
         foreach (var property in list.GetType().GetProperties().Where(p => p.PropertyType == typeof(System.Windows.Input.ICommand) && p.Name.Contains("ItemTap")))
             if (property.GetValue(list) is System.Windows.Input.ICommand command && command.CanExecute(item)) { command.Execute(item); ran = true; }
-        if (!ran) throw new InvalidOperationException("Nothing happens when this row is tapped.");
+        if (!ran) throw new PhoneException("Nothing happens when this row is tapped.");
     }
 
     void PickRow(Element list, string text)
@@ -311,8 +328,8 @@ public sealed partial class Phone
         Walk(list, 0, rows, null);
         var row = rows.FirstOrDefault(n => n.RowRoot != null && Matches(n, text, exact: true))
             ?? rows.FirstOrDefault(n => n.RowRoot != null && Matches(n, text, exact: false))
-            ?? throw new InvalidOperationException($"No row '{text}' in the list.");
-        (BubbleTap(row) ?? throw new InvalidOperationException($"Nothing happens when row '{text}' is tapped."))();
+            ?? throw new PhoneException($"No row '{text}' in the list.");
+        (BubbleTap(row) ?? throw new PhoneException($"Nothing happens when row '{text}' is tapped."))();
     }
 
     // ---- finding ----
@@ -326,11 +343,11 @@ public sealed partial class Phone
         if (split > 0)
         {
             var row = Find(nodes, target[..split], n => n.RowRoot != null)?.RowRoot
-                ?? throw new InvalidOperationException($"No list row shows '{target[..split]}'.");
+                ?? throw new PhoneException($"No list row shows '{target[..split]}'.");
             nodes = nodes.Where(n => n.RowRoot == row).ToList();
             target = target[(split + 3)..];
         }
-        return Find(nodes, target, fits) ?? throw new InvalidOperationException($"Nothing on the screen is '{target}'.");
+        return Find(nodes, target, fits) ?? throw new PhoneException($"Nothing on the screen is '{target}'.");
     }
 
     static Node Find(List<Node> nodes, string target, Func<Node, bool> fits)
@@ -354,6 +371,10 @@ public sealed partial class Phone
             : n.Text.Contains(text, StringComparison.OrdinalIgnoreCase));
 
     // ---- small helpers ----
+
+    /// <summary>A public property by name (the most derived one if a control hides its base's).</summary>
+    static object Property(object e, string name) =>
+        e.GetType().GetProperties().FirstOrDefault(p => p.Name == name && p.GetIndexParameters().Length == 0)?.GetValue(e);
 
     static string Kind(object e)
     {
@@ -391,7 +412,7 @@ public sealed partial class Phone
         "" => !current,
         "on" or "yes" or "true" or "checked" or "1" => true,
         "off" or "no" or "false" or "unchecked" or "0" => false,
-        _ => throw new InvalidOperationException($"'{value}' is not on or off.")
+        _ => throw new PhoneException($"'{value}' is not on or off.")
     };
 
     static int IndexOf(IList<string> items, string value, string missing)
@@ -399,7 +420,7 @@ public sealed partial class Phone
         var i = items.IndexOf(value);
         if (i < 0) i = items.ToList().FindIndex(s => string.Equals(s, value, StringComparison.OrdinalIgnoreCase));
         if (i < 0) i = items.ToList().FindIndex(s => s?.Contains(value, StringComparison.OrdinalIgnoreCase) == true);
-        return i >= 0 ? i : throw new InvalidOperationException(missing);
+        return i >= 0 ? i : throw new PhoneException(missing);
     }
 
     /// <summary>Text as one line; private-use glyphs (icon fonts) as \uXXXX.</summary>

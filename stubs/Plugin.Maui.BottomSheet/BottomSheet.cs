@@ -1,7 +1,8 @@
 // Stand-in for Plugin.Maui.BottomSheet (BottomSheet): a page that slides over the current one.
 // Here it is a ContentPage shown modally: OpenAsync (or IsOpen = true) pushes it and raises
-// Opened; CloseAsync (or IsOpen = false), the back button when IsCancelable, or any pop of the
-// page takes it off and raises Closed. Its Content is a BottomSheetContent.
+// Opened; CloseAsync (or IsOpen = false, which also closes pages shown over the sheet), the back
+// button when IsCancelable, or any other pop of the page takes it off and raises Closed. Its
+// Content is a BottomSheetContent.
 namespace Plugin.Maui.BottomSheet;
 
 public class BottomSheet : ContentPage, IBottomSheet
@@ -119,17 +120,16 @@ public class BottomSheet : ContentPage, IBottomSheet
         if (navigation is null)
             return;
 
-        if (navigation.ModalStack.Count > 0 && ReferenceEquals(navigation.ModalStack[^1], this))
+        // Pages shown over the sheet go with it.
+        _moving = true;
+        try
         {
-            _moving = true;
-            try
-            {
+            while (navigation.ModalStack.Contains(this))
                 await navigation.PopModalAsync(false);
-            }
-            finally
-            {
-                _moving = false;
-            }
+        }
+        finally
+        {
+            _moving = false;
         }
 
         OnGone();
@@ -143,12 +143,12 @@ public class BottomSheet : ContentPage, IBottomSheet
         return true;
     }
 
-    protected override void OnNavigatedFrom(NavigatedFromEventArgs args)
+    protected override void OnParentSet()
     {
-        base.OnNavigatedFrom(args);
+        base.OnParentSet();
 
-        // Someone else popped the sheet (and not by pushing a page over it).
-        if (!_moving && _shownOn is not null && !_shownOn.ModalStack.Contains(this))
+        // A shown sheet's parent is the window; losing it means someone else popped the sheet.
+        if (Parent is null && !_moving && _shownOn is not null)
             OnGone();
     }
 

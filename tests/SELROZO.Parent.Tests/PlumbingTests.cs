@@ -12,11 +12,13 @@ using SELROZO.Device;
 namespace SELROZO.Parent.Tests;
 
 [Collection("server")]
-public class PlumbingTests
+public class PlumbingTests : IDisposable
 {
 	private readonly Phone _phone = new();
 
 	private MauiApp _app => _phone.MauiApp;
+
+	public void Dispose() => _phone.Dispose();
 
 	private Session Session => (Session)_app.Services.GetRequiredService<ISession>();
 
