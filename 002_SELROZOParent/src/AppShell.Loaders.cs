@@ -4,8 +4,8 @@ using SELROZO.Parent.ViewModels;
 namespace SELROZO.Parent;
 
 /// <summary>
-/// The shell's constructor, its named elements and the loaders of the side menu's rows: each
-/// loader holds the name scopes and parents its template was built in.
+/// The shell's constructor, its named elements and the loaders of the side menu: each loader holds
+/// the name scopes and parents its template was built in.
 /// </summary>
 public partial class AppShell
 {
@@ -23,566 +23,58 @@ public partial class AppShell
 		BindingContext = new AppShellViewModel();
 	}
 
-	private sealed partial class dm
+	/// <summary>
+	/// The fields InitializeComponent and the flyout loader fill on each loader.
+	/// </summary>
+	private abstract class ScopeLoader
 	{
-		internal NameScope _scope0;
-		internal NameScope _scope1;
-		internal NameScope _scope2;
-		internal NameScope _scope3;
-		internal NameScope _scope4;
-		internal NameScope _scope5;
-		internal NameScope _scope6;
-		internal NameScope _scope7;
-		internal NameScope _scope8;
-		internal NameScope _scope9;
-		internal NameScope _scope10;
-		internal NameScope _scope11;
-		internal NameScope _scope12;
-		internal NameScope _scope13;
-		internal NameScope _scope14;
-		internal NameScope _scope15;
-		internal NameScope _scope16;
-		internal NameScope _scope17;
-		internal NameScope _scope18;
-		internal NameScope _scope19;
-		internal NameScope _scope20;
-		internal NameScope _scope21;
-		internal NameScope _scope22;
-		internal NameScope _scope23;
-		internal NameScope _scope24;
-		internal NameScope _scope25;
-		internal NameScope _scope26;
-		internal NameScope _scope27;
-		internal NameScope _scope28;
-		internal NameScope _scope29;
-		internal NameScope _scope30;
-		internal NameScope _scope31;
-		internal NameScope _scope32;
-		internal NameScope _scope33;
-		internal NameScope _scope34;
-		internal NameScope _scope35;
-		internal NameScope _scope36;
-		internal NameScope _scope37;
-		internal NameScope _scope38;
-		internal NameScope _scope39;
-		internal NameScope _scope40;
-		internal NameScope _scope41;
-		internal NameScope _scope42;
-		internal NameScope _scope43;
-		internal NameScope _scope44;
-		internal NameScope _scope45;
-		internal NameScope _scope46;
-		internal NameScope _scope47;
-		internal NameScope _scope48;
-		internal NameScope _scope49;
-		internal NameScope _scope50;
-		internal NameScope _scope51;
-		internal NameScope _scope52;
-		internal NameScope _scope53;
-		internal NameScope _scope54;
-		internal NameScope _scope55;
-		internal NameScope _scope56;
-		internal NameScope _scope57;
-		internal NameScope _scope58;
-		internal NameScope _scope59;
-		internal NameScope _scope60;
-		internal NameScope _scope61;
-		internal NameScope _scope62;
-		internal NameScope _scope63;
-		internal NameScope _scope64;
-		internal NameScope _scope65;
-		internal NameScope _scope66;
-		internal NameScope _scope67;
-		internal NameScope _scope68;
-		internal NameScope _scope69;
-		internal NameScope _scope70;
-		internal NameScope _scope71;
-		internal NameScope _scope72;
-		internal NameScope _scope73;
-		internal NameScope _scope74;
-		internal NameScope _scope75;
-		internal NameScope _scope76;
-		internal NameScope _scope77;
-		internal NameScope _scope78;
-		internal NameScope _scope79;
-		internal NameScope _scope80;
-		internal NameScope _scope81;
-		internal NameScope _scope82;
-		internal NameScope _scope83;
-		internal NameScope _scope84;
-		internal NameScope _scope85;
-		internal NameScope _scope86;
+		internal NameScope _scope0, _scope1, _scope2, _scope3, _scope4, _scope5, _scope6, _scope7, _scope8, _scope9,
+			_scope10, _scope11, _scope12, _scope13, _scope14, _scope15, _scope16, _scope17, _scope18, _scope19,
+			_scope20, _scope21, _scope22, _scope23, _scope24, _scope25, _scope26, _scope27, _scope28, _scope29,
+			_scope30, _scope31, _scope32, _scope33, _scope34, _scope35, _scope36, _scope37, _scope38, _scope39,
+			_scope40, _scope41, _scope42, _scope43, _scope44, _scope45, _scope46, _scope47, _scope48, _scope49,
+			_scope50, _scope51, _scope52, _scope53, _scope54, _scope55, _scope56, _scope57, _scope58, _scope59,
+			_scope60, _scope61, _scope62, _scope63, _scope64, _scope65, _scope66, _scope67, _scope68, _scope69,
+			_scope70, _scope71, _scope72, _scope73, _scope74, _scope75, _scope76, _scope77, _scope78, _scope79,
+			_scope80, _scope81, _scope82, _scope83, _scope84, _scope85, _scope86, _scope87, _scope88, _scope89,
+			_scope90, _scope91, _scope92, _scope93, _scope94, _scope95, _scope96, _scope97, _scope98, _scope99,
+			_scope100, _scope101, _scope102, _scope103, _scope104, _scope105, _scope106, _scope107, _scope108, _scope109,
+			_scope110, _scope111, _scope112, _scope113, _scope114, _scope115, _scope116, _scope117, _scope118, _scope119,
+			_scope120, _scope121, _scope122, _scope123, _scope124, _scope125, _scope126, _scope127, _scope128, _scope129,
+			_scope130, _scope131, _scope132, _scope133, _scope134, _scope135, _scope136, _scope137, _scope138, _scope139,
+			_scope140, _scope141, _scope142, _scope143, _scope144, _scope145, _scope146, _scope147, _scope148, _scope149,
+			_scope150, _scope151, _scope152, _scope153, _scope154, _scope155, _scope156, _scope157, _scope158, _scope159,
+			_scope160, _scope161, _scope162, _scope163, _scope164, _scope165, _scope166, _scope167, _scope168, _scope169,
+			_scope170, _scope171, _scope172, _scope173, _scope174, _scope175, _scope176, _scope177, _scope178, _scope179,
+			_scope180, _scope181, _scope182, _scope183, _scope184, _scope185, _scope186, _scope187, _scope188, _scope189,
+			_scope190, _scope191, _scope192, _scope193, _scope194, _scope195, _scope196, _scope197, _scope198, _scope199,
+			_scope200, _scope201, _scope202, _scope203, _scope204, _scope205, _scope206, _scope207, _scope208, _scope209,
+			_scope210, _scope211, _scope212, _scope213, _scope214, _scope215, _scope216, _scope217, _scope218, _scope219,
+			_scope220, _scope221, _scope222, _scope223;
 		internal object[] parentValues;
 		internal AppShell root;
 	}
 
 	/// <summary>
+	/// The flyout content (AppShell.2).
+	/// </summary>
+	private sealed partial class dm : ScopeLoader
+	{
+	}
+
+	/// <summary>
 	/// A menu row (AppShell.4's template).
 	/// </summary>
-	private sealed class dn
+	private sealed class dn : ScopeLoader
 	{
-		internal NameScope _scope0;
-		internal NameScope _scope1;
-		internal NameScope _scope2;
-		internal NameScope _scope3;
-		internal NameScope _scope4;
-		internal NameScope _scope5;
-		internal NameScope _scope6;
-		internal NameScope _scope7;
-		internal NameScope _scope8;
-		internal NameScope _scope9;
-		internal NameScope _scope10;
-		internal NameScope _scope11;
-		internal NameScope _scope12;
-		internal NameScope _scope13;
-		internal NameScope _scope14;
-		internal NameScope _scope15;
-		internal NameScope _scope16;
-		internal NameScope _scope17;
-		internal NameScope _scope18;
-		internal NameScope _scope19;
-		internal NameScope _scope20;
-		internal NameScope _scope21;
-		internal NameScope _scope22;
-		internal NameScope _scope23;
-		internal NameScope _scope24;
-		internal NameScope _scope25;
-		internal NameScope _scope26;
-		internal NameScope _scope27;
-		internal NameScope _scope28;
-		internal NameScope _scope29;
-		internal NameScope _scope30;
-		internal NameScope _scope31;
-		internal NameScope _scope32;
-		internal NameScope _scope33;
-		internal NameScope _scope34;
-		internal NameScope _scope35;
-		internal NameScope _scope36;
-		internal NameScope _scope37;
-		internal NameScope _scope38;
-		internal NameScope _scope39;
-		internal NameScope _scope40;
-		internal NameScope _scope41;
-		internal NameScope _scope42;
-		internal NameScope _scope43;
-		internal NameScope _scope44;
-		internal NameScope _scope45;
-		internal NameScope _scope46;
-		internal NameScope _scope47;
-		internal NameScope _scope48;
-		internal NameScope _scope49;
-		internal NameScope _scope50;
-		internal NameScope _scope51;
-		internal NameScope _scope52;
-		internal NameScope _scope53;
-		internal NameScope _scope54;
-		internal NameScope _scope55;
-		internal NameScope _scope56;
-		internal NameScope _scope57;
-		internal NameScope _scope58;
-		internal NameScope _scope59;
-		internal NameScope _scope60;
-		internal NameScope _scope61;
-		internal NameScope _scope62;
-		internal NameScope _scope63;
-		internal NameScope _scope64;
-		internal NameScope _scope65;
-		internal NameScope _scope66;
-		internal NameScope _scope67;
-		internal NameScope _scope68;
-		internal NameScope _scope69;
-		internal NameScope _scope70;
-		internal NameScope _scope71;
-		internal NameScope _scope72;
-		internal NameScope _scope73;
-		internal NameScope _scope74;
-		internal NameScope _scope75;
-		internal NameScope _scope76;
-		internal NameScope _scope77;
-		internal NameScope _scope78;
-		internal NameScope _scope79;
-		internal NameScope _scope80;
-		internal NameScope _scope81;
-		internal NameScope _scope82;
-		internal NameScope _scope83;
-		internal NameScope _scope84;
-		internal NameScope _scope85;
-		internal NameScope _scope86;
-		internal NameScope _scope87;
-		internal NameScope _scope88;
-		internal NameScope _scope89;
-		internal NameScope _scope90;
-		internal NameScope _scope91;
-		internal NameScope _scope92;
-		internal NameScope _scope93;
-		internal NameScope _scope94;
-		internal NameScope _scope95;
-		internal NameScope _scope96;
-		internal NameScope _scope97;
-		internal NameScope _scope98;
-		internal NameScope _scope99;
-		internal NameScope _scope100;
-		internal NameScope _scope101;
-		internal NameScope _scope102;
-		internal NameScope _scope103;
-		internal NameScope _scope104;
-		internal NameScope _scope105;
-		internal NameScope _scope106;
-		internal NameScope _scope107;
-		internal NameScope _scope108;
-		internal NameScope _scope109;
-		internal NameScope _scope110;
-		internal NameScope _scope111;
-		internal NameScope _scope112;
-		internal NameScope _scope113;
-		internal NameScope _scope114;
-		internal NameScope _scope115;
-		internal NameScope _scope116;
-		internal NameScope _scope117;
-		internal NameScope _scope118;
-		internal NameScope _scope119;
-		internal NameScope _scope120;
-		internal NameScope _scope121;
-		internal NameScope _scope122;
-		internal NameScope _scope123;
-		internal NameScope _scope124;
-		internal NameScope _scope125;
-		internal NameScope _scope126;
-		internal NameScope _scope127;
-		internal NameScope _scope128;
-		internal NameScope _scope129;
-		internal NameScope _scope130;
-		internal NameScope _scope131;
-		internal NameScope _scope132;
-		internal NameScope _scope133;
-		internal NameScope _scope134;
-		internal NameScope _scope135;
-		internal NameScope _scope136;
-		internal NameScope _scope137;
-		internal NameScope _scope138;
-		internal NameScope _scope139;
-		internal NameScope _scope140;
-		internal NameScope _scope141;
-		internal NameScope _scope142;
-		internal NameScope _scope143;
-		internal NameScope _scope144;
-		internal NameScope _scope145;
-		internal NameScope _scope146;
-		internal NameScope _scope147;
-		internal NameScope _scope148;
-		internal NameScope _scope149;
-		internal NameScope _scope150;
-		internal NameScope _scope151;
-		internal NameScope _scope152;
-		internal NameScope _scope153;
-		internal NameScope _scope154;
-		internal NameScope _scope155;
-		internal NameScope _scope156;
-		internal NameScope _scope157;
-		internal NameScope _scope158;
-		internal NameScope _scope159;
-		internal NameScope _scope160;
-		internal NameScope _scope161;
-		internal NameScope _scope162;
-		internal NameScope _scope163;
-		internal NameScope _scope164;
-		internal NameScope _scope165;
-		internal NameScope _scope166;
-		internal NameScope _scope167;
-		internal NameScope _scope168;
-		internal NameScope _scope169;
-		internal NameScope _scope170;
-		internal NameScope _scope171;
-		internal NameScope _scope172;
-		internal NameScope _scope173;
-		internal NameScope _scope174;
-		internal NameScope _scope175;
-		internal NameScope _scope176;
-		internal NameScope _scope177;
-		internal NameScope _scope178;
-		internal NameScope _scope179;
-		internal NameScope _scope180;
-		internal NameScope _scope181;
-		internal NameScope _scope182;
-		internal NameScope _scope183;
-		internal NameScope _scope184;
-		internal NameScope _scope185;
-		internal NameScope _scope186;
-		internal NameScope _scope187;
-		internal NameScope _scope188;
-		internal NameScope _scope189;
-		internal NameScope _scope190;
-		internal NameScope _scope191;
-		internal NameScope _scope192;
-		internal NameScope _scope193;
-		internal NameScope _scope194;
-		internal NameScope _scope195;
-		internal NameScope _scope196;
-		internal NameScope _scope197;
-		internal NameScope _scope198;
-		internal NameScope _scope199;
-		internal NameScope _scope200;
-		internal NameScope _scope201;
-		internal NameScope _scope202;
-		internal NameScope _scope203;
-		internal NameScope _scope204;
-		internal NameScope _scope205;
-		internal NameScope _scope206;
-		internal NameScope _scope207;
-		internal NameScope _scope208;
-		internal NameScope _scope209;
-		internal NameScope _scope210;
-		internal NameScope _scope211;
-		internal NameScope _scope212;
-		internal NameScope _scope213;
-		internal NameScope _scope214;
-		internal NameScope _scope215;
-		internal NameScope _scope216;
-		internal NameScope _scope217;
-		internal NameScope _scope218;
-		internal NameScope _scope219;
-		internal NameScope _scope220;
-		internal NameScope _scope221;
-		internal NameScope _scope222;
-		internal NameScope _scope223;
-		internal object[] parentValues;
-		internal AppShell root;
-
 		internal object LoadDataTemplate() => root.CreateMenuItemTemplate().CreateContent();
 	}
 
 	/// <summary>
 	/// A separator line between menu groups (AppShell.5's template).
 	/// </summary>
-	private sealed class dq
+	private sealed class dq : ScopeLoader
 	{
-		internal NameScope _scope0;
-		internal NameScope _scope1;
-		internal NameScope _scope2;
-		internal NameScope _scope3;
-		internal NameScope _scope4;
-		internal NameScope _scope5;
-		internal NameScope _scope6;
-		internal NameScope _scope7;
-		internal NameScope _scope8;
-		internal NameScope _scope9;
-		internal NameScope _scope10;
-		internal NameScope _scope11;
-		internal NameScope _scope12;
-		internal NameScope _scope13;
-		internal NameScope _scope14;
-		internal NameScope _scope15;
-		internal NameScope _scope16;
-		internal NameScope _scope17;
-		internal NameScope _scope18;
-		internal NameScope _scope19;
-		internal NameScope _scope20;
-		internal NameScope _scope21;
-		internal NameScope _scope22;
-		internal NameScope _scope23;
-		internal NameScope _scope24;
-		internal NameScope _scope25;
-		internal NameScope _scope26;
-		internal NameScope _scope27;
-		internal NameScope _scope28;
-		internal NameScope _scope29;
-		internal NameScope _scope30;
-		internal NameScope _scope31;
-		internal NameScope _scope32;
-		internal NameScope _scope33;
-		internal NameScope _scope34;
-		internal NameScope _scope35;
-		internal NameScope _scope36;
-		internal NameScope _scope37;
-		internal NameScope _scope38;
-		internal NameScope _scope39;
-		internal NameScope _scope40;
-		internal NameScope _scope41;
-		internal NameScope _scope42;
-		internal NameScope _scope43;
-		internal NameScope _scope44;
-		internal NameScope _scope45;
-		internal NameScope _scope46;
-		internal NameScope _scope47;
-		internal NameScope _scope48;
-		internal NameScope _scope49;
-		internal NameScope _scope50;
-		internal NameScope _scope51;
-		internal NameScope _scope52;
-		internal NameScope _scope53;
-		internal NameScope _scope54;
-		internal NameScope _scope55;
-		internal NameScope _scope56;
-		internal NameScope _scope57;
-		internal NameScope _scope58;
-		internal NameScope _scope59;
-		internal NameScope _scope60;
-		internal NameScope _scope61;
-		internal NameScope _scope62;
-		internal NameScope _scope63;
-		internal NameScope _scope64;
-		internal NameScope _scope65;
-		internal NameScope _scope66;
-		internal NameScope _scope67;
-		internal NameScope _scope68;
-		internal NameScope _scope69;
-		internal NameScope _scope70;
-		internal NameScope _scope71;
-		internal NameScope _scope72;
-		internal NameScope _scope73;
-		internal NameScope _scope74;
-		internal NameScope _scope75;
-		internal NameScope _scope76;
-		internal NameScope _scope77;
-		internal NameScope _scope78;
-		internal NameScope _scope79;
-		internal NameScope _scope80;
-		internal NameScope _scope81;
-		internal NameScope _scope82;
-		internal NameScope _scope83;
-		internal NameScope _scope84;
-		internal NameScope _scope85;
-		internal NameScope _scope86;
-		internal NameScope _scope87;
-		internal NameScope _scope88;
-		internal NameScope _scope89;
-		internal NameScope _scope90;
-		internal NameScope _scope91;
-		internal NameScope _scope92;
-		internal NameScope _scope93;
-		internal NameScope _scope94;
-		internal NameScope _scope95;
-		internal NameScope _scope96;
-		internal NameScope _scope97;
-		internal NameScope _scope98;
-		internal NameScope _scope99;
-		internal NameScope _scope100;
-		internal NameScope _scope101;
-		internal NameScope _scope102;
-		internal NameScope _scope103;
-		internal NameScope _scope104;
-		internal NameScope _scope105;
-		internal NameScope _scope106;
-		internal NameScope _scope107;
-		internal NameScope _scope108;
-		internal NameScope _scope109;
-		internal NameScope _scope110;
-		internal NameScope _scope111;
-		internal NameScope _scope112;
-		internal NameScope _scope113;
-		internal NameScope _scope114;
-		internal NameScope _scope115;
-		internal NameScope _scope116;
-		internal NameScope _scope117;
-		internal NameScope _scope118;
-		internal NameScope _scope119;
-		internal NameScope _scope120;
-		internal NameScope _scope121;
-		internal NameScope _scope122;
-		internal NameScope _scope123;
-		internal NameScope _scope124;
-		internal NameScope _scope125;
-		internal NameScope _scope126;
-		internal NameScope _scope127;
-		internal NameScope _scope128;
-		internal NameScope _scope129;
-		internal NameScope _scope130;
-		internal NameScope _scope131;
-		internal NameScope _scope132;
-		internal NameScope _scope133;
-		internal NameScope _scope134;
-		internal NameScope _scope135;
-		internal NameScope _scope136;
-		internal NameScope _scope137;
-		internal NameScope _scope138;
-		internal NameScope _scope139;
-		internal NameScope _scope140;
-		internal NameScope _scope141;
-		internal NameScope _scope142;
-		internal NameScope _scope143;
-		internal NameScope _scope144;
-		internal NameScope _scope145;
-		internal NameScope _scope146;
-		internal NameScope _scope147;
-		internal NameScope _scope148;
-		internal NameScope _scope149;
-		internal NameScope _scope150;
-		internal NameScope _scope151;
-		internal NameScope _scope152;
-		internal NameScope _scope153;
-		internal NameScope _scope154;
-		internal NameScope _scope155;
-		internal NameScope _scope156;
-		internal NameScope _scope157;
-		internal NameScope _scope158;
-		internal NameScope _scope159;
-		internal NameScope _scope160;
-		internal NameScope _scope161;
-		internal NameScope _scope162;
-		internal NameScope _scope163;
-		internal NameScope _scope164;
-		internal NameScope _scope165;
-		internal NameScope _scope166;
-		internal NameScope _scope167;
-		internal NameScope _scope168;
-		internal NameScope _scope169;
-		internal NameScope _scope170;
-		internal NameScope _scope171;
-		internal NameScope _scope172;
-		internal NameScope _scope173;
-		internal NameScope _scope174;
-		internal NameScope _scope175;
-		internal NameScope _scope176;
-		internal NameScope _scope177;
-		internal NameScope _scope178;
-		internal NameScope _scope179;
-		internal NameScope _scope180;
-		internal NameScope _scope181;
-		internal NameScope _scope182;
-		internal NameScope _scope183;
-		internal NameScope _scope184;
-		internal NameScope _scope185;
-		internal NameScope _scope186;
-		internal NameScope _scope187;
-		internal NameScope _scope188;
-		internal NameScope _scope189;
-		internal NameScope _scope190;
-		internal NameScope _scope191;
-		internal NameScope _scope192;
-		internal NameScope _scope193;
-		internal NameScope _scope194;
-		internal NameScope _scope195;
-		internal NameScope _scope196;
-		internal NameScope _scope197;
-		internal NameScope _scope198;
-		internal NameScope _scope199;
-		internal NameScope _scope200;
-		internal NameScope _scope201;
-		internal NameScope _scope202;
-		internal NameScope _scope203;
-		internal NameScope _scope204;
-		internal NameScope _scope205;
-		internal NameScope _scope206;
-		internal NameScope _scope207;
-		internal NameScope _scope208;
-		internal NameScope _scope209;
-		internal NameScope _scope210;
-		internal NameScope _scope211;
-		internal NameScope _scope212;
-		internal NameScope _scope213;
-		internal NameScope _scope214;
-		internal NameScope _scope215;
-		internal NameScope _scope216;
-		internal NameScope _scope217;
-		internal NameScope _scope218;
-		internal NameScope _scope219;
-		internal NameScope _scope220;
-		internal NameScope _scope221;
-		internal NameScope _scope222;
-		internal NameScope _scope223;
-		internal object[] parentValues;
-		internal AppShell root;
-
 		internal object LoadDataTemplate() => SeparatorTemplate.CreateContent();
 	}
 }
