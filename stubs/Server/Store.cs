@@ -3,7 +3,7 @@ using System.Text.Json.Nodes;
 
 namespace SELROZO.Server;
 
-public class Store
+public partial class Store
 {
 	private readonly JsonObject _data;
 	private readonly HashSet<string> _tokens = new();
