@@ -15,6 +15,8 @@ public class QuickLinksViewModel : BaseViewModel
 {
 	private bool _isRefreshing;
 	private ICommand _refreshCommand;
+	private ICommand _quickLinkTappedCommand;
+	private ICommand _schoolTappedCommand;
 
 	public QuickLinksViewModel()
 	{
@@ -40,6 +42,12 @@ public class QuickLinksViewModel : BaseViewModel
 		IsRefreshing = false;
 	});
 
+	public ICommand QuickLinkTappedCommand => _quickLinkTappedCommand ??= new AsyncCommand<QuickLinkGroup>(group => Open(group?.FirstOrDefault()?.Link?.Text));
+
+	public ICommand SchoolTappedCommand => _schoolTappedCommand ??= new AsyncCommand<QuickLinkSchoolGroup>(group => Open(group?.FirstOrDefault()?.Text));
+
+	private static Task Open(string link) => string.IsNullOrEmpty(link) ? Task.CompletedTask : Launcher.OpenAsync(link);
+
 	public override async Task Start()
 	{
 		await base.Start();
@@ -59,20 +67,32 @@ public class QuickLinksViewModel : BaseViewModel
 				QuickLinkSchoolCardItems.Clear();
 				foreach (var link in links.Where(l => !l.IsToolIcon))
 				{
-					QuickLinkItems.Add(new QuickLinkGroup { Id = link.Link?.Id, Name = link.Title });
+					QuickLinkItems.Add(new QuickLinkGroup { Id = link.Link?.Id, Name = link.Title }.With(link));
 				}
 
 				foreach (var tool in links.Where(l => l.IsToolIcon))
 				{
-					ToolsQuickLinkItems.Add(new QuickLinkGroup { Id = tool.Link?.Id, Name = tool.Title });
+					ToolsQuickLinkItems.Add(new QuickLinkGroup { Id = tool.Link?.Id, Name = tool.Title }.With(tool));
 				}
 
 				foreach (var card in cards)
 				{
-					QuickLinkSchoolCardItems.Add(new QuickLinkSchoolGroup { Name = card.Title });
+					QuickLinkSchoolCardItems.Add(new QuickLinkSchoolGroup { Name = card.Title }.With(card));
 				}
 			})
 			.OnException(ex => Logger?.LogError(ex, ex.Message))
 			.Finally(() => IsBusy = false)
 			.Build();
+}
+
+internal static class GroupExtensions
+{
+	/// <summary>
+	/// The group, holding the one item it stands for.
+	/// </summary>
+	public static TGroup With<TGroup, TItem>(this TGroup group, TItem item) where TGroup : List<TItem>
+	{
+		group.Add(item);
+		return group;
+	}
 }
