@@ -1,7 +1,6 @@
 using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
-using Android.Media;
 using AndroidX.Core.App;
 using SELROZO.Parent.Core.Firebase;
 using SELROZO.Parent.Core.Interfaces;

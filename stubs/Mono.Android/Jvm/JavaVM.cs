@@ -82,7 +82,11 @@ namespace Android.Runtime.Jvm {
 		public static object? CallFromJava (JavaObject target, string member, string signature, params object? [] arguments)
 		{
 			var args = arguments.Select (a => a == null || a.GetType ().IsPrimitive ? a : ToJava (a)).ToArray ();
-			return Invoke (JavaCallKind.FromJava, target.Class, target, member, signature, args, true);
+			try {
+				return Invoke (JavaCallKind.FromJava, target.Class, target, member, signature, args, true);
+			} catch (Exception e) when (AndroidEnvironment.Raise (e is System.Reflection.TargetInvocationException { InnerException: { } inner } ? inner : e)) {
+				return null;
+			}
 		}
 
 		// ---- Handles
