@@ -61,6 +61,7 @@ public static partial class MauiProgram
 		services.AddPage<StoreLandingPage, StoreLandingViewModel>(pages);
 		services.AddPage<InvoicesPage, InvoicesViewModel>(pages);
 		services.AddPage<QuickLinksPage, QuickLinksViewModel>(pages);
+		services.AddPage<UpcomingEventsPage, UpcomingTicketEventsViewModel>(pages);
 
 		Routing.RegisterRoute(Routes.Logs, typeof(DeviceLogPage));
 

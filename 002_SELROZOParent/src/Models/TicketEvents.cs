@@ -6,6 +6,11 @@ namespace SELROZO.Parent.Models;
 /// </summary>
 public class TicketEvents
 {
+    /// <summary>
+    /// Names the event in the parent's ticket orders (TicketEventOrders.EventKey).
+    /// </summary>
+    public string EventKey { get; set; }
+
     public string Name { get; set; }
 
     public string EventAddress { get; set; }

@@ -1,7 +1,6 @@
 using SELROZO.Parent.ViewModels.Sheets;
 using Plugin.Maui.BottomSheet.PlatformConfiguration.AndroidSpecific;
 using Plugin.Maui.BottomSheet;
-using Resource = SELROZO.Parent.Resources.Languages;
 using SELROZO.Parent.Core.Constants;
 
 namespace SELROZO.Parent.Sheets;

@@ -23,6 +23,7 @@ public class HomeViewModel : BaseViewModel
 	private ICommand _familyPassExpandCollapseCommand;
 	private ICommand _greenLightMarketingCommand;
 	private ICommand _accessBenefitsCommand;
+	private ICommand _upcomingEventsCommand;
 
 	public HomeViewModel()
 	{
@@ -102,7 +103,7 @@ public class HomeViewModel : BaseViewModel
 
 	public ICommand AddStudentsCommand => null;
 
-	public ICommand UpcomingEventsCommand => null;
+	public ICommand UpcomingEventsCommand => _upcomingEventsCommand ??= new AsyncCommand(() => NavigationService.NavigateTo<UpcomingTicketEventsViewModel>());
 
 	public ICommand GreenlightCardDetailCommand => null;
 
@@ -119,8 +120,19 @@ public class HomeViewModel : BaseViewModel
 	public override async Task Start()
 	{
 		await base.Start();
+		await LoadTicketEventsCount();
 		await LoadStudents();
 	}
+
+	/// <summary>
+	/// The events card shows how many ticketed events are coming up.
+	/// </summary>
+	private Task LoadTicketEventsCount() => !Session.DisplayEvents ? Task.CompletedTask :
+		ServiceBuilder<ITicketService, IEnumerable<TicketEvents>>.Builder
+			.Do(service => service.GetTicketEvents())
+			.Then(events => Session.TicketEventsCount = events?.Count() ?? 0)
+			.OnException(ex => Logger?.LogError(ex, ex.Message))
+			.Build();
 
 	private async Task LoadStudents()
 	{

@@ -1,0 +1,58 @@
+using SELROZO.Device;
+
+namespace SELROZO.Parent.Tests;
+
+[Collection("server")]
+public class EventsTests : IDisposable
+{
+	private readonly Phone _phone = new();
+
+	public void Dispose() => _phone.Dispose();
+
+	private string OpenUpcomingEvents()
+	{
+		_phone.Type("UsernameEntry", "parent@example.com");
+		_phone.Type("PasswordEntry", "Lunch-2024");
+		var home = _phone.Tap("LoginButton");
+		Assert.Contains("Label #EventsCountText \"2\"", home);
+		return _phone.Tap("EventsCardsHomePage");
+	}
+
+	[Fact]
+	public void TheEventsCardOpensTheUpcomingEventsAndTheTicketsTabListsThoseWithTickets()
+	{
+		var upcoming = OpenUpcomingEvents();
+
+		Assert.Contains("Spring Concert", upcoming);
+		Assert.Contains("Apr 18, 2030", upcoming);
+		Assert.Contains("Science Fair Online", upcoming);
+
+		var tickets = _phone.Tap("MyTicketsTabLabel");
+
+		Assert.Contains("Spring Concert", tickets);
+		Assert.DoesNotContain("Science Fair Online", tickets);
+	}
+
+	[Fact]
+	public void AnEventWithTicketsShowsEachTicketWithItsCodeAndTheEventsDetails()
+	{
+		OpenUpcomingEvents();
+
+		var sheet = _phone.Tap("Spring Concert > EventTicketsButton");
+
+		Assert.Contains("(MyTicketsSheet)", sheet);
+		Assert.Contains("RadBarcode #barcode \"TKT-E1-0001\"", sheet);
+		Assert.Contains("Adult - Row B, Seat 4", sheet);
+		Assert.Contains("RadBarcode #barcode \"TKT-E1-0002\"", sheet);
+		Assert.Contains("Ribbon \"Redeem all\"", sheet);
+		Assert.Contains("6:00 PM - 8:00 PM", sheet);
+		Assert.Contains("Maple Elementary Gym, 12 Maple St", sheet);
+	}
+
+	[Fact]
+	public void AnEndedEventIsNotListedEvenWithTicketsForIt()
+	{
+		Assert.DoesNotContain("Fall Festival", OpenUpcomingEvents());
+		Assert.DoesNotContain("Fall Festival", _phone.Tap("MyTicketsTabLabel"));
+	}
+}
