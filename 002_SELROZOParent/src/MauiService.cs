@@ -54,6 +54,8 @@ public static partial class MauiProgram
 				provider.GetRequiredService<ILogger<MobileResilienceHandler>>()));
 
 		services.AddSingleton<ICustomRootObjectProvider, PageRootObjectProvider>();
+		services.AddSingleton<IPlatformSettings, PlatformSettings>();
+		services.AddSingleton<IStartupTaskSequencer, StartupTaskSequencer>();
 
 		services.AddPage<LaunchPage, LaunchViewModel>(pages);
 		services.AddPage<HomePage, HomeViewModel>(pages);
@@ -61,6 +63,8 @@ public static partial class MauiProgram
 		services.AddPage<StoreLandingPage, StoreLandingViewModel>(pages);
 		services.AddPage<InvoicesPage, InvoicesViewModel>(pages);
 		services.AddPage<QuickLinksPage, QuickLinksViewModel>(pages);
+		services.AddPage<PhoneNumberPage, PhoneNumberPageViewModel>(pages);
+		services.AddPage<MissingProfileInfoPage, MissingProfileInfoViewModel>(pages);
 
 		Routing.RegisterRoute(Routes.Logs, typeof(DeviceLogPage));
 

@@ -36,7 +36,7 @@ public static class ServerApp
 
 			return await next(context);
 		});
-		user.MapGet("/parent/profile", () => Results.Ok(store.Profile()));
+		user.MapGet("/parent/profile", (HttpContext http) => Results.Ok(store.Profile(Token(http))));
 		user.MapGet("/parent/students", () => Results.Ok(store.Students()));
 		user.MapGet("/parent/districts", () => Results.Ok(store.List("districts")));
 		user.MapGet("/parent/messages", () => Results.Ok(store.List("messages")));
@@ -44,9 +44,15 @@ public static class ServerApp
 		user.MapGet("/util/quick-links", () => Results.Ok(store.QuickLinks()));
 		user.MapGet("/util/feature-flags/{key}/enabled", (string key, string clientKey) => Results.Ok(store.FeatureFlag(key, clientKey)));
 		// Each area's endpoints (one file each, with its part of Store) are mapped below.
+		PromptsApi.Map(user, store);
 
 		return app;
 	}
+
+	/// <summary>
+	/// The bearer token the call carries.
+	/// </summary>
+	internal static string Token(HttpContext http) => http.Request.Headers.Authorization.ToString()["Bearer ".Length..];
 
 	/// <summary>
 	/// An error as the app reads it: status code, and a body with message and result code.

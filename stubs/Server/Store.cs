@@ -26,13 +26,15 @@ public partial class Store
 	{
 		lock (_lock)
 		{
-			if (!string.Equals((string)Account["username"], username, StringComparison.OrdinalIgnoreCase) || (string)Account["password"] != password)
+			var account = FindAccount(username, password);
+			if (account == null)
 			{
 				return null;
 			}
 
 			var token = Guid.NewGuid().ToString("N");
 			_tokens.Add(token);
+			_accountOf[token] = account;
 			var districts = Items("districts");
 			bool Any(string flag) => districts.Any(d => (bool?)d[flag] == true);
 			return new JsonObject
@@ -125,11 +127,11 @@ public partial class Store
 		}
 	}
 
-	public JsonNode Profile()
+	public JsonNode Profile(string token)
 	{
 		lock (_lock)
 		{
-			return _data["profile"].DeepClone();
+			return ProfileOf(token).DeepClone();
 		}
 	}
 }

@@ -1,3 +1,5 @@
+using SELROZO.Parent.Core.Enums;
+
 namespace SELROZO.Parent.Models;
 
 /// <summary>
@@ -6,4 +8,9 @@ namespace SELROZO.Parent.Models;
 public class Message
 {
     public string Content { get; set; }
+
+    /// <summary>
+    /// System messages are shown as an alert after sign-in (AlertTasks).
+    /// </summary>
+    public MessageType Type { get; set; }
 }

@@ -94,5 +94,6 @@ public class LaunchViewModel : BaseViewModel
 		Password = null;
 		(Shell.Current?.BindingContext as AppShellViewModel)?.Refresh();
 		await Shell.Current.GoToAsync("//main");
+		await IoC.Current.Resolve<IStartupTaskSequencer>().StartAsync();
 	}
 }
