@@ -61,6 +61,10 @@ public static partial class MauiProgram
 		services.AddPage<StoreLandingPage, StoreLandingViewModel>(pages);
 		services.AddPage<InvoicesPage, InvoicesViewModel>(pages);
 		services.AddPage<QuickLinksPage, QuickLinksViewModel>(pages);
+		services.AddPage<EditProfileDetailsPage, EditProfileDetailsViewModel>(pages);
+		services.AddPage<ResetPasswordPage, ResetPasswordViewModel>(pages);
+		services.AddPage<EditGLAccountInfoPage, EditGLAccountInfoViewModel>(pages);
+		services.AddTransient<GreenlightStudentDetailViewModel>();
 
 		Routing.RegisterRoute(Routes.Logs, typeof(DeviceLogPage));
 

@@ -6,4 +6,6 @@ namespace SELROZO.Parent.Core;
 public static class ScreenNames
 {
 	public const string Home = "Home";
+
+	public const string ResetPassword = "ResetPassword";
 }

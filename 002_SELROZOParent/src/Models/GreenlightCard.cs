@@ -15,4 +15,20 @@ public class GreenlightCard
     public string BalanceText { get; set; }
 
     public decimal SpendingBalance { get; set; }
+
+    public string ChildId { get; set; }
+
+    /// <summary>
+    /// The Greenlight account (household) the card belongs to.
+    /// </summary>
+    public string HouseholdId { get; set; }
+
+    public string StudentSID { get; set; }
+
+    public string ClientKey { get; set; }
+
+    /// <summary>
+    /// Whether the card is linked to the student's school account.
+    /// </summary>
+    public bool Linked { get; set; }
 }

@@ -1,8 +1,20 @@
 namespace SELROZO.Parent.Models;
 
 /// <summary>
-/// Sent by IParentService.SaveMobileParentProfile. No member is read or set anywhere yet.
+/// Sent by IParentService.SaveMobileParentProfile: a new password with the current one, or a security
+/// question with its answer.
 /// </summary>
 public class MobileParentProfile
 {
+    public string CurrentPassword { get; set; }
+
+    public string NewPassword { get; set; }
+
+    public string SecurityQuestionOne { get; set; }
+
+    public string SecurityAnswerOne { get; set; }
+
+    public string SecurityQuestionTwo { get; set; }
+
+    public string SecurityAnswerTwo { get; set; }
 }

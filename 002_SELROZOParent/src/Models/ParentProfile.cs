@@ -14,6 +14,10 @@ public class ParentProfile
 
     public bool HasSecurityAnswerTwo { get; set; }
 
+    public string SecurityQuestionOne { get; set; }
+
+    public string SecurityQuestionTwo { get; set; }
+
     /// <summary>
     /// Region key to region name; the first key is matched against State.RegionKey.
     /// </summary>

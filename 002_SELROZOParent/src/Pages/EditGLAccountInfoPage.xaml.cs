@@ -12,8 +12,6 @@ namespace SELROZO.Parent.Pages;
 
 public partial class EditGLAccountInfoPage : BaseContentPage<EditGLAccountInfoViewModel>
 {
-    private readonly RadPhoneNumberMaskBehavior radPhoneNumberMaskBehavior = new RadPhoneNumberMaskBehavior();
-
     public EditGLAccountInfoPage(ILogger<IPage<EditGLAccountInfoViewModel>> logger)
             : base(logger)
     {

@@ -26,6 +26,9 @@ public class LaunchPage : BaseContentPage<LaunchViewModel>
 		var login = new Button { AutomationId = "LoginButton", Text = Text("Login", "Login") };
 		login.SetBinding(Button.CommandProperty, nameof(LaunchViewModel.LoginCommand));
 
+		var forgotPassword = new Button { AutomationId = "ForgotPasswordButton", Text = Text("Login", "ForgotPassword") };
+		forgotPassword.SetBinding(Button.CommandProperty, nameof(LaunchViewModel.ForgotPasswordCommand));
+
 		var busy = new ActivityIndicator();
 		busy.SetBinding(ActivityIndicator.IsRunningProperty, nameof(LaunchViewModel.IsBusy));
 
@@ -35,7 +38,7 @@ public class LaunchPage : BaseContentPage<LaunchViewModel>
 			{
 				Padding = new Thickness(30, 80, 30, 30),
 				Spacing = 16,
-				Children = { username, password, error, login, busy }
+				Children = { username, password, error, login, forgotPassword, busy }
 			}
 		};
 	}

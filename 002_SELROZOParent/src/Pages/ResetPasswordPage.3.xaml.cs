@@ -3,6 +3,7 @@ using Microsoft.Maui.Layouts;
 using SELROZO.Parent.Core;
 using SELROZO.Parent.Core.Behaviors;
 using SELROZO.Parent.Core.Enums;
+using SELROZO.Parent.ViewModels;
 using StyledButton = SELROZO.Parent.Resources.StyleControls.Button;
 using StyledEntry = SELROZO.Parent.Resources.StyleControls.Entry;
 
@@ -14,10 +15,6 @@ public partial class ResetPasswordPage : BaseContentPage<ResetPasswordViewModel>
     /// without it the flow items would be rebuilt on every return to the page.
     /// </summary>
     bool isInitialized;
-    public ResetPasswordPage(ResetPasswordViewModel viewModel) : base(viewModel)
-    {
-    }
-
     /// <summary>
     /// This is async void, so an exception thrown by the flow-item generation surfaces on the UI
     /// thread instead of being caught by the caller.
@@ -180,10 +177,4 @@ public partial class ResetPasswordPage : BaseContentPage<ResetPasswordViewModel>
     /// </summary>
     static object FindResource(string key) =>
         Application.Current != null && Application.Current.Resources.TryGetValue(key, out var value) ? value : null;
-
-    /// <summary>
-    /// Passes a null service provider, so the extension must resolve the text from the id alone.
-    /// </summary>
-    static object Localize(string id) =>
-        ((IMarkupExtension)new LocalizationExtension { Id = id }).ProvideValue(null);
 }

@@ -110,27 +110,8 @@ public partial class ResetPasswordPage : BaseContentPage<ResetPasswordViewModel>
     });
 
     /// <summary>
-    /// Template content gets the step item as its BindingContext, so page-level view model members
-    /// are reached by walking up to the nearest Page ancestor.
-    /// </summary>
-    private static Binding PageBinding(string path) =>
-        new Binding(path, source: new RelativeBindingSource(RelativeBindingSourceMode.FindAncestor, typeof(Page)));
-
-    /// <summary>
     /// Resolves the localized value in code by invoking the same markup extension XAML would use.
     /// </summary>
     private static object Localize(string id) =>
         ((IMarkupExtension)new LocalizationExtension { Id = id }).ProvideValue(new XamlServiceProvider());
-
-    private object FindResource(string key)
-    {
-        if (Resources.TryGetValue(key, out var value))
-        {
-            return value;
-        }
-
-        // Falls back from page resources to application resources; returns null when neither has
-        // the key, so the casts at the call sites would then fail.
-        return Application.Current?.Resources.TryGetValue(key, out value) == true ? value : null;
-    }
 }

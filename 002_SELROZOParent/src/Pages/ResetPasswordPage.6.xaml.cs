@@ -5,10 +5,6 @@ using Microsoft.Maui.Controls.Xaml.Internals;
 using Microsoft.Maui.Graphics;
 using Microsoft.Maui.Layouts;
 using SELROZO.Parent.Core;
-using SELROZO.Parent.Core.Extensions;
-using SELROZO.Parent.Core.Utilities;
-using SELROZO.Parent.Core.Utilities.ADA;
-using SELROZO.Parent.Resources.Styles.Fonts.SVG;
 using SELROZO.Parent.ViewModels;
 using System.Collections.Generic;
 using StyleButton = SELROZO.Parent.Resources.StyleControls.Button;
@@ -17,11 +13,6 @@ namespace SELROZO.Parent.Pages;
 
 public partial class ResetPasswordPage : BaseContentPage<ResetPasswordViewModel>
 {
-    public ResetPasswordPage()
-    {
-        InitializeComponent();
-    }
-
     private object CreateResetPasswordStepTemplate()
     {
         var layout = new FlexLayout
@@ -125,26 +116,4 @@ public partial class ResetPasswordPage : BaseContentPage<ResetPasswordViewModel>
         };
     }
 
-    /// <summary>
-    /// Looks up the page's own resources first, then the application's, matching StaticResource
-    /// lookup order; a missing key throws instead of silently leaving a control unstyled.
-    /// </summary>
-    private object FindResource(string key)
-    {
-        if (Resources.TryGetValue(key, out var value))
-            return value;
-
-        // Application.Current may be null, in which case the key counts as not found.
-        if (Application.Current?.Resources.TryGetValue(key, out value) == true)
-            return value;
-
-        throw new KeyNotFoundException($"StaticResource not found for key {key}");
-    }
-
-    /// <summary>
-    /// Runs the XAML localization markup extension in code with a fresh service provider, so the
-    /// returned value is whatever ProvideValue yields for that id.
-    /// </summary>
-    private static object Localize(string id) =>
-        ((IMarkupExtension)new LocalizationExtension { Id = id }).ProvideValue(new XamlServiceProvider());
 }

@@ -11,11 +11,6 @@ namespace SELROZO.Parent.Pages;
 
 public partial class ResetPasswordPage : BaseContentPage<ResetPasswordViewModel>
 {
-    public ResetPasswordPage()
-    {
-        InitializeComponent();
-    }
-
     /// <summary>
     /// Builds the template lazily: each call of the DataTemplate runs CreateSubmitStepView, so
     /// every realized item gets its own fresh view tree.
@@ -143,24 +138,4 @@ public partial class ResetPasswordPage : BaseContentPage<ResetPasswordViewModel>
         return content;
     }
 
-    /// <summary>
-    /// FindAncestor walks up the visual tree to the nearest Page, so this only resolves once the
-    /// view is attached under a page.
-    /// </summary>
-    private static Binding PageBinding(string path) =>
-        new Binding(path, source: new RelativeBindingSource(RelativeBindingSourceMode.FindAncestor, typeof(Page)));
-
-    /// <summary>
-    /// Resolves the localized value once at build time through the markup extension; a later
-    /// language change is not picked up by views already built.
-    /// </summary>
-    private static object Localize(string id) =>
-        ((IMarkupExtension)new LocalizationExtension { Id = id }).ProvideValue(new XamlServiceProvider());
-
-    /// <summary>
-    /// Returns null when there is no running application or the key is missing, leaving the style
-    /// unset rather than throwing.
-    /// </summary>
-    private static object FindResource(string key) =>
-        Application.Current != null && Application.Current.Resources.TryGetValue(key, out var value) ? value : null;
 }

@@ -133,7 +133,7 @@ public partial class GreenLightStudentDetailSheet : BottomSheetCore
                 HorizontalTextAlignment = TextAlignment.End
             };
             // The localized text is read once, when the row is built.
-            spendBalanceLabel.SetValue(Label.TextProperty, ((IMarkupExtension)new LocalizationExtension { Id = "SpendBalance" }).ProvideValue(null));
+            spendBalanceLabel.SetValue(Label.TextProperty, ((IMarkupExtension)new LocalizationExtension { Id = "SpendBalance" }).ProvideValue(new Microsoft.Maui.Controls.Xaml.Internals.XamlServiceProvider()));
 
             balanceStackLayout.Children.Add(spendBalanceLabel);
 

@@ -6,6 +6,7 @@ using SELROZO.Parent.Core.Interfaces;
 using SELROZO.Parent.Models;
 using SELROZO.Parent.Services;
 using SELROZO.Parent.Services.Endpoint;
+using SELROZO.Parent.Services.Responses;
 
 namespace SELROZO.Parent.ViewModels;
 
@@ -23,6 +24,7 @@ public class HomeViewModel : BaseViewModel
 	private ICommand _familyPassExpandCollapseCommand;
 	private ICommand _greenLightMarketingCommand;
 	private ICommand _accessBenefitsCommand;
+	private ICommand _greenlightCardDetailCommand;
 
 	public HomeViewModel()
 	{
@@ -104,7 +106,8 @@ public class HomeViewModel : BaseViewModel
 
 	public ICommand UpcomingEventsCommand => null;
 
-	public ICommand GreenlightCardDetailCommand => null;
+	public ICommand GreenlightCardDetailCommand => _greenlightCardDetailCommand ??= new AsyncCommand<GreenlightCard>(card =>
+		IoC.Current.Resolve<GreenlightStudentDetailViewModel>().Open(card, LoadStudents));
 
 	public ICommand AddSelectedStudentCommand => null;
 
@@ -129,6 +132,15 @@ public class HomeViewModel : BaseViewModel
 			.Then(students => ((Session)Session).Students = students)
 			.OnException(ex => Logger?.LogError(ex, ex.Message))
 			.Build();
+		if (Session.EnableGreenLight)
+		{
+			await ServiceBuilder<IGreenLightService, GetGreenLightCardResponse>.Builder
+				.Do(service => service.GetGreenlightCards(true))
+				.Then(response => Session.GreenlightCards = response?.Cards)
+				.OnException(ex => Logger?.LogError(ex, ex.Message))
+				.Build();
+		}
+
 		ShowItems();
 	}
 

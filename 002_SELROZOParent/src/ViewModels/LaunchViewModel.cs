@@ -16,6 +16,7 @@ public class LaunchViewModel : BaseViewModel
 	private string _password;
 	private string _errorMessage;
 	private ICommand _loginCommand;
+	private ICommand _forgotPasswordCommand;
 
 	public LaunchViewModel()
 	{
@@ -41,6 +42,8 @@ public class LaunchViewModel : BaseViewModel
 	}
 
 	public ICommand LoginCommand => _loginCommand ??= new AsyncCommand(Login);
+
+	public ICommand ForgotPasswordCommand => _forgotPasswordCommand ??= new AsyncCommand(() => NavigationService.NavigateTo<ResetPasswordViewModel>());
 
 	private async Task Login()
 	{

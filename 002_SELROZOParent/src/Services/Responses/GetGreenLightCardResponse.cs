@@ -1,8 +1,11 @@
+using SELROZO.Parent.Models;
+
 namespace SELROZO.Parent.Services.Responses;
 
 /// <summary>
-/// Returned by IGreenLightService.GetGreenlightCards. No member is read anywhere yet.
+/// Returned by IGreenLightService.GetGreenlightCards: the parent's students' Greenlight cards.
 /// </summary>
 public class GetGreenLightCardResponse
 {
+    public List<GreenlightCard> Cards { get; set; }
 }

@@ -1,8 +1,9 @@
 namespace SELROZO.Parent.Services.Responses;
 
 /// <summary>
-/// Returned by IPasswordService.CreatePasswordResetKey. No member is read anywhere yet.
+/// Returned by IPasswordService.CreatePasswordResetKey: the key that lets the new password be set.
 /// </summary>
 public class SecurityQuestionValidationResult
 {
+    public string PasswordResetKey { get; set; }
 }

@@ -1,0 +1,45 @@
+namespace SELROZO.Parent.Pages;
+
+/// <summary>
+/// The loaders of the four step templates InitializeComponent (.xaml.cs) gives its selector; each
+/// hands the call on to the step's builder in the other pieces.
+/// </summary>
+public partial class ResetPasswordPage
+{
+	private abstract class StepLoader
+	{
+		internal ResetPasswordPage root;
+	}
+
+	/// <summary>
+	/// Step 1: the username or phone number (.3).
+	/// </summary>
+	private sealed class bic : StepLoader
+	{
+		internal object LoadDataTemplate() => CreateEmailAddressStepTemplate().CreateContent();
+	}
+
+	/// <summary>
+	/// Step 2: the code (.4).
+	/// </summary>
+	private sealed class bid : StepLoader
+	{
+		internal object LoadDataTemplate() => root.CreateEnterValidationCodeStepTemplate().CreateContent();
+	}
+
+	/// <summary>
+	/// Step 3: the new password (.8).
+	/// </summary>
+	private sealed class bie : StepLoader
+	{
+		internal object LoadDataTemplate() => CreateSubmitStepTemplate().CreateContent();
+	}
+
+	/// <summary>
+	/// Step 4: the account, and sign in now (.6).
+	/// </summary>
+	private sealed class bif : StepLoader
+	{
+		internal object LoadDataTemplate() => root.CreateResetPasswordStepTemplate();
+	}
+}
