@@ -66,6 +66,10 @@ public static partial class MauiProgram
 		services.AddPage<UpcomingEventsPage, UpcomingTicketEventsViewModel>(pages);
 		services.AddPage<PhoneNumberPage, PhoneNumberPageViewModel>(pages);
 		services.AddPage<MissingProfileInfoPage, MissingProfileInfoViewModel>(pages);
+		services.AddPage<EditProfileDetailsPage, EditProfileDetailsViewModel>(pages);
+		services.AddPage<ResetPasswordPage, ResetPasswordViewModel>(pages);
+		services.AddPage<EditGLAccountInfoPage, EditGLAccountInfoViewModel>(pages);
+		services.AddTransient<GreenlightStudentDetailViewModel>();
 
 		Routing.RegisterRoute(Routes.Logs, typeof(DeviceLogPage));
 

@@ -1,5 +1,5 @@
-// Stand-in for the app's backend server: sign-out, the profile save and phone verification of the
-// prompts after sign-in, security questions, and the links the side menu opens.
+// Stand-in for the app's backend server: sign-out, the phone verification of the prompts after
+// sign-in, and the links the side menu opens.
 using System.Net;
 using System.Text.Json.Nodes;
 
@@ -13,11 +13,6 @@ public static class PromptsApi
 		{
 			store.Logout(ServerApp.Token(http));
 			return Results.Ok(true);
-		});
-		user.MapPut("/parent/profile", (HttpContext http, JsonObject body) =>
-		{
-			store.SaveProfile(ServerApp.Token(http), body);
-			return Results.Ok("Updated");
 		});
 		user.MapPost("/account/phone/send-code", (JsonObject body, ILoggerFactory logs) =>
 		{
@@ -36,7 +31,6 @@ public static class PromptsApi
 			store.ConfirmPhoneCode(ServerApp.Token(http), (string)body["requestId"], (string)body["phone"], (string)body["code"])
 				? Results.Ok(new JsonObject { ["requestId"] = (string)body["requestId"], ["phone"] = (string)body["phone"], ["isVerified"] = true })
 				: ServerApp.Error(HttpStatusCode.BadRequest, "InvalidArgument", "Wrong verification code"));
-		user.MapGet("/account/security-questions", () => Results.Ok(store.List("securityQuestions")));
 		user.MapGet("/util/links", () => Results.Ok(store.List("links")));
 		user.MapGet("/util/links/{id}", (string id) =>
 			store.Link(id) is { } link ? Results.Ok(link) : ServerApp.Error(HttpStatusCode.NotFound, "NotFound", "No such link"));

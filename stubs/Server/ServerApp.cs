@@ -46,6 +46,8 @@ public static class ServerApp
 		// Each area's endpoints (one file each, with its part of Store) are mapped below.
 		TicketsApi.Map(user, store);
 		PromptsApi.Map(user, store);
+		AccountApi.Map(user, store, api);
+		GreenLightApi.Map(user, store);
 
 		return app;
 	}

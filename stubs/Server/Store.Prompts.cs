@@ -1,5 +1,5 @@
-// Stand-in for the app's backend server: the accounts, sign-out, profile saves, phone verification
-// codes, security questions and links.
+// Stand-in for the app's backend server: the accounts, sign-out, phone verification
+// codes and links.
 using System.Text.Json.Nodes;
 
 namespace SELROZO.Server;
@@ -29,35 +29,6 @@ public partial class Store
 		{
 			_tokens.Remove(token);
 			_accountOf.Remove(token);
-		}
-	}
-
-	/// <summary>
-	/// Stores what the profile save sends: email, phone, SMS opt-in and the answered security
-	/// questions.
-	/// </summary>
-	public void SaveProfile(string token, JsonObject changes)
-	{
-		lock (_lock)
-		{
-			var profile = ProfileOf(token);
-			foreach (var name in new[] { "emailAddress", "mobilePhone", "allowSMSAlerts" })
-			{
-				if (changes[name] is { } value && value.ToString() != "")
-				{
-					profile[name] = value.DeepClone();
-				}
-			}
-
-			foreach (var (number, flag) in new[] { ("One", "hasSecurityAnswerOne"), ("Two", "hasSecurityAnswerTwo") })
-			{
-				if (!string.IsNullOrEmpty((string)changes["securityAnswer" + number]))
-				{
-					profile["securityQuestion" + number] = (string)changes["securityQuestion" + number];
-					profile["securityAnswer" + number] = (string)changes["securityAnswer" + number];
-					profile[flag] = true;
-				}
-			}
 		}
 	}
 

@@ -8,4 +8,5 @@ public static class ScreenNames
 	public const string Home = "Home";
 
 	public const string MissingPhone = "MissingPhone";
+	public const string ResetPassword = "ResetPassword";
 }

@@ -6,6 +6,7 @@ using SELROZO.Parent.Core.Interfaces;
 using SELROZO.Parent.Models;
 using SELROZO.Parent.Services;
 using SELROZO.Parent.Services.Endpoint;
+using SELROZO.Parent.Services.Responses;
 
 namespace SELROZO.Parent.ViewModels;
 
@@ -24,6 +25,7 @@ public class HomeViewModel : BaseViewModel
 	private ICommand _greenLightMarketingCommand;
 	private ICommand _accessBenefitsCommand;
 	private ICommand _upcomingEventsCommand;
+	private ICommand _greenlightCardDetailCommand;
 
 	public HomeViewModel()
 	{
@@ -105,7 +107,8 @@ public class HomeViewModel : BaseViewModel
 
 	public ICommand UpcomingEventsCommand => _upcomingEventsCommand ??= new AsyncCommand(() => NavigationService.NavigateTo<UpcomingTicketEventsViewModel>());
 
-	public ICommand GreenlightCardDetailCommand => null;
+	public ICommand GreenlightCardDetailCommand => _greenlightCardDetailCommand ??= new AsyncCommand<GreenlightCard>(card =>
+		IoC.Current.Resolve<GreenlightStudentDetailViewModel>().Open(card, LoadStudents));
 
 	public ICommand AddSelectedStudentCommand => null;
 
@@ -141,6 +144,15 @@ public class HomeViewModel : BaseViewModel
 			.Then(students => ((Session)Session).Students = students)
 			.OnException(ex => Logger?.LogError(ex, ex.Message))
 			.Build();
+		if (Session.EnableGreenLight)
+		{
+			await ServiceBuilder<IGreenLightService, GetGreenLightCardResponse>.Builder
+				.Do(service => service.GetGreenlightCards(true))
+				.Then(response => Session.GreenlightCards = response?.Cards)
+				.OnException(ex => Logger?.LogError(ex, ex.Message))
+				.Build();
+		}
+
 		ShowItems();
 	}
 

@@ -3,11 +3,11 @@ using System.Globalization;
 namespace SELROZO.Parent.Core.Converters;
 
 /// <summary>
-/// true shows the view fully (opacity 1), false dims it to half.
+/// For a validation message bound to a "valid" flag: true (valid) hides it (opacity 0), false shows it.
 /// </summary>
 public class BoolToOpacityConverter : IValueConverter
 {
-	public object Convert(object value, Type targetType, object parameter, CultureInfo culture) => value is true ? 1d : 0.5d;
+	public object Convert(object value, Type targetType, object parameter, CultureInfo culture) => value is true ? 0d : 1d;
 
-	public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture) => value is double opacity && opacity >= 1d;
+	public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture) => value is double opacity && opacity == 0d;
 }
