@@ -38,14 +38,11 @@ public class AccountTests : IDisposable
 		return _phone.Tap("LoginButton");
 	}
 
-	/// <summary>
-	/// The side menu's entry (Step 3) opens the page this way.
-	/// </summary>
 	private string OpenProfileDetails()
 	{
-		var navigation = _phone.MauiApp.Services.GetRequiredService<INavigationService>();
-		_phone.App.Dispatcher.Dispatch(() => navigation.NavigateTo<EditProfileDetailsViewModel>());
-		return _phone.Run("screen");
+		_phone.Tap("invoices");
+		_phone.Tap("menu");
+		return _phone.Tap("ProfileDetailsMenu");
 	}
 
 	/// <summary>

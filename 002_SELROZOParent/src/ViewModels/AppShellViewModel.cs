@@ -1,5 +1,4 @@
 using System.Windows.Input;
-using SELROZO.Parent.Architecture.Global;
 using SELROZO.Parent.Core;
 using SELROZO.Parent.Core.Enums;
 using SELROZO.Parent.Core.Exceptions;
@@ -94,7 +93,7 @@ public class AppShellViewModel : BaseViewModel
 
 	/// <summary>
 	/// The menu: the screens reached from nowhere else, those the session's flags turn on, and the
-	/// server's links. An item whose screen is not in the app yet does nothing.
+	/// server's links.
 	/// </summary>
 	private async Task LoadMenus()
 	{
@@ -112,15 +111,15 @@ public class AppShellViewModel : BaseViewModel
 			})
 			.Build();
 
-		var menus = new List<MenuModel> { Item("ProfileDetails", "\uf007", Screen("EditProfileDetailsViewModel")) };
+		var menus = new List<MenuModel> { Item("ProfileDetails", "\uf007", () => NavigationService.NavigateTo<EditProfileDetailsViewModel>()) };
 		if (Session.DisplayEvents)
 		{
-			menus.Add(Item("Events", "\uf073", Screen("UpcomingTicketEventsViewModel")));
+			menus.Add(Item("Events", "\uf073", () => NavigationService.NavigateTo<UpcomingTicketEventsViewModel>()));
 		}
 
 		if (Session.EnableGreenLight)
 		{
-			menus.Add(Item("Greenlight", "\uf09d", Screen("EditGLAccountInfoViewModel")));
+			menus.Add(Item("Greenlight", "\uf09d", () => NavigationService.NavigateTo<EditGLAccountInfoViewModel>()));
 		}
 
 		if (Session.DisplaySELROZOActivities && links?.Any(l => l.Id == "SELROZOActivities") == true)
@@ -145,21 +144,4 @@ public class AppShellViewModel : BaseViewModel
 		Icon = icon,
 		MenuAction = action
 	};
-
-	/// <summary>
-	/// Opens the view model's screen, when the app has one.
-	/// </summary>
-	private Func<Task> Screen(string viewModelName)
-	{
-		var viewModel = IoC.Current.Resolve<PageMap>()?.Keys.FirstOrDefault(t => t.Name == viewModelName);
-		if (viewModel == null)
-		{
-			return null;
-		}
-
-		var navigateTo = typeof(INavigationService).GetMethods()
-			.First(m => m.Name == nameof(INavigationService.NavigateTo) && m.GetGenericArguments().Length == 1)
-			.MakeGenericMethod(viewModel);
-		return () => (Task)navigateTo.Invoke(NavigationService, new object[] { true });
-	}
 }

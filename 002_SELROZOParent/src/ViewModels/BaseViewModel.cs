@@ -18,7 +18,6 @@ public abstract class BaseViewModel : Notifier, IViewModel
 	private bool _closeVisible;
 	private bool _hideHeader;
 	private bool _showCartIcon = true;
-	private bool _showFlyout;
 	private string _closeIcon = "\uF00D";
 	private ICommand _backCommand;
 	private ICommand _closeCommand;
@@ -85,11 +84,10 @@ public abstract class BaseViewModel : Notifier, IViewModel
 		set => SetProperty(ref _showCartIcon, value);
 	}
 
-	public bool ShowFlyout
-	{
-		get => _showFlyout;
-		set => SetProperty(ref _showFlyout, value);
-	}
+	/// <summary>
+	/// The header's menu button command (ControlTemplates): opens the side menu.
+	/// </summary>
+	public ICommand ShowFlyout => DrawerOpenCommand;
 
 	public int BasketCount => Session?.Basket?.Items?.Count ?? 0;
 

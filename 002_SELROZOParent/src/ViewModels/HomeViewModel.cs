@@ -29,7 +29,6 @@ public class HomeViewModel : BaseViewModel
 
 	public HomeViewModel()
 	{
-		ShowFlyout = true;
 		BackVisible = false;
 	}
 

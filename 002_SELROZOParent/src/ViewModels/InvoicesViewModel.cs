@@ -9,7 +9,6 @@ public class InvoicesViewModel : BaseViewModel
 {
 	public InvoicesViewModel()
 	{
-		ShowFlyout = true;
 		BackVisible = false;
 	}
 

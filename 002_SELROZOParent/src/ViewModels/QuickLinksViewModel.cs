@@ -20,7 +20,6 @@ public class QuickLinksViewModel : BaseViewModel
 
 	public QuickLinksViewModel()
 	{
-		ShowFlyout = true;
 		BackVisible = false;
 	}
 

@@ -13,7 +13,6 @@ public class StoreLandingViewModel : BaseViewModel
 {
 	public StoreLandingViewModel()
 	{
-		ShowFlyout = true;
 		BackVisible = false;
 	}
 
