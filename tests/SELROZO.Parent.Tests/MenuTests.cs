@@ -60,6 +60,7 @@ public class MenuTests : IDisposable
 		using var http = new HttpClient { BaseAddress = new Uri(_server.Url) };
 		http.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
 		Assert.Equal(HttpStatusCode.Unauthorized, (await http.GetAsync("api/parent/profile")).StatusCode);
+		Assert.Contains("(HomePage)", SignIn());
 	}
 
 	[Fact]

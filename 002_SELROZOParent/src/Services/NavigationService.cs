@@ -134,6 +134,11 @@ public class NavigationService : INavigationService
 			await Navigation.PopToRootAsync(false);
 			if (Shell.Current is { Items.Count: > 0 } shell)
 			{
+				foreach (var item in shell.Items.Where(i => i.Items.Count > 0))
+				{
+					item.CurrentItem = item.Items[0];
+				}
+
 				shell.CurrentItem = shell.Items[0];
 			}
 		});
