@@ -61,6 +61,10 @@ public static partial class MauiProgram
 		services.AddPage<StoreLandingPage, StoreLandingViewModel>(pages);
 		services.AddPage<InvoicesPage, InvoicesViewModel>(pages);
 		services.AddPage<QuickLinksPage, QuickLinksViewModel>(pages);
+		services.AddPage<StudentDetailPage, StudentDetailViewModel>(pages);
+		services.AddPage<StudentSettingsPage, StudentSettingsViewModel>(pages);
+		services.AddPage<Pages.AddStudent.AddStudentPage, AddStudentViewModel>(pages);
+		services.AddPage<ValueAddStudentPage, ValueAddStudentsViewModel>(pages);
 
 		Routing.RegisterRoute(Routes.Logs, typeof(DeviceLogPage));
 

@@ -17,6 +17,24 @@ public class AsyncCommand : IAsyncCommand
 		AllowsMultipleExecutions = allowsMultipleExecutions;
 	}
 
+	/// <summary>
+	/// The form with an error handler; continueOnCapturedContext changes nothing here.
+	/// </summary>
+	public AsyncCommand(Func<Task> execute, Func<bool> canExecute, Action<Exception> onException, bool continueOnCapturedContext, bool allowsMultipleExecutions)
+		: this(onException == null ? execute : async () =>
+		{
+			try
+			{
+				await execute();
+			}
+			catch (Exception ex)
+			{
+				onException(ex);
+			}
+		}, canExecute, allowsMultipleExecutions)
+	{
+	}
+
 	public event EventHandler CanExecuteChanged;
 
 	public bool IsExecuting { get; private set; }

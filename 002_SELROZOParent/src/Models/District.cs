@@ -14,6 +14,8 @@ public class District
 
     public string DistrictSID { get; set; }
 
+    public string DistrictName { get; set; }
+
     /// <summary>
     /// Which student details the district needs before a student can be added.
     /// </summary>

@@ -28,7 +28,14 @@ public class Student
 
     public decimal Balance { get; set; }
 
+    public bool IsAutoPayEnabled { get; set; }
+
     public bool IsAutoPayExpired { get; set; }
+
+    /// <summary>
+    /// The student's notifications and spending limits (IParentService.UpdateStudentSettings).
+    /// </summary>
+    public MobileNotificationSettingsAndMealControls Settings { get; set; }
 
     /// <summary>
     /// Set once the student has just been added in this session.

@@ -89,7 +89,14 @@ public partial class HomePage
 			name.SetBinding(Label.TextProperty, nameof(StudentRegistration.FullName));
 			var school = new Label { AutomationId = "AddSelectedStudentSchoolName", FontSize = 14 };
 			school.SetBinding(Label.TextProperty, nameof(StudentRegistration.SchoolName));
-			return new VerticalStackLayout { Padding = new Thickness(10, 0), Children = { name, school } };
+			var selected = new CheckBox { AutomationId = "AddSelectedStudentCheckBox", InputTransparent = true };
+			selected.SetBinding(CheckBox.IsCheckedProperty, nameof(StudentRegistration.IsSelected), BindingMode.OneWay);
+			var row = new HorizontalStackLayout { Padding = new Thickness(10, 0), Children = { selected, new VerticalStackLayout { Children = { name, school } } } };
+			var tap = new TapGestureRecognizer();
+			tap.SetBinding(TapGestureRecognizer.CommandProperty, new Binding("BindingContext.AddStudentSelectedTappedCommand", source: root));
+			tap.SetBinding(TapGestureRecognizer.CommandParameterProperty, ".");
+			row.GestureRecognizers.Add(tap);
+			return row;
 		}));
 	}
 }

@@ -278,6 +278,9 @@ namespace SELROZO.Parent.Pages
 
             var scrollStack = new StackLayout();
             scrollStack.Add(layoutGrid);
+            var householdView = new ContentView { ControlTemplate = availableStudentTemplate };
+            householdView.SetBinding(VisualElement.IsVisibleProperty, new Binding("ShowHouseholdStudents"));
+            scrollStack.Add(householdView);
 
             var mainScrollView = new ScrollView
             {

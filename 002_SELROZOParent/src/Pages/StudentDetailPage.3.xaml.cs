@@ -1,6 +1,5 @@
 using SELROZO.Parent.Core;
 using SELROZO.Parent.Models;
-using SELROZO.Parent.Resources.Strings;
 using SELROZO.Parent.ViewModels;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;

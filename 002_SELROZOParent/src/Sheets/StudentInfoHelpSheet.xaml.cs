@@ -1,5 +1,4 @@
 using SELROZO.Parent.Core;
-using SELROZO.Parent.Core.Services;
 
 namespace SELROZO.Parent.Sheets;
 

@@ -2,6 +2,7 @@ using System.Collections.ObjectModel;
 using System.Windows.Input;
 using Microsoft.Extensions.Logging;
 using SELROZO.Parent.Core;
+using SELROZO.Parent.Core.Enums;
 using SELROZO.Parent.Core.Interfaces;
 using SELROZO.Parent.Models;
 using SELROZO.Parent.Services;
@@ -23,6 +24,13 @@ public class HomeViewModel : BaseViewModel
 	private ICommand _familyPassExpandCollapseCommand;
 	private ICommand _greenLightMarketingCommand;
 	private ICommand _accessBenefitsCommand;
+	private ICommand _studentDetailCommand;
+	private ICommand _addStudentsCommand;
+	private ICommand _addStudentSelectedTappedCommand;
+	private ICommand _addSelectedStudentCommand;
+	private ICommand _laterAddStudentCommand;
+	private bool _canAddSelectedStudent;
+	private bool _valueAddShown;
 
 	public HomeViewModel()
 	{
@@ -54,6 +62,19 @@ public class HomeViewModel : BaseViewModel
 	public bool ShowAddStudentsButton => true;
 
 	public IEnumerable<StudentRegistration> HouseholdStudents => Session.HouseHolds;
+
+	/// <summary>
+	/// The household students to add show while there are some.
+	/// </summary>
+	public bool ShowHouseholdStudents => HouseholdStudents?.Any() == true;
+
+	public bool CanAddSelectedStudent
+	{
+		get => _canAddSelectedStudent;
+		set => SetProperty(ref _canAddSelectedStudent, value);
+	}
+
+	public string AddStudentSubHeader => TextProvider.GetText<HomeViewModel>("AddStudentSubHeader");
 
 	public bool ShowMarketingImage => !string.IsNullOrEmpty(Session.MarketingBanner);
 
@@ -97,18 +118,46 @@ public class HomeViewModel : BaseViewModel
 
 	public ICommand AccessBenefitsCommand => _accessBenefitsCommand ??= new AsyncCommand(() => OpenLink(Session.FamilyPassBenefitsUrl));
 
+	public ICommand StudentDetailCommand => _studentDetailCommand ??= new AsyncCommand<Student>(student => NavigationService.NavigateTo<StudentDetailViewModel, Student>(student));
+
+	public ICommand AddStudentsCommand => _addStudentsCommand ??= new AsyncCommand(() => NavigationService.NavigateTo<AddStudentViewModel, LookupMode>(LookupMode.ID));
+
+	public ICommand AddStudentSelectedTappedCommand => _addStudentSelectedTappedCommand ??= new Command<StudentRegistration>(student =>
+	{
+		student.IsSelected = !student.IsSelected;
+		CanAddSelectedStudent = HouseholdStudents.Any(s => s.IsSelected);
+	});
+
+	/// <summary>
+	/// Adds each selected household student, then reloads the students and what is left to add.
+	/// </summary>
+	public ICommand AddSelectedStudentCommand => _addSelectedStudentCommand ??= new AsyncCommand(async () =>
+	{
+		foreach (var student in HouseholdStudents.Where(s => s.IsSelected).ToList())
+		{
+			await ServiceBuilder<IParentService, AddStudentResult>.Builder
+				.Before(() => IsBusy = true)
+				.Do(service => service.AddStudent(student))
+				.OnException(ex => Logger?.LogError(ex, ex.Message))
+				.Finally(() => IsBusy = false)
+				.Build();
+		}
+
+		CanAddSelectedStudent = false;
+		await LoadStudents();
+	});
+
+	/// <summary>
+	/// Leaves the household students for later and opens the add-student screen in the mode the
+	/// parameter names (the button hands in "2", by ID).
+	/// </summary>
+	public ICommand LaterAddStudentCommand => _laterAddStudentCommand ??= new AsyncCommand<string>(mode =>
+		NavigationService.NavigateTo<AddStudentViewModel, LookupMode>(Enum.TryParse(mode, out LookupMode lookup) ? lookup : LookupMode.ID));
+
 	// Screens of later steps: their view models do not exist yet.
-	public ICommand StudentDetailCommand => null;
-
-	public ICommand AddStudentsCommand => null;
-
 	public ICommand UpcomingEventsCommand => null;
 
 	public ICommand GreenlightCardDetailCommand => null;
-
-	public ICommand AddSelectedStudentCommand => null;
-
-	public ICommand LaterAddStudentCommand => null;
 
 	public override Task Init()
 	{
@@ -120,6 +169,12 @@ public class HomeViewModel : BaseViewModel
 	{
 		await base.Start();
 		await LoadStudents();
+		if (!_valueAddShown && Session.Students?.Any() != true)
+		{
+			// A parent without students is asked to add them, once.
+			_valueAddShown = true;
+			await NavigationService.NavigateTo<ValueAddStudentsViewModel>();
+		}
 	}
 
 	private async Task LoadStudents()
@@ -127,6 +182,11 @@ public class HomeViewModel : BaseViewModel
 		await ServiceBuilder<IParentService, List<Student>>.Builder
 			.Do(service => service.GetStudents(true))
 			.Then(students => ((Session)Session).Students = students)
+			.OnException(ex => Logger?.LogError(ex, ex.Message))
+			.Build();
+		await ServiceBuilder<IParentService, List<StudentRegistration>>.Builder
+			.Do(service => service.GetHouseholdStudents())
+			.Then(students => Session.HouseHolds = students)
 			.OnException(ex => Logger?.LogError(ex, ex.Message))
 			.Build();
 		ShowItems();
@@ -165,6 +225,8 @@ public class HomeViewModel : BaseViewModel
 		}
 
 		StudentLayoutState = students.Count == 0 ? "Empty" : "Success";
+		OnPropertyChanged(nameof(HouseholdStudents));
+		OnPropertyChanged(nameof(ShowHouseholdStudents));
 		OnPropertyChanged(nameof(ShowBalanceTransfer));
 		OnPropertyChanged(nameof(GreenLightMarketingEnabled));
 		OnPropertyChanged(nameof(IsTicketEventEnabled));

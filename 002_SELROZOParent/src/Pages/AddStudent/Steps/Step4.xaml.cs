@@ -1,6 +1,5 @@
 using SELROZO.Parent.Core;
 using SELROZO.Parent.Core.Enums;
-using SELROZO.Parent.Core.Extensions;
 using SELROZO.Parent.Core.Interfaces;
 using SELROZO.Parent.ViewModels;
 
