@@ -70,6 +70,10 @@ public static partial class MauiProgram
 		services.AddPage<ResetPasswordPage, ResetPasswordViewModel>(pages);
 		services.AddPage<EditGLAccountInfoPage, EditGLAccountInfoViewModel>(pages);
 		services.AddTransient<GreenlightStudentDetailViewModel>();
+		services.AddPage<StudentDetailPage, StudentDetailViewModel>(pages);
+		services.AddPage<StudentSettingsPage, StudentSettingsViewModel>(pages);
+		services.AddPage<Pages.AddStudent.AddStudentPage, AddStudentViewModel>(pages);
+		services.AddPage<ValueAddStudentPage, ValueAddStudentsViewModel>(pages);
 
 		Routing.RegisterRoute(Routes.Logs, typeof(DeviceLogPage));
 

@@ -48,6 +48,7 @@ public static class ServerApp
 		PromptsApi.Map(user, store);
 		AccountApi.Map(user, store, api);
 		GreenLightApi.Map(user, store);
+		StudentsApi.Map(user, store);
 
 		return app;
 	}
