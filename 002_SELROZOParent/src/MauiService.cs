@@ -61,6 +61,14 @@ public static partial class MauiProgram
 		services.AddPage<StoreLandingPage, StoreLandingViewModel>(pages);
 		services.AddPage<InvoicesPage, InvoicesViewModel>(pages);
 		services.AddPage<QuickLinksPage, QuickLinksViewModel>(pages);
+		services.AddPage<AddFundsPage, AddFundsViewModel>(pages);
+		services.AddPage<MealMoneyAutoPaySettingsPage, MealMoneyAutoPaySettingsViewModel>(pages);
+		services.AddPage<TransferStudentBalancePage, TransferStudentBalanceViewModel>(pages);
+		services.AddPage<ProductDetailPage, ProductDetailViewModel>(pages);
+		services.AddTransient<SELROZO.Parent.ViewModels.Interface.IProductDetailViewModel, ProductDetailViewModel>();
+		services.AddPage<BasketPage, BasketViewModel>(pages);
+		services.AddPage<CheckoutPage, CheckoutViewModel>(pages);
+		services.AddPage<ReceiptPage, ReceiptViewModel>(pages);
 
 		Routing.RegisterRoute(Routes.Logs, typeof(DeviceLogPage));
 

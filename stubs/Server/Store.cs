@@ -46,6 +46,7 @@ public partial class Store
 				["displayEvents"] = Any("eventsEnabled"),
 				["enableGreenLight"] = Any("greenLightEnabled"),
 				["enableFamilyPass"] = Any("familyPassEnabled"),
+				["enableCreditCardCVV"] = (string)Account["enableCreditCardCVV"],
 				["invoiceCount"] = Items("invoices").Count(i => (decimal?)i["balance"] > 0)
 			};
 		}

@@ -1,8 +1,11 @@
 namespace SELROZO.Parent.Models;
 
 /// <summary>
-/// Returned by IProductService.GetAttachmentAsync. No member is read anywhere yet.
+/// A web-form question's attached document (IProductService.GetAttachmentAsync).
 /// </summary>
 public class Attachment
 {
+    public string Name { get; set; }
+
+    public string Url { get; set; }
 }

@@ -1,12 +1,24 @@
 namespace SELROZO.Parent.Models;
 
 /// <summary>
-/// Meal-money auto-pay settings of one client (IParentService.GetAutopaySettings).
+/// Meal-money auto-pay settings of one client (IParentService.GetAutopaySettings,
+/// IPaymentService.UpdateAutoPaySettings).
 /// </summary>
 public class AutoPaySettings
 {
+    public string ClientKey { get; set; }
+
     /// <summary>
     /// "enabled" when auto-pay is on; compared case-sensitively.
     /// </summary>
     public string Status { get; set; }
+
+    /// <summary>
+    /// "lowbalance" (pay when the balance falls below the threshold) or "recurring".
+    /// </summary>
+    public string ScheduleTypeKey { get; set; }
+
+    public string PaymentMethodKey { get; set; }
+
+    public List<StudentAutoPaySetting> Students { get; set; }
 }

@@ -17,6 +17,16 @@ public class BasketItem : Notifier
 
     public string BasketItemName { get; set; }
 
+    /// <summary>
+    /// Meal, Store, Invoice or Donation: which row shows the line.
+    /// </summary>
+    public string ItemType { get; set; }
+
+    /// <summary>
+    /// The line's result after checkout ("Paid").
+    /// </summary>
+    public string ResultText { get; set; }
+
     public Student Student { get; set; }
 
     public StockOption StockOption { get; set; }

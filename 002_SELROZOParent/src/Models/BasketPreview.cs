@@ -1,8 +1,24 @@
 namespace SELROZO.Parent.Models;
 
 /// <summary>
-/// Returned by IBasketService.GetBasketPreview, AddPromoCode and DeletePromoCode. No member is read anywhere yet.
+/// The basket's totals as the server computes them (IBasketService.GetBasketPreview, AddPromoCode,
+/// DeletePromoCode).
 /// </summary>
 public class BasketPreview
 {
+    public List<BasketItem> Items { get; set; }
+
+    public string PromoCode { get; set; }
+
+    public bool IsPromoCodeValid { get; set; }
+
+    public decimal TotalSavings { get; set; }
+
+    public decimal SubTotal { get; set; }
+
+    public decimal Fees { get; set; }
+
+    public decimal FamilyPassDiscount { get; set; }
+
+    public decimal Total { get; set; }
 }

@@ -1,8 +1,10 @@
 namespace SELROZO.Parent.Models;
 
 /// <summary>
-/// Returned by IBasketService.ProcessBasket. No member is read anywhere yet.
+/// Returned by IBasketService.ProcessBasket: the order number, each line with its result, and the
+/// totals charged.
 /// </summary>
-public class CartConfirmationResult
+public class CartConfirmationResult : BasketPreview
 {
+    public string OrderId { get; set; }
 }

@@ -24,4 +24,9 @@ public class LoginModel
     public bool EnableFamilyPass { get; set; }
 
     public int InvoiceCount { get; set; }
+
+    /// <summary>
+    /// "true" when card payments ask for the card verification code.
+    /// </summary>
+    public string EnableCreditCardCVV { get; set; }
 }

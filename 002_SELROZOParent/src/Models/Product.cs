@@ -7,6 +7,22 @@ public class Product
 {
     public string ProductKey { get; set; }
 
+    public string ClientKey { get; set; }
+
+    public decimal Price { get; set; }
+
+    public bool IsDonation { get; set; }
+
+    /// <summary>
+    /// The most a parent may order at once, or null for no limit.
+    /// </summary>
+    public int? PurchaseLimit { get; set; }
+
+    /// <summary>
+    /// The questions the parent answers when ordering.
+    /// </summary>
+    public List<WebForm> WebForms { get; set; }
+
     public string Name { get; set; }
 
     public string Desc { get; set; }

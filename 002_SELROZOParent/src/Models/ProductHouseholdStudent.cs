@@ -1,8 +1,8 @@
 namespace SELROZO.Parent.Models;
 
 /// <summary>
-/// Returned by IProductService.GetProductHouseholdStudentData. No member is read anywhere yet.
+/// A student who may buy a district's product (IProductService.GetProductHouseholdStudentData).
 /// </summary>
-public class ProductHouseholdStudent
+public class ProductHouseholdStudent : Student
 {
 }

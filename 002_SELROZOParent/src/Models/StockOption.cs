@@ -5,6 +5,8 @@ namespace SELROZO.Parent.Models;
 /// </summary>
 public class StockOption
 {
+    public string StockOptionKey { get; set; }
+
     public string Name { get; set; }
 
     /// <summary>

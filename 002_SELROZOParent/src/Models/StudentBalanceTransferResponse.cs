@@ -1,8 +1,12 @@
 namespace SELROZO.Parent.Models;
 
 /// <summary>
-/// Returned by IParentService.RefundStudentBalance and RequestStudentBalanceTransfer. No member is read anywhere yet.
+/// Returned by IParentService.RefundStudentBalance and RequestStudentBalanceTransfer.
 /// </summary>
 public class StudentBalanceTransferResponse
 {
+    /// <summary>
+    /// The amount the server moved.
+    /// </summary>
+    public decimal Amount { get; set; }
 }

@@ -1,4 +1,5 @@
 using System.Windows.Input;
+using SELROZO.Parent.Core;
 using SELROZO.Parent.Core.Enums;
 
 namespace SELROZO.Parent.Models;
@@ -6,8 +7,10 @@ namespace SELROZO.Parent.Models;
 /// <summary>
 /// One question of a product's order form; the product form templates bind to it.
 /// </summary>
-public class WebForm
+public class WebForm : Notifier
 {
+    private string _defValue;
+
     public int ID { get; set; }
 
     public string Label { get; set; }
@@ -22,7 +25,11 @@ public class WebForm
     /// <summary>
     /// The answer, as text; entries, pickers and check boxes write it back.
     /// </summary>
-    public string DefValue { get; set; }
+    public string DefValue
+    {
+        get => _defValue;
+        set => SetProperty(ref _defValue, value);
+    }
 
     public DateTime? DateValue { get; set; }
 

@@ -12,6 +12,9 @@ public class AddFundsMainPage : BaseContentPage<AddFundsMainViewModel>
 	public AddFundsMainPage()
 	{
 		Title = Text("AddFundsMain", "Title");
+		Application.Current.Resources.TryGetValue("MainTitleControlTemplate", out var header);
+		Shell.SetNavBarIsVisible(this, true);
+		Shell.SetTitleView(this, new ContentView { ControlTemplate = header as ControlTemplate, BindingContext = ViewModel });
 		Content = new VerticalStackLayout
 		{
 			Padding = 20,

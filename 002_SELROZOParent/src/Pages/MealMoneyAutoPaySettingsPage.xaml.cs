@@ -63,7 +63,7 @@ public partial class MealMoneyAutoPaySettingsPage : BaseContentPage<MealMoneyAut
         };
         // The localization extension is called directly with a null service provider, so the text
         // is resolved once when the template is built.
-        addFundValidationLabel.SetValue(Label.TextProperty, ((IMarkupExtension)new LocalizationExtension { Id = "uPfyFEA3a1" }).ProvideValue(null));
+        addFundValidationLabel.SetValue(Label.TextProperty, ((IMarkupExtension)new LocalizationExtension { Id = "uPfyFEA3a1" }).ProvideValue(new Microsoft.Maui.Controls.Xaml.Internals.XamlServiceProvider()));
         addFundValidationLabel.LineBreakMode = LineBreakMode.WordWrap;
         addFundValidationLabel.SetValue(Label.TextColorProperty, GetStaticResource("PrimaryRedColor"));
         addFundValidationLabel.FontSize = 14d;
@@ -93,7 +93,7 @@ public partial class MealMoneyAutoPaySettingsPage : BaseContentPage<MealMoneyAut
         {
             AutomationId = "AutoPayAddFundValidationMessage"
         };
-        autoPayValidationLabel.SetValue(Label.TextProperty, ((IMarkupExtension)new LocalizationExtension { Id = "FundAmountValidationMessage" }).ProvideValue(null));
+        autoPayValidationLabel.SetValue(Label.TextProperty, ((IMarkupExtension)new LocalizationExtension { Id = "FundAmountValidationMessage" }).ProvideValue(new Microsoft.Maui.Controls.Xaml.Internals.XamlServiceProvider()));
         autoPayValidationLabel.SetValue(VisualElement.StyleProperty, GetStaticResource("DisclaimerLabelStyle"));
         autoPayValidationLabel.FontSize = 12d;
         autoPayValidationLabel.SetValue(Label.TextColorProperty, GetStaticResource("PrimaryRedColor"));

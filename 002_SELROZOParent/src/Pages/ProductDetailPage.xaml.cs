@@ -12,8 +12,9 @@ namespace SELROZO.Parent.Pages;
 
 public partial class ProductDetailPage : BaseContentPage<ProductDetailViewModel>
 {
-    public ProductDetailPage(IProductDetailViewModel viewModel)
+    public ProductDetailPage(IProductDetailViewModel viewModel) : base((ProductDetailViewModel)viewModel)
     {
+        Resources.Add("CustomWebFormAttachmentCellTemplate", new DataTemplate(new bhl().LoadDataTemplate));
         InitializeComponent();
         BindingContext = viewModel;
     }

@@ -270,7 +270,7 @@ namespace SELROZO.Parent.Pages
 				{
 					foreach (object parent in parentValues)
 					{
-						if (parent is IResourcesProvider provider && provider.IsResourcesCreated && provider.Resources.TryGetValue(key, out object value))
+						if (parent is VisualElement provider && provider.Resources.TryGetValue(key, out object value))
 						{
 							return value;
 						}

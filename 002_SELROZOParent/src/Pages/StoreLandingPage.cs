@@ -28,6 +28,9 @@ public class StoreLandingPage : BaseContentPage<StoreLandingViewModel>
 			})
 		};
 		products.SetBinding(ItemsView.ItemsSourceProperty, nameof(StoreLandingViewModel.Products));
+		products.SetBinding(SelectableItemsView.SelectionChangedCommandProperty, nameof(StoreLandingViewModel.ProductTappedCommand));
+		products.SetBinding(SelectableItemsView.SelectionChangedCommandParameterProperty, new Binding(nameof(SelectableItemsView.SelectedItem), source: products));
+		products.SelectionChanged += (_, e) => { if (e.CurrentSelection.Count > 0) products.SelectedItem = null; };
 		Content = products;
 	}
 }

@@ -112,7 +112,7 @@ namespace SELROZO.Parent.Sheets
             securityCodeEntry.SetBinding(CommonEntry.IconTapCommandProperty, new Binding("BindingContext.ShowCvvQuestionCommand", source: this));
             securityCodeEntry.SetBinding(CommonEntry.TextProperty, new Binding("BindingContext.CardVerificationCode", source: this));
             securityCodeEntry.SetValue(CommonEntry.EntryMaskProperty, EntryMask.CVV);
-            securityCodeEntry.SetValue(Layout.PaddingProperty, new Thickness(20));
+            securityCodeEntry.SetValue(Microsoft.Maui.Controls.Layout.PaddingProperty, new Thickness(20));
             securityCodeEntry.SetValue(CommonEntry.AutomationIdProperty, "CheckoutSecurityCode");
 
             var amexCvvTrigger = new DataTrigger(typeof(CommonEntry))

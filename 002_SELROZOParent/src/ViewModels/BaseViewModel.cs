@@ -23,6 +23,7 @@ public abstract class BaseViewModel : Notifier, IViewModel
 	private ICommand _backCommand;
 	private ICommand _closeCommand;
 	private ICommand _drawerOpenCommand;
+	private ICommand _showCartCommand;
 
 	protected BaseViewModel()
 	{
@@ -115,7 +116,7 @@ public abstract class BaseViewModel : Notifier, IViewModel
 		}
 	});
 
-	public virtual ICommand ShowCartCommand => null;
+	public virtual ICommand ShowCartCommand => _showCartCommand ??= new AsyncCommand(() => NavigationService.NavigateTo<BasketViewModel>());
 
 	public virtual ICommand MessagesCommand => null;
 

@@ -76,6 +76,7 @@ public class LaunchViewModel : BaseViewModel
 		session.EnableGreenLight = login.EnableGreenLight;
 		session.EnableFamilyPass = login.EnableFamilyPass;
 		session.InvoiceCount = login.InvoiceCount;
+		session.EnableCreditCardCVV = login.EnableCreditCardCVV;
 
 		await ServiceBuilder<IParentService, List<Student>>.Builder
 			.Do(service => service.GetStudents(true))

@@ -1,5 +1,7 @@
 using System.Collections.ObjectModel;
+using System.Windows.Input;
 using Microsoft.Extensions.Logging;
+using SELROZO.Parent.Core;
 using SELROZO.Parent.Core.Interfaces;
 using SELROZO.Parent.Models;
 using SELROZO.Parent.Services.Endpoint;
@@ -18,6 +20,13 @@ public class StoreLandingViewModel : BaseViewModel
 	}
 
 	public ObservableCollection<ProductSummary> Products { get; } = new();
+
+	/// <summary>
+	/// Opens the tapped product's detail.
+	/// </summary>
+	public ICommand ProductTappedCommand => new AsyncCommand<ProductSummary>(product => product == null
+		? Task.CompletedTask
+		: NavigationService.NavigateTo<ProductDetailViewModel, ProductSummary>(product));
 
 	public override async Task Start()
 	{

@@ -1,0 +1,118 @@
+using SELROZO.Device;
+
+namespace SELROZO.Parent.Tests;
+
+/// <summary>
+/// Store product, cart, checkout and receipt (Step 6). Each phone signs in anew and so gets its own
+/// basket; only the payment test pays, for Jesse Okafor, whom no other test pays for.
+/// </summary>
+[Collection("server")]
+public class StoreTests : IDisposable
+{
+	private readonly Phone _phone = new();
+
+	public void Dispose() => _phone.Dispose();
+
+	private void SignIn()
+	{
+		_phone.Type("UsernameEntry", "parent@example.com");
+		_phone.Type("PasswordEntry", "Lunch-2024");
+		_phone.Tap("LoginButton");
+	}
+
+	private string OpenTheShirtForAvery()
+	{
+		SignIn();
+		_phone.Tap("store");
+		_phone.Tap("School T-Shirt");
+		_phone.Pick("StudentPicker", "Avery Rivera");
+		return _phone.Pick("ProductStockOptionPicker", "Small (20 left)");
+	}
+
+	private void AddMealMoneyForJesseAndCheckOut()
+	{
+		SignIn();
+		_phone.Tap("funds");
+		_phone.Tap("AddMoneyButton");
+		_phone.Tap("Amount_ST5_20");
+		_phone.Tap("AddToCartButton");
+		_phone.Tap("CartIcon");
+		_phone.Tap("CheckoutButton");
+	}
+
+	[Fact]
+	public void AProductWithItsAnswersGoesIntoTheCart()
+	{
+		OpenTheShirtForAvery();
+		_phone.Type("WebformTextEntry", "AVERY");
+
+		var screen = _phone.Tap("ProductAddToCartButton");
+
+		Assert.Contains("(StoreLandingPage)", screen);
+		Assert.Contains("RadButton \"\\uF07A\"" + Environment.NewLine + "Label \"1\"", _phone.Tap("funds"));
+	}
+
+	[Fact]
+	public void AnEmptyRequiredWebFormFieldKeepsAddToCartDisabled()
+	{
+		var screen = OpenTheShirtForAvery();
+
+		Assert.Contains("RadButton #ProductAddToCartButton \"Add to cart\" (disabled)", screen);
+	}
+
+	[Fact]
+	public void TheCartChangesAQuantityAndItsSubtotal()
+	{
+		OpenTheShirtForAvery();
+		_phone.Type("WebformTextEntry", "AVERY");
+		_phone.Tap("ProductAddToCartButton");
+		_phone.Tap("funds");
+		Assert.Contains("Label #BasketSubTotal \"$12.00\"", _phone.Tap("CartIcon"));
+
+		var screen = _phone.Tap("School T-Shirt > CartQuantityIncreaseButton");
+
+		Assert.Contains("Label #CartItemQuantity \"2\"", screen);
+		Assert.Contains("Label #BasketSubTotal \"$24.00\"", screen);
+	}
+
+	[Fact]
+	public void CheckoutShowsTheServersTotalsWithAPromoCode()
+	{
+		AddMealMoneyForJesseAndCheckOut();
+		_phone.Type("PromoCodeEntry", "SAVE5");
+
+		var screen = _phone.Tap("ApplyPromoCodeButton");
+
+		Assert.Contains("Label #CheckoutSavings \"$5.00\"", screen);
+		Assert.Contains("Label #CheckoutFees \"$0.45\"", screen);
+		Assert.Contains("Label #CheckoutTotal \"$15.45\"", screen);
+	}
+
+	[Fact]
+	public void AnUnknownPromoCodeShowsTheServersMessage()
+	{
+		AddMealMoneyForJesseAndCheckOut();
+		_phone.Type("PromoCodeEntry", "NOPE");
+
+		var screen = _phone.Tap("ApplyPromoCodeButton");
+
+		Assert.Contains("[alert]", screen);
+		Assert.Contains("The promo code NOPE is not valid", screen);
+	}
+
+	[Fact]
+	public void PayingShowsTheReceiptAndRaisesTheStudentsBalanceByTheMealAmount()
+	{
+		AddMealMoneyForJesseAndCheckOut();
+		_phone.Tap("PaymentButton");
+		_phone.Tap("PM1");
+		_phone.Type("CheckoutSecurityCode", "123");
+
+		var receipt = _phone.Tap("PayNowButton");
+		var home = _phone.Tap("CompletionButton");
+
+		Assert.Contains("Label #OrderNumber \"Order number ", receipt);
+		Assert.Contains("Label #OrderTotalAmount \"$20.60\"", receipt);
+		Assert.Contains("Label #StudentName \"Jesse Okafor\"" + Environment.NewLine + "  Label #StudentSchoolName \"Willow High School\"" + Environment.NewLine + "  Label #StudentBalance \"$28.00\"", home);
+	}
+}
