@@ -74,6 +74,14 @@ public static partial class MauiProgram
 		services.AddPage<StudentSettingsPage, StudentSettingsViewModel>(pages);
 		services.AddPage<Pages.AddStudent.AddStudentPage, AddStudentViewModel>(pages);
 		services.AddPage<ValueAddStudentPage, ValueAddStudentsViewModel>(pages);
+		services.AddPage<AddFundsPage, AddFundsViewModel>(pages);
+		services.AddPage<MealMoneyAutoPaySettingsPage, MealMoneyAutoPaySettingsViewModel>(pages);
+		services.AddPage<TransferStudentBalancePage, TransferStudentBalanceViewModel>(pages);
+		services.AddPage<ProductDetailPage, ProductDetailViewModel>(pages);
+		services.AddTransient<SELROZO.Parent.ViewModels.Interface.IProductDetailViewModel, ProductDetailViewModel>();
+		services.AddPage<BasketPage, BasketViewModel>(pages);
+		services.AddPage<CheckoutPage, CheckoutViewModel>(pages);
+		services.AddPage<ReceiptPage, ReceiptViewModel>(pages);
 
 		Routing.RegisterRoute(Routes.Logs, typeof(DeviceLogPage));
 

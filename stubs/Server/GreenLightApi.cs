@@ -21,6 +21,5 @@ static class GreenLightApi
 			Results.Ok(store.LinkGreenlightCard(childId, (string)body["householdId"], (string)body["clientKey"])));
 		user.MapDelete("/greenlight/households/{householdId}/link", (string householdId) =>
 			Results.Ok(store.UnlinkGreenlightCards(householdId)));
-		user.MapGet("/payments/methods", () => Results.Ok(store.GreenlightPaymentMethods()));
 	}
 }

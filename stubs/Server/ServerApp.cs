@@ -49,6 +49,8 @@ public static class ServerApp
 		AccountApi.Map(user, store, api);
 		GreenLightApi.Map(user, store);
 		StudentsApi.Map(user, store);
+		FundsApi.Map(user, store);
+		CheckoutApi.Map(user, store);
 
 		return app;
 	}

@@ -59,7 +59,7 @@ public partial class Store
 			var method = (string)value?["paymentMethodKey"];
 			if (string.IsNullOrWhiteSpace((string)value?["firstName"]) || string.IsNullOrWhiteSpace((string)value?["lastName"])
 				|| email == null || !System.Text.RegularExpressions.Regex.IsMatch(email, @"^[^@\s]+@[^@\s]+\.[^@\s]+$") || phone.Length != 10
-				|| (method != null && !(Greenlight["paymentMethods"] as JsonArray ?? new JsonArray()).Any(m => (string)m["paymentMethodKey"] == method)))
+				|| (method != null && !Items("paymentMethods").Any(m => (string)m["paymentMethodKey"] == method)))
 			{
 				return null;
 			}
@@ -101,14 +101,6 @@ public partial class Store
 			var cards = GreenlightCardItems.Where(c => (string)c["householdId"] == householdId && (bool?)c["linked"] == true).ToList();
 			cards.ForEach(c => c["linked"] = false);
 			return cards.Count > 0 ? "Success" : "Failed";
-		}
-	}
-
-	public JsonArray GreenlightPaymentMethods()
-	{
-		lock (_lock)
-		{
-			return (JsonArray)(Greenlight["paymentMethods"]?.DeepClone() ?? new JsonArray());
 		}
 	}
 }
