@@ -61,6 +61,13 @@ public static partial class MauiProgram
 		services.AddPage<StoreLandingPage, StoreLandingViewModel>(pages);
 		services.AddPage<InvoicesPage, InvoicesViewModel>(pages);
 		services.AddPage<QuickLinksPage, QuickLinksViewModel>(pages);
+		services.AddPage<InvoicesPaymentOptionsPage, InvoicesPaymentOptionsViewModel>(pages);
+		services.AddPage<ScheduledPaymentsPage, ScheduledPaymentsViewModel>(pages);
+		services.AddPage<ScheduledPaymentDetailPage, ScheduledPaymentDetailViewModel>(pages);
+		services.AddPage<AutoPaySubscriptionDetailPage, AutoPaySubscriptionDetailViewModel>(pages);
+		services.AddPage<AddPaymentMethodPage, AddPaymentMethodViewModel>(pages);
+		services.AddPage<PaymentHistoryPage, PaymentHistoryViewModel>(pages);
+		services.AddPage<PaymentDetailPage, PaymentDetailViewModel>(pages);
 
 		Routing.RegisterRoute(Routes.Logs, typeof(DeviceLogPage));
 

@@ -174,7 +174,8 @@ public sealed partial class Phone
                 break;
             case Switch toggle:
                 node.Extra = toggle.IsToggled ? "on" : "off";
-                node.Tap = () => toggle.IsToggled = !toggle.IsToggled;
+                // An input-transparent switch lets the tap through to the view beneath it.
+                node.Tap = toggle.InputTransparent ? null : () => toggle.IsToggled = !toggle.IsToggled;
                 node.Pick = v => toggle.IsToggled = OnOff(v, toggle.IsToggled);
                 show = true;
                 break;

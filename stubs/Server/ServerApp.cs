@@ -44,6 +44,8 @@ public static class ServerApp
 		user.MapGet("/util/quick-links", () => Results.Ok(store.QuickLinks()));
 		user.MapGet("/util/feature-flags/{key}/enabled", (string key, string clientKey) => Results.Ok(store.FeatureFlag(key, clientKey)));
 		// Each area's endpoints (one file each, with its part of Store) are mapped below.
+		InvoicesApi.Map(user, store);
+		PaymentMethodsApi.Map(user, store);
 
 		return app;
 	}

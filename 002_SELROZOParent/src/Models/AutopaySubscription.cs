@@ -18,4 +18,10 @@ public class AutopaySubscription
     public string SummaryText { get; set; }
 
     public DateTime NextInstallmentDate { get; set; }
+
+    public string PaymentMethodKey { get; set; }
+
+    public bool IsEnabled { get; set; }
+
+    public string PaymentMethodText { get; set; }
 }

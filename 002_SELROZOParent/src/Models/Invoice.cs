@@ -17,4 +17,13 @@ public class Invoice
     public decimal OriginalAmount { get; set; }
 
     public decimal AmountPaid { get; set; }
+
+    public string ClientKey { get; set; }
+
+    public string StudentName { get; set; }
+
+    /// <summary>
+    /// What is left to pay.
+    /// </summary>
+    public decimal Balance { get; set; }
 }

@@ -1,8 +1,11 @@
 namespace SELROZO.Parent.Models;
 
 /// <summary>
-/// Sent by IBasketService.AddInvoiceBasketItems and IInvoiceService.GetInvoicesFees. No member is read or set anywhere yet.
+/// An amount to pay on one invoice (IBasketService.AddInvoiceBasketItems, IInvoiceService.GetInvoicesFees).
 /// </summary>
 public class InvoicePaymentModel
 {
+    public string InvoiceKey { get; set; }
+
+    public decimal Amount { get; set; }
 }

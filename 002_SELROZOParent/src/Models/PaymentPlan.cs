@@ -22,4 +22,13 @@ public class PaymentPlan
     public decimal NextInstallmentAmount { get; set; }
 
     public decimal Balance { get; set; }
+
+    /// <summary>
+    /// The stored method the plan pays its installments with; none when auto-payment is off.
+    /// </summary>
+    public string PaymentMethodKey { get; set; }
+
+    public bool HasAutoPayment { get; set; }
+
+    public string PaymentMethodText { get; set; }
 }

@@ -13,6 +13,7 @@ public partial class AddPaymentMethodPage : BaseContentPage<AddPaymentMethodView
     public AddPaymentMethodPage(AddPaymentMethodViewModel viewModel)
         : base(viewModel)
     { 
+        InitializeComponent();
     }
 
     public AddPaymentMethodPage()

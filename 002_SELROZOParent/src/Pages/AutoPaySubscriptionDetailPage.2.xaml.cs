@@ -6,10 +6,9 @@ using SELROZO.Parent.ViewModels;
 
 namespace SELROZO.Parent.Pages;
 
-[XamlCompilation(XamlCompilationOptions.Compile)]
 public partial class AutoPaySubscriptionDetailPage : BaseContentPage<AutoPaySubscriptionDetailViewModel>
 {
-    public AutoPaySubscriptionDetailPage(AutoPaySubscriptionDetailViewModel viewModel)
+    public AutoPaySubscriptionDetailPage(AutoPaySubscriptionDetailViewModel viewModel) : base(viewModel)
     {
         InitializeComponent();
 

@@ -11,7 +11,7 @@ namespace SELROZO.Parent.Pages;
 [XamlFilePath("Pages\\ScheduledPaymentDetailPage.xaml")]
 public partial class ScheduledPaymentDetailPage : BaseContentPage<ScheduledPaymentDetailViewModel>
 {
-    internal object LoadDataTemplate()
+    internal object LoadSelectorTemplate()
     {
         ScaledContentView r1 = new ScaledContentView();
         Grid g1 = new Grid { BackgroundColor = Colors.Transparent, ColumnDefinitions = new ColumnDefinitionCollection(new ColumnDefinition(GridLength.Auto), new ColumnDefinition(GridLength.Star), new ColumnDefinition(new GridLength(80))), RowDefinitions = new RowDefinitionCollection(new RowDefinition(GridLength.Auto), new RowDefinition(GridLength.Star)), RowSpacing = 10 };

@@ -11,7 +11,7 @@ namespace SELROZO.Parent.Pages
 {
     public partial class ScheduledPaymentDetailPage : BaseContentPage<ScheduledPaymentDetailViewModel>
     {
-        internal object LoadDataTemplate()
+        internal object LoadPaymentMethodTemplate()
         {
             var paymentOptionView = new PaymentOptionView();
             // In a template the context is the list item, so both bindings climb to the page to

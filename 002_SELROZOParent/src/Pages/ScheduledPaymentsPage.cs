@@ -43,7 +43,7 @@ public partial class ScheduledPaymentsPage : BaseContentPage<ScheduledPaymentsVi
 				VerticalOptions = LayoutOptions.Center,
 				StyleId = "CellHeader"
 			};
-			nameScope.RegisterName("CellHeader", cellHeader);
+			((INameScope)nameScope).RegisterName("CellHeader", cellHeader);
 
 			var tapGesture = new TapGestureRecognizer();
 			// The row's binding context is the plan item, so the command is taken from the element

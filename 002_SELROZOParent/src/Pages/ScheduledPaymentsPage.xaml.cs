@@ -1,17 +1,19 @@
 using SELROZO.Parent.Core;
+#if IOS
 using SELROZO.Parent.Platforms.Shared.Services;
+#endif
 using SELROZO.Parent.ViewModels;
 
 namespace SELROZO.Parent.Pages;
 
 public partial class ScheduledPaymentsPage : BaseContentPage<ScheduledPaymentsViewModel>
 {
-	public ScheduledPaymentsPage(ScheduledPaymentsViewModel viewModel)
+	public ScheduledPaymentsPage(ScheduledPaymentsViewModel viewModel) : base(viewModel)
 	{
 		InitializeComponent();
         BindingContext = viewModel;
 
-#if !ANDROID && !WINDOWS
+#if IOS
         _scheduledPaymentsList.HasShadow = (DevicesService.Orientation == Orientation.Landscape);
 #endif
     }
@@ -106,12 +108,5 @@ public partial class ScheduledPaymentsPage : BaseContentPage<ScheduledPaymentsVi
         grid.Children.Add(presenter);
 
         return new ScaledContentView { Content = grid };
-    }
-
-    private object FindResource(string key)
-    {
-        if (Resources.TryGetValue(key, out var value))
-            return value;
-        return Application.Current?.Resources.TryGetValue(key, out value) == true ? value : null;
     }
 }

@@ -1,4 +1,5 @@
 using System.Windows.Input;
+using SELROZO.Parent.Core;
 
 namespace SELROZO.Parent.ViewModels;
 
@@ -13,9 +14,13 @@ public class InvoicesViewModel : BaseViewModel
 		BackVisible = false;
 	}
 
-	public ICommand PayInvoicesCommand => null;
+	private ICommand _payInvoicesCommand;
+	private ICommand _scheduledPaymentsCommand;
+	private ICommand _paymentHistoryCommand;
 
-	public ICommand ScheduledPaymentsCommand => null;
+	public ICommand PayInvoicesCommand => _payInvoicesCommand ??= new AsyncCommand(() => NavigationService.NavigateTo<InvoicesPaymentOptionsViewModel>());
 
-	public ICommand PaymentHistoryCommand => null;
+	public ICommand ScheduledPaymentsCommand => _scheduledPaymentsCommand ??= new AsyncCommand(() => NavigationService.NavigateTo<ScheduledPaymentsViewModel>());
+
+	public ICommand PaymentHistoryCommand => _paymentHistoryCommand ??= new AsyncCommand(() => NavigationService.NavigateTo<PaymentHistoryViewModel>());
 }

@@ -6,4 +6,6 @@ namespace SELROZO.Parent.Core.Constants;
 public static class FeatureFlags
 {
 	public const string StudentBalanceTransfer = "StudentBalanceTransfer";
+
+	public const string ECheck = "ECheck";
 }

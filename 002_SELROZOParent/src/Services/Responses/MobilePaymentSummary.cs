@@ -5,6 +5,8 @@ namespace SELROZO.Parent.Services.Responses;
 /// </summary>
 public class MobilePaymentSummary
 {
+    public string PaymentKey { get; set; }
+
     public DateTime PaymentDate { get; set; }
 
     public string PaymentMethod { get; set; }
@@ -22,6 +24,11 @@ public class MobilePaymentSummary
     public decimal SalesTax { get; set; }
 
     public string SalesTaxFormatted => SalesTax.ToString("C");
+
+    /// <summary>
+    /// The service fee charged with the payment.
+    /// </summary>
+    public decimal ProgramFee { get; set; }
 
     public decimal PromoCodeDiscountAmount { get; set; }
 

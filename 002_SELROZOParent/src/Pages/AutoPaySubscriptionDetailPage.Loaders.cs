@@ -1,0 +1,17 @@
+namespace SELROZO.Parent.Pages;
+
+/// <summary>
+/// The named page and the two template loaders InitializeComponent (.xaml.cs) names; the payment
+/// options are the .2 template.
+/// </summary>
+public partial class AutoPaySubscriptionDetailPage
+{
+	private AutoPaySubscriptionDetailPage ScheduledPayments;
+
+	private object LoadPaymentMethodTemplate() => CreatePaymentOptionTemplate().CreateContent();
+
+	/// <summary>
+	/// The auto-pay drawer's template (the page's .xaml) is not shown by any view of the page.
+	/// </summary>
+	private object LoadAutoPaySubscriptionTemplate() => new ContentPresenter();
+}
