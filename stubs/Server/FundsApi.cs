@@ -14,7 +14,6 @@ public static class FundsApi
 			store.Basket(basketKey) is { } basket ? Results.Ok(basket) : ServerApp.Error(HttpStatusCode.NotFound, "InvalidArgument", "Unknown basket"));
 		user.MapPost("/basket/{basketKey}/items/meals", (string basketKey, JsonArray items) =>
 			Answer(store.AddMealItems(basketKey, items), () => new JsonObject { ["itemCount"] = store.Basket(basketKey)["items"].AsArray().Count }));
-		user.MapGet("/payments/methods", () => Results.Ok(store.PaymentMethods()));
 		user.MapGet("/payments/autopay/{clientKey}", (string clientKey) => Results.Ok(store.AutoPaySettings(clientKey)));
 		user.MapPut("/payments/autopay/{clientKey}", (string clientKey, JsonObject values) =>
 			Answer(store.SaveAutoPaySettings(clientKey, values), () => new JsonObject { ["status"] = "saved" }));

@@ -51,6 +51,8 @@ public static class ServerApp
 		StudentsApi.Map(user, store);
 		FundsApi.Map(user, store);
 		CheckoutApi.Map(user, store);
+		InvoicesApi.Map(user, store);
+		PaymentMethodsApi.Map(user, store);
 
 		return app;
 	}

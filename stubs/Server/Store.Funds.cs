@@ -165,23 +165,6 @@ public partial class Store
 		}
 	}
 
-	/// <summary>
-	/// The stored payment methods, without their verification codes.
-	/// </summary>
-	public JsonArray PaymentMethods()
-	{
-		lock (_lock)
-		{
-			var methods = List("paymentMethods");
-			foreach (var method in methods.OfType<JsonObject>())
-			{
-				method.Remove("cardVerificationCode");
-			}
-
-			return methods;
-		}
-	}
-
 	private JsonObject StudentOf(string clientKey, string studentSid) =>
 		Items("students").FirstOrDefault(s => (string)s["clientKey"] == clientKey && (string)s["studentSID"] == studentSid);
 

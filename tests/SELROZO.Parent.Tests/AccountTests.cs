@@ -184,14 +184,14 @@ public class AccountTests : IDisposable
 		_phone.Tap("GLUnlinkedCardsHomePage");
 		_phone.Tap("Edit account");
 		_phone.Type("PhoneEntry", "5555550123");
-		_phone.Pick("SelectPaymentMethodPicker", "Checking ****6789");
+		_phone.Pick("SelectPaymentMethodPicker", "Bank account ending in 6789");
 		Assert.Contains("Saved message", _phone.Tap("SaveButton"));
 		_phone.Answer(Ok);
 
 		_phone.Tap("GLUnlinkedCardsHomePage");
 		var reopened = _phone.Tap("Edit account");
 		Assert.Contains("(555) 555-0123", reopened);
-		Assert.Contains("\"Checking ****6789\"", reopened);
+		Assert.Contains("\"Bank account ending in 6789\"", reopened);
 	}
 
 	[Fact]

@@ -47,7 +47,7 @@ public class FundsTests : IDisposable
 		Phone.Pick("AutoPaySwitch_ST14", "on");
 		Phone.Type("Threshold_ST14", "12");
 		Phone.Tap("AutoPayAmount_ST14_50");
-		Phone.Pick("PaymentMethodPicker", "Visa ending 4242");
+		Phone.Pick("PaymentMethodPicker", "Visa ending in 1111");
 		Assert.Contains("Save success message", Phone.Tap("SaveButton"));
 		Phone.Answer("Dismiss");
 		Phone.Back();
@@ -57,7 +57,7 @@ public class FundsTests : IDisposable
 		Assert.Contains("Switch #AutoPaySwitch_ST14 on", screen);
 		Assert.Contains("Entry #Threshold_ST14 \"12.00\"", screen);
 		Assert.Contains("Label #AutoPayAmount_ST14 \"$50.00\"", screen);
-		Assert.Contains("Picker #PaymentMethodPicker \"Visa ending 4242\"", screen);
+		Assert.Contains("Picker #PaymentMethodPicker \"Visa ending in 1111\"", screen);
 	}
 
 	[Fact]

@@ -3,15 +3,12 @@ using System.Globalization;
 namespace SELROZO.Parent.Core.Converters;
 
 /// <summary>
-/// An expiration date typed as digits ("1228") is kept as month/year ("12/28"); shown as it is.
+/// A card's expiry as typed: four digits ("1228") become "12/28"; anything else is kept.
 /// </summary>
 public class StringToExpDateConverter : IValueConverter
 {
-	public object Convert(object value, Type targetType, object parameter, CultureInfo culture) => value as string;
+	public object Convert(object value, Type targetType, object parameter, CultureInfo culture) => value;
 
-	public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
-	{
-		var digits = new string(((value as string) ?? string.Empty).Where(char.IsDigit).ToArray());
-		return digits.Length > 2 ? digits[..2] + "/" + digits[2..] : digits;
-	}
+	public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture) =>
+		value is string text && text.Length == 4 && text.All(char.IsDigit) ? $"{text[..2]}/{text[2..]}" : value;
 }
