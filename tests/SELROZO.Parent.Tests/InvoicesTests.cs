@@ -36,7 +36,7 @@ public class InvoicesTests : IDisposable
 	}
 
 	[Fact]
-	public void PayInvoicesListsTheOpenInvoicesAndRefusesAnAmountAboveTheBalance()
+	public void PayingAnInvoiceThroughCheckoutLowersItsBalanceAndMoreThanTheBalanceIsRefused()
 	{
 		SignInToInvoices();
 		var screen = _phone.Tap("PayInvoicesButton");
@@ -46,6 +46,18 @@ public class InvoicesTests : IDisposable
 		_phone.Pick("PickINV-1001", "on");
 		_phone.Type("AmountINV-1001", "50");
 		Assert.Contains("Partial payment info text", _phone.Tap("AddInvoicesToCartButton"));
+
+		_phone.Type("AmountINV-1001", "10");
+		_phone.Tap("AddInvoicesToCartButton");
+		_phone.Tap("CheckoutButton");
+		_phone.Tap("PaymentButton");
+		_phone.Tap("PM1");
+		_phone.Type("CheckoutSecurityCode", "123");
+		Assert.Contains("Label #InvoicePrice \"$10.00\"", _phone.Tap("PayNowButton"));
+		_phone.Tap("CompletionButton");
+		_phone.Tap("invoices");
+
+		Assert.Contains("Entry #AmountINV-1001 \"30.00\"", _phone.Tap("PayInvoicesButton"));
 	}
 
 	[Fact]

@@ -22,10 +22,25 @@ public class BaseContentPage : ContentPage, IPage
 
 	public BaseContentPage()
 	{
+		SetRootObject();
+	}
+
+	/// <summary>
+	/// Texts looked up in code (LocalizationExtension) take their page's name from the page being
+	/// built or shown.
+	/// </summary>
+	private void SetRootObject()
+	{
 		if (IoC.Current.Resolve<SELROZO.Parent.Interfaces.ICustomRootObjectProvider>() is Services.PageRootObjectProvider provider)
 		{
 			provider.RootObject = this;
 		}
+	}
+
+	protected override void OnAppearing()
+	{
+		SetRootObject();
+		base.OnAppearing();
 	}
 
 	/// <summary>
