@@ -12,14 +12,8 @@ public partial class ControlTemplates
 	/// The fields InitializeComponent fills on every loader: the parent chain, this dictionary and
 	/// the shared name scope.
 	/// </summary>
-	private abstract class TemplateLoader
+	private abstract class TemplateLoader : Core.ScopeLoader<ControlTemplates>
 	{
-		internal object[] parentValues;
-		internal ControlTemplates root;
-		internal NameScope _scope0, _scope1, _scope2, _scope3, _scope4, _scope5, _scope6, _scope7, _scope8, _scope9,
-			_scope10, _scope11, _scope12, _scope13, _scope14, _scope15, _scope16, _scope17, _scope18, _scope19,
-			_scope20, _scope21, _scope22, _scope23, _scope24, _scope25, _scope26, _scope27, _scope28, _scope29,
-			_scope30, _scope31, _scope32, _scope33, _scope34, _scope35, _scope36, _scope37, _scope38, _scope39;
 	}
 
 	private sealed class _SheetLoaderTemplateTemplateValues_obj11_Property_LoadTemplate_factory : TemplateLoader

@@ -1,4 +1,3 @@
-using Microsoft.Maui.Controls.Internals;
 
 namespace SELROZO.Parent.Resources.Templates;
 
@@ -11,16 +10,8 @@ public partial class ProductFormResourceDictionary
 	/// <summary>
 	/// The fields InitializeComponent fills on every loader.
 	/// </summary>
-	private abstract class FormTemplateLoader
+	private abstract class FormTemplateLoader : Core.ScopeLoader<ProductFormResourceDictionary>
 	{
-		internal object[] parentValues;
-		internal ProductFormResourceDictionary root;
-		internal NameScope _scope0, _scope1, _scope2, _scope3, _scope4, _scope5, _scope6, _scope7, _scope8, _scope9,
-			_scope10, _scope11, _scope12, _scope13, _scope14, _scope15, _scope16, _scope17, _scope18, _scope19,
-			_scope20, _scope21, _scope22, _scope23, _scope24, _scope25, _scope26, _scope27, _scope28, _scope29,
-			_scope30, _scope31, _scope32, _scope33, _scope34, _scope35, _scope36, _scope37, _scope38, _scope39,
-			_scope40, _scope41, _scope42, _scope43, _scope44, _scope45, _scope46, _scope47, _scope48, _scope49,
-			_scope50, _scope51, _scope52, _scope53, _scope54, _scope55, _scope56, _scope57, _scope58, _scope59;
 	}
 
 	/// <summary>PhoneCellTemplate.</summary>
