@@ -1,8 +1,10 @@
 using Android.Animation;
 using Android.Content;
 using Android.Graphics;
+using Color = Android.Graphics.Color;
 using Android.Graphics.Drawables;
 using Android.Views;
+using View = Android.Views.View;
 
 namespace SELROZO.Parent
 {

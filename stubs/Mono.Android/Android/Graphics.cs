@@ -1,5 +1,6 @@
 // Stands in for Android.Graphics.Bitmap (Mono.Android): peers the binding libraries use as types,
-// base classes or implemented interfaces; their objects live in the in-memory Java VM.
+// base classes or implemented interfaces; their objects live in the in-memory Java VM. And
+// Android.Graphics.Color, the managed ARGB value that binding members take for Java's int colors.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -16,5 +17,20 @@ namespace Android.Graphics {
 		}
 
 		public override JniPeerMembers JniPeerMembers => _members;
+	}
+
+	/// <summary>An ARGB color; bindings pass it to Java as its int (ToArgb).</summary>
+	public partial struct Color {
+
+		readonly int argb;
+
+		public Color (int argb)
+		{
+			this.argb = argb;
+		}
+
+		public static Color Black => new Color (unchecked ((int) 0xFF000000));
+
+		public int ToArgb () => argb;
 	}
 }

@@ -99,6 +99,9 @@ namespace Java.Interop {
 			public unsafe long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 				=> Convert.ToInt64 (Invoke (encodedMember, self, parameters, Virtual (self)) ?? 0L);
 
+			public unsafe float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
+				=> Convert.ToSingle (Invoke (encodedMember, self, parameters, Virtual (self)) ?? 0f);
+
 			public unsafe JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 				=> Reference (Invoke (encodedMember, self, parameters, Virtual (self)));
 

@@ -524,6 +524,9 @@ namespace Android.Runtime.Jvm {
 			}
 			if (self?.Value != null && boxes.ContainsKey (self.Class.Name) && name.EndsWith ("Value", StringComparison.Ordinal) && ret.Length == 1)
 				return Convert.ChangeType (self.Value, Default (ret)!.GetType (), CultureInfo.InvariantCulture);
+			// A static factory of the class (ObjectAnimator.ofFloat ...) makes a new object of it.
+			if (self == null && ret == "L" + cls.Name + ";")
+				return NewObject (cls);
 			return Default (ret);
 		}
 
