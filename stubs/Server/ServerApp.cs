@@ -40,7 +40,7 @@ public static class ServerApp
 		user.MapGet("/parent/students", () => Results.Ok(store.Students()));
 		user.MapGet("/parent/districts", () => Results.Ok(store.List("districts")));
 		user.MapGet("/parent/messages", () => Results.Ok(store.List("messages")));
-		user.MapGet("/products/{clientKey}", (string clientKey) => Results.Ok(store.Products(clientKey)));
+		user.MapGet("/products/{clientKey}", (string clientKey, string productType) => Results.Ok(store.Products(clientKey, productType == "Donation")));
 		user.MapGet("/util/quick-links", () => Results.Ok(store.QuickLinks()));
 		user.MapGet("/util/feature-flags/{key}/enabled", (string key, string clientKey) => Results.Ok(store.FeatureFlag(key, clientKey)));
 		// Each area's endpoints (one file each, with its part of Store) are mapped below.

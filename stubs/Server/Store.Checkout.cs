@@ -91,9 +91,10 @@ public partial class Store
 			var product = ProductOf((string)item["clientKey"], (string)item["productKey"]);
 			var student = StudentOf((string)item["clientKey"], (string)item["studentSID"]);
 			var quantity = (int?)item["quantity"] ?? 0;
-			if (product == null || student == null || quantity <= 0)
+			var isDonation = (bool?)product?["isDonation"] == true;
+			if (product == null || (student == null && !isDonation) || quantity <= 0)
 			{
-				return "A store item needs a product and a student of the district and a quantity";
+				return "A store item needs a product and a student of the district (but for a donation) and a quantity";
 			}
 
 			var option = StockOptions(product).FirstOrDefault(o => (string)o["stockOptionKey"] == (string)item["stockOptionKey"]);
@@ -120,13 +121,13 @@ public partial class Store
 			basket.Add(new JsonObject
 			{
 				["basketItemKey"] = "BI" + ++_nextItem,
-				["itemType"] = (bool?)product["isDonation"] == true ? "Donation" : "Store",
+				["itemType"] = isDonation ? "Donation" : "Store",
 				["basketItemName"] = (string)product["name"],
 				["productKey"] = (string)product["productKey"],
 				["clientKey"] = (string)product["clientKey"],
-				["student"] = StudentJson(student),
+				["student"] = student == null ? null : StudentJson(student),
 				["stockOption"] = option == null ? null : new JsonObject { ["stockOptionKey"] = (string)option["stockOptionKey"], ["name"] = (string)option["name"], ["quantityAvailable"] = (int)option["quantityAvailable"] },
-				["isDonation"] = (bool?)product["isDonation"] == true,
+				["isDonation"] = isDonation,
 				["useDefaultImage"] = true,
 				["price"] = price,
 				["quantity"] = quantity,

@@ -80,11 +80,14 @@ public partial class Store
 		}
 	}
 
-	public JsonArray Products(string clientKey)
+	/// <summary>
+	/// The district's store products, or its donation products.
+	/// </summary>
+	public JsonArray Products(string clientKey, bool donations)
 	{
 		lock (_lock)
 		{
-			return new JsonArray(Items("products").Where(p => (string)p["clientKey"] == clientKey).Select(p => p.DeepClone()).ToArray());
+			return new JsonArray(Items("products").Where(p => (string)p["clientKey"] == clientKey && ((bool?)p["isDonation"] == true) == donations).Select(p => p.DeepClone()).ToArray());
 		}
 	}
 

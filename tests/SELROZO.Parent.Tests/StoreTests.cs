@@ -4,7 +4,8 @@ namespace SELROZO.Parent.Tests;
 
 /// <summary>
 /// Store product, cart, checkout and receipt (Step 6). Each phone signs in anew and so gets its own
-/// basket; only the payment test pays, for Jesse Okafor, whom no other test pays for.
+/// basket; the payment test pays for Jesse Okafor, whom no other test pays for, and the donation
+/// test pays a donation only.
 /// </summary>
 [Collection("server")]
 public class StoreTests : IDisposable
@@ -98,6 +99,28 @@ public class StoreTests : IDisposable
 
 		Assert.Contains("[alert]", screen);
 		Assert.Contains("The promo code NOPE is not valid", screen);
+	}
+
+	[Fact]
+	public void ADonationAmountTappedInTheCartBecomesALineAndIsPaidAtCheckout()
+	{
+		SignIn();
+		_phone.Tap("funds");
+		_phone.Tap("CartIcon");
+
+		var cart = _phone.Tap("$10.00");
+
+		Assert.Contains("Label #BasketItemName \"School Garden Fund\"", cart);
+		Assert.Contains("Label #DonationAmount \"$10.00\"" + Environment.NewLine + "  Label #DonationAddRemoveAmountButton \"Donation remove\"", cart);
+		Assert.Contains("Label #BasketSubTotal \"$10.00\"", cart);
+		_phone.Tap("CheckoutButton");
+		_phone.Tap("PaymentButton");
+		_phone.Tap("PM1");
+		_phone.Type("CheckoutSecurityCode", "123");
+		var receipt = _phone.Tap("PayNowButton");
+
+		Assert.Contains("Label #BasketItemName \"School Garden Fund\"" + Environment.NewLine + "  Label #BasketItemStockOptionName" + Environment.NewLine + "  Label #BasketItemPrice \"$10.00\"", receipt);
+		Assert.Contains("Label #OrderTotalAmount \"$10.30\"", receipt);
 	}
 
 	[Fact]

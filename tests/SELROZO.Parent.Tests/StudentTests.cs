@@ -75,6 +75,19 @@ public class StudentTests : IDisposable
 	}
 
 	[Fact]
+	public void TheStudentDetailHeaderOpensTheSideMenuTheSettingsAndGoesBack()
+	{
+		SignIn(_phone);
+		_phone.Tap("Avery Rivera");
+
+		Assert.Contains("[flyout]", _phone.Tap("MenuLink"));
+		_phone.Back();
+		Assert.Contains("(StudentSettingsPage)", _phone.Tap("StudentSettingsButton"));
+		_phone.Back();
+		Assert.Contains("(HomePage)", _phone.Tap("NavigateBack"));
+	}
+
+	[Fact]
 	public void StudentSettingsAreSavedOnTheServer()
 	{
 		SignIn(_phone);

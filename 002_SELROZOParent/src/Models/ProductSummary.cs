@@ -12,4 +12,9 @@ public class ProductSummary
     public string Name { get; set; }
 
     public decimal Price { get; set; }
+
+    /// <summary>
+    /// A donation product's amounts to choose from.
+    /// </summary>
+    public List<decimal> DonationAmounts { get; set; }
 }

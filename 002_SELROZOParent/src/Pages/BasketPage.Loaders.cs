@@ -7,7 +7,8 @@ namespace SELROZO.Parent.Pages;
 
 /// <summary>
 /// The page's layout, which no piece holds: the resources the row pieces look up, the lines (a meal
-/// line with the .2 row, every other line with the .xaml.cs row), the subtotal and checkout.
+/// line with the .2 row, every other line with the .xaml.cs row), the donation's amount tiles (.4),
+/// the subtotal and checkout.
 /// </summary>
 public partial class BasketPage
 {
@@ -32,6 +33,14 @@ public partial class BasketPage
 		var empty = new Label { AutomationId = "EmptyBasketLabel", Text = IoC.Current.Resolve<Interfaces.ITextProvider>().GetText<BasketViewModel>("Empty") };
 		empty.SetBinding(IsVisibleProperty, new Binding(nameof(BasketViewModel.HasItems), converter: new BooleanNegationConverter()));
 
+		var donationName = new Label { AutomationId = "DonationProductName" };
+		donationName.SetBinding(Label.TextProperty, "DonationProduct.Product.Name");
+		var donationAmounts = new HorizontalStackLayout { AutomationId = "DonationAmounts", Spacing = 10 };
+		donationAmounts.SetBinding(BindableLayout.ItemsSourceProperty, "DonationProduct.Amounts");
+		BindableLayout.SetItemTemplate(donationAmounts, new DataTemplate(() => new DonationAmountTemplate().LoadDataTemplate()));
+		var donation = new VerticalStackLayout { Spacing = 5, Children = { donationName, donationAmounts } };
+		donation.SetBinding(IsVisibleProperty, new Binding(nameof(BasketViewModel.DonationProduct), converter: new NullValueBoolConverter()));
+
 		var subTotal = new Label { AutomationId = "BasketSubTotal", FontSize = 18 };
 		subTotal.SetBinding(Label.TextProperty, new Binding(nameof(BasketViewModel.SubTotal), stringFormat: "{0:C}"));
 
@@ -41,7 +50,7 @@ public partial class BasketPage
 
 		Content = new ScrollView
 		{
-			Content = new VerticalStackLayout { Padding = 10, Spacing = 10, Children = { lines, empty, subTotal, checkout } }
+			Content = new VerticalStackLayout { Padding = 10, Spacing = 10, Children = { lines, empty, donation, subTotal, checkout } }
 		};
 	}
 

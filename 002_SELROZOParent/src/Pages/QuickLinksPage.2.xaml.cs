@@ -1,6 +1,5 @@
 using Microsoft.Extensions.Logging;
 using SELROZO.Parent.Core;
-using SELROZO.Parent.Core.Services;
 using SELROZO.Parent.Models;
 using SELROZO.Parent.ViewModels;
 

@@ -36,4 +36,15 @@ public partial class QuickLinksPage : BaseContentPage<QuickLinksViewModel>
         // Start runs on every appearance; Init runs once, in the constructor.
         ViewModel.Start();
 	}
+
+	private sealed partial class QuickLinkTemplates
+	{
+		internal sealed partial class SchoolCardTemplate
+		{
+			/// <summary>
+			/// The page the card's template is built for (.5 looks up its resources and its list).
+			/// </summary>
+			internal object root;
+		}
+	}
 }

@@ -1,7 +1,6 @@
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Graphics;
 using SELROZO.Parent.Core;
-using SELROZO.Parent.Helper;
 using SELROZO.Parent.ViewModels;
 
 namespace SELROZO.Parent.Pages;

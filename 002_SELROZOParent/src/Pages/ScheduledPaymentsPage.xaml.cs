@@ -12,6 +12,7 @@ public partial class ScheduledPaymentsPage : BaseContentPage<ScheduledPaymentsVi
 	{
 		InitializeComponent();
         BindingContext = viewModel;
+        ((ContentView)Content).ControlTemplate = new ControlTemplate(CreateHeaderTemplate);
 
 #if IOS
         _scheduledPaymentsList.HasShadow = (DevicesService.Orientation == Orientation.Landscape);

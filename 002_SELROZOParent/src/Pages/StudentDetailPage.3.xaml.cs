@@ -19,6 +19,7 @@ public partial class StudentDetailPage : BaseContentPage<StudentDetailViewModel>
   public StudentDetailPage(StudentDetailViewModel viewModel) : base(viewModel)
   {
     InitializeComponent();
+    ((ContentView)Content).ControlTemplate = CreateHeaderTemplate();
   }
 
   protected override void OnAppearing()

@@ -5,7 +5,7 @@ using Telerik.Maui.Controls;
 namespace SELROZO.Parent.Pages;
 
 /// <summary>
-/// The page's actions the XAML leaves out: student settings, meals or credits, the date range of
+/// The page's actions the XAML leaves out: meals or credits, the date range of
 /// the history, and removing the student (confirmed in DeleteStudentBottomSheet); .3's handlers
 /// run them.
 /// </summary>
@@ -44,8 +44,6 @@ public partial class StudentDetailPage
 		}
 
 		_actionsAdded = true;
-		var settings = new Button { AutomationId = "StudentSettingsButton", Text = Text("Settings") };
-		settings.SetBinding(Button.CommandProperty, nameof(StudentDetailViewModel.StudentSettingsCommand));
 		var remove = new Button { AutomationId = "DeleteStudentButton", Text = Text("RemoveStudent") };
 		remove.Clicked += DeleteStudent_OnClicked;
 		var removeMessage = new Label { AutomationId = "RemoveStudentMessage" };
@@ -58,7 +56,7 @@ public partial class StudentDetailPage
 		range.SelectedIndexChanged += (sender, _) => OnDateFilterChipSelectionChanged(sender, new SegmentedControlSelectionChangedEventArgs(range.SelectedIndex));
 
 		var stack = (StackLayout)TransactionHeaderStack;
-		stack.Children.Insert(0, new HorizontalStackLayout { Spacing = 10, Children = { settings, remove } });
+		stack.Children.Insert(0, remove);
 		stack.Children.Insert(1, removeMessage);
 		stack.Children.Add(new HorizontalStackLayout { Spacing = 10, Children = { meals, credits, range } });
 	}

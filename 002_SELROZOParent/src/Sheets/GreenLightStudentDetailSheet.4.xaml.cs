@@ -1,5 +1,3 @@
-using SELROZO.Common.Library;
-using SELROZO.Common.ManageUser.Enums;
 using SELROZO.Parent.Core;
 using SELROZO.Parent.ViewModels;
 using PendoMAUIPlugin;

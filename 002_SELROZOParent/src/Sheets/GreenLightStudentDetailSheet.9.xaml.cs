@@ -1,7 +1,6 @@
 using MetroLog.Maui;
 using SELROZO.Parent.Core;
 using SELROZO.Parent.Models;
-using SELROZO.Parent.Services.Interfaces;
 using SELROZO.Parent.ViewModels;
 using Microsoft.Maui.Controls.Xaml;
 using static System.Net.Mime.MediaTypeNames;

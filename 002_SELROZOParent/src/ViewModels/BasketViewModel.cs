@@ -2,6 +2,7 @@ using System.Collections.ObjectModel;
 using System.Windows.Input;
 using Microsoft.Extensions.Logging;
 using SELROZO.Parent.Core;
+using SELROZO.Parent.Core.Enums;
 using SELROZO.Parent.Core.Interfaces;
 using SELROZO.Parent.Models;
 using SELROZO.Parent.Services.Endpoint;
@@ -10,12 +11,14 @@ namespace SELROZO.Parent.ViewModels;
 
 /// <summary>
 /// The cart: meal, invoice, store and donation lines as the server holds them; quantities go down
-/// and up, lines are deleted, a meal amount is edited on the add-funds page; then checkout.
+/// and up, lines are deleted, a meal amount is edited on the add-funds page, a donation amount is
+/// chosen when the session shows donations; then checkout.
 /// </summary>
 public class BasketViewModel : BaseViewModel
 {
 	private string _basketKey;
 	private decimal _subTotal;
+	private DonationProduct _donationProduct;
 	private ICommand _deleteItemCommand;
 	private ICommand _quantityDecreaseCommand;
 	private ICommand _quantityIncreaseCommand;
@@ -36,6 +39,12 @@ public class BasketViewModel : BaseViewModel
 	{
 		get => _subTotal;
 		private set => SetProperty(ref _subTotal, value);
+	}
+
+	public DonationProduct DonationProduct
+	{
+		get => _donationProduct;
+		private set => SetProperty(ref _donationProduct, value);
 	}
 
 	public ICommand DeleteItemCommand => _deleteItemCommand ??= new AsyncCommand<BasketItem>(async item =>
@@ -74,7 +83,56 @@ public class BasketViewModel : BaseViewModel
 			.Then(result => _basketKey = result?.BasketKey)
 			.OnException(ex => Logger?.LogError(ex, ex.Message))
 			.Build();
+		if (Session.DisplayDonation && DonationProduct == null)
+		{
+			await LoadDonationProduct();
+		}
+
 		await Load();
+	}
+
+	/// <summary>
+	/// The first donation product of the parent's districts, with a tile per amount.
+	/// </summary>
+	private async Task LoadDonationProduct()
+	{
+		foreach (var district in Session.AssociatedDistricts ?? Enumerable.Empty<District>())
+		{
+			ProductSummary product = null;
+			await ServiceBuilder<IProductService, IEnumerable<ProductSummary>>.Builder
+				.Do(service => service.GetProducts(district.DistrictKey, ProductType.Donation))
+				.Then(result => product = result?.FirstOrDefault())
+				.OnException(ex => Logger?.LogError(ex, ex.Message))
+				.Build();
+			if (product != null)
+			{
+				DonationProduct = new DonationProduct
+				{
+					Product = product,
+					Amounts = (product.DonationAmounts ?? new List<decimal>()).Select(amount => new FundingAmount { Amount = amount }).ToList(),
+					OnSelectionChanged = new AsyncCommand<FundingAmount>(SelectDonation)
+				};
+				return;
+			}
+		}
+	}
+
+	/// <summary>
+	/// A tapped amount replaces the cart's donation line; tapping the chosen amount removes it.
+	/// </summary>
+	private async Task SelectDonation(FundingAmount amount)
+	{
+		var line = Items.FirstOrDefault(i => i.IsDonation);
+		if (line != null && !await Change(service => service.DeleteBasketItem(_basketKey, line.BasketItemKey)))
+		{
+			return;
+		}
+
+		if (line?.Price != amount.Amount)
+		{
+			var product = DonationProduct.Product;
+			await Change(service => service.AddBasketStoreItem(_basketKey, new StoreBasketItemAdd { ClientKey = product.ClientKey, ProductKey = product.ProductKey, Quantity = 1, Price = amount.Amount }));
+		}
 	}
 
 	private async Task Load()
@@ -94,6 +152,11 @@ public class BasketViewModel : BaseViewModel
 		}
 
 		SubTotal = Items.Sum(i => i.SubTotal);
+		foreach (var amount in DonationProduct?.Amounts ?? new List<FundingAmount>())
+		{
+			amount.IsSelected = Items.Any(i => i.IsDonation && i.Price == amount.Amount);
+		}
+
 		OnPropertyChanged(nameof(HasItems));
 		OnPropertyChanged(nameof(BasketCount));
 	}
@@ -102,10 +165,10 @@ public class BasketViewModel : BaseViewModel
 	/// Runs one change on the server, shows its refusal, and reads the basket again. True when the
 	/// server made the change.
 	/// </summary>
-	private async Task<bool> Change(Func<IBasketService, Task<(bool?, IResponseError)>> change)
+	private async Task<bool> Change<T>(Func<IBasketService, Task<(T, IResponseError)>> change)
 	{
 		string error = null;
-		await ServiceBuilder<IBasketService, bool?>.Builder
+		await ServiceBuilder<IBasketService, T>.Builder
 			.Do(change)
 			.OnException(ex => error = ex.InnerException?.Message)
 			.Build();

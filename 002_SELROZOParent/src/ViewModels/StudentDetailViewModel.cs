@@ -85,6 +85,13 @@ public class StudentDetailViewModel : BaseViewModel, IViewModel<Student>
 
 	public ICommand AutoPaySettingsCommand => _autoPaySettingsCommand ??= new AsyncCommand(() => NavigationService.NavigateTo<MealMoneyAutoPaySettingsViewModel>());
 
+	/// <summary>
+	/// The header's menu button opens the side menu.
+	/// </summary>
+	public bool MenuViewVisible => true;
+
+	public ICommand MenuViewCommand => DrawerOpenCommand;
+
 	public ICommand StudentSettingsCommand => _studentSettingsCommand ??= new AsyncCommand(() => NavigationService.NavigateTo<StudentSettingsViewModel, Student>(Student));
 
 	/// <summary>
