@@ -30,7 +30,7 @@ static class AccountApi
 		api.MapGet("/account/security-questions", () => Results.Ok(store.SecurityQuestions()));
 		user.MapPut("/parent/profile", (HttpContext http, JsonObject body) => Results.Ok(store.SaveProfile(ServerApp.Token(http), body)));
 
-		// What the server sent by SMS or e-mail (the reset codes), newest last: the phone's inbox.
+		// What the server sent by SMS or e-mail (the reset and phone verification codes), newest last: the phone's inbox.
 		api.MapGet("/outbox", () => Results.Ok(store.Outbox()));
 	}
 }

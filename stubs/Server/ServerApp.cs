@@ -39,7 +39,7 @@ public static class ServerApp
 		user.MapGet("/parent/profile", (HttpContext http) => Results.Ok(store.Profile(Token(http))));
 		user.MapGet("/parent/students", () => Results.Ok(store.Students()));
 		user.MapGet("/parent/districts", () => Results.Ok(store.List("districts")));
-		user.MapGet("/parent/messages", () => Results.Ok(store.List("messages")));
+		user.MapGet("/parent/messages", (HttpContext http) => Results.Ok(store.Messages(Token(http))));
 		user.MapGet("/products/{clientKey}", (string clientKey) => Results.Ok(store.Products(clientKey)));
 		user.MapGet("/util/quick-links", () => Results.Ok(store.QuickLinks()));
 		user.MapGet("/util/feature-flags/{key}/enabled", (string key, string clientKey) => Results.Ok(store.FeatureFlag(key, clientKey)));

@@ -1,4 +1,4 @@
-// Stand-in for the app's backend server: the account's password, reset codes and security questions.
+// Stand-in for the app's backend server: the accounts' passwords, reset codes and security questions.
 using System.Text.Json.Nodes;
 
 namespace SELROZO.Server;
@@ -14,21 +14,24 @@ public partial class Store
 	private static string Digits(string text) => new((text ?? string.Empty).Where(char.IsDigit).ToArray());
 
 	/// <summary>
-	/// Finds the account by username or phone number and sends it a new six-digit code; null if none matches.
+	/// Finds the account (among all accounts) by username or phone number and sends it a new
+	/// six-digit code; null if none matches.
 	/// </summary>
 	public JsonObject RequestResetPin(string contactInfo, string deviceId)
 	{
 		lock (_lock)
 		{
-			var username = (string)Account["username"];
-			var phone = (string)_data["profile"]?["mobilePhone"];
-			var byName = string.Equals(username, contactInfo?.Trim(), StringComparison.OrdinalIgnoreCase);
-			var byPhone = Digits(contactInfo).Length > 0 && Digits(contactInfo) == Digits(phone);
-			if (!byName && !byPhone)
+			bool ByName(JsonObject account) => string.Equals((string)account["username"], contactInfo?.Trim(), StringComparison.OrdinalIgnoreCase);
+			bool ByPhone(JsonObject account) => Digits(contactInfo).Length > 0 && Digits(contactInfo) == Digits((string)ProfileOf(account)["mobilePhone"]);
+			var account = Accounts.FirstOrDefault(ByName) ?? Accounts.FirstOrDefault(ByPhone);
+			if (account == null)
 			{
 				return null;
 			}
 
+			var username = (string)account["username"];
+			var phone = (string)ProfileOf(account)["mobilePhone"];
+			var byPhone = !ByName(account);
 			var pin = Random.Shared.Next(0, 1000000).ToString("D6");
 			_resetPins[deviceId ?? string.Empty] = (username, pin, false);
 			_outbox.Add(new JsonObject { ["to"] = byPhone ? phone : username, ["code"] = pin, ["text"] = $"Your reset code is {pin}" });
@@ -111,7 +114,7 @@ public partial class Store
 			}
 
 			_resetKeys.Remove(key);
-			Account["password"] = newPassword;
+			Accounts.First(a => string.Equals((string)a["username"], owner, StringComparison.OrdinalIgnoreCase))["password"] = newPassword;
 			return "Success";
 		}
 	}

@@ -10,7 +10,7 @@ namespace SELROZO.Server;
 public partial class Store
 {
 	/// <summary>
-	/// The part of the subtotal charged as the supplemental fee.
+	/// The part of the subtotal charged as the program fee.
 	/// </summary>
 	private const decimal FeeRate = 0.03m;
 
@@ -137,7 +137,7 @@ public partial class Store
 	}
 
 	/// <summary>
-	/// An invoice line: the amount to pay on one of the parent's invoices.
+	/// An invoice line: the amount to pay on one of the parent's invoices, for the invoice's student.
 	/// </summary>
 	public string AddInvoiceItems(string basketKey, JsonArray items)
 	{
@@ -163,6 +163,7 @@ public partial class Store
 					["itemType"] = "Invoice",
 					["basketItemName"] = (string)invoice["invoiceID"],
 					["invoiceKey"] = (string)invoice["invoiceKey"],
+					["student"] = StudentOf((string)invoice["clientKey"], (string)invoice["studentSID"]) is { } student ? StudentJson(student) : null,
 					["price"] = amount,
 					["quantity"] = 1
 				});
@@ -248,7 +249,8 @@ public partial class Store
 
 	/// <summary>
 	/// The totals computed from the lines: subtotal, promo discount (at most the subtotal), the
-	/// supplemental fee, the family-pass discount of the fee, and the total.
+	/// program fee, the family-pass discount of the fee (the basket's parent holds an active pass),
+	/// the pass's annual program fee while its payment has failed (with the disclosure), and the total.
 	/// </summary>
 	public JsonObject Preview(string basketKey)
 	{
@@ -266,7 +268,9 @@ public partial class Store
 				: null;
 			var discount = Math.Min(subTotal, (decimal?)promo?["amount"] ?? 0);
 			var fees = Math.Round((subTotal - discount) * FeeRate, 2);
-			var familyPassDiscount = (bool?)Account["familyPass"] == true ? fees : 0;
+			var familyPass = AccountOfBasket(basketKey)?["familyPass"] as JsonObject;
+			var familyPassDiscount = (string)familyPass?["status"] == "Active" ? fees : 0;
+			var annualProgramFees = (string)familyPass?["paymentStatus"] == "Failed" ? (decimal)familyPass["annualFee"] : 0;
 			return new JsonObject
 			{
 				["items"] = new JsonArray(lines.Select(l => l.DeepClone()).ToArray()),
@@ -276,15 +280,18 @@ public partial class Store
 				["subTotal"] = subTotal,
 				["fees"] = fees,
 				["familyPassDiscount"] = familyPassDiscount,
-				["total"] = subTotal - discount + fees - familyPassDiscount
+				["annualProgramFees"] = annualProgramFees,
+				["hasDisclosure"] = annualProgramFees > 0,
+				["total"] = subTotal - discount + fees - familyPassDiscount + annualProgramFees
 			};
 		}
 	}
 
 	/// <summary>
 	/// Charges the stored method (its verification code must match when the method has one), then
-	/// raises the meal balances, takes the stock, lowers the invoices, records the payment and
-	/// empties the basket. Returns the receipt, or why not.
+	/// raises the meal balances, takes the stock, pays the invoices, records the payment with its
+	/// method and option (a paid annual fee settles the family pass) and empties the basket.
+	/// Returns the receipt, or why not.
 	/// </summary>
 	public (JsonObject Receipt, string Refusal) Checkout(string basketKey, string paymentMethodKey, string cardVerificationCode)
 	{
@@ -313,6 +320,7 @@ public partial class Store
 			}
 
 			var details = new JsonObject();
+			var partial = false;
 			foreach (var line in lines)
 			{
 				var amount = (decimal)line["price"] * (int)line["quantity"];
@@ -323,8 +331,8 @@ public partial class Store
 						student["balance"] = (decimal)student["balance"] + amount;
 						break;
 					case "Invoice":
-						var invoice = Items("invoices").First(i => (string)i["invoiceKey"] == (string)line["invoiceKey"]);
-						invoice["balance"] = (decimal)invoice["balance"] - amount;
+						PayInvoice((string)line["invoiceKey"], amount);
+						partial |= (decimal)Items("invoices").First(i => (string)i["invoiceKey"] == (string)line["invoiceKey"])["balance"] > 0;
 						break;
 					default:
 						var product = ProductOf((string)line["clientKey"], (string)line["productKey"]);
@@ -353,15 +361,24 @@ public partial class Store
 			_data["payments"] ??= new JsonArray();
 			_data["payments"].AsArray().Add(new JsonObject
 			{
+				["paymentKey"] = "P" + orderId,
 				["orderId"] = orderId,
 				["paymentDate"] = DateTime.UtcNow,
-				["paymentMethod"] = (string)method["fullAccountNumberText"],
-				["supplementalFee"] = (decimal)preview["fees"],
+				["paymentMethodKey"] = paymentMethodKey,
+				["paymentMethod"] = Text(method),
+				["paymentOption"] = lines.All(l => (string)l["itemType"] == "Meal") ? "Meal money" : partial ? "Partial payment" : "Full payment",
+				["programFee"] = (decimal)preview["fees"],
+				["supplementalFee"] = (decimal)preview["annualProgramFees"],
 				["fpProgramFeeDiscount"] = (decimal)preview["familyPassDiscount"],
 				["promoCodeDiscountAmount"] = (decimal)preview["totalSavings"],
 				["totalChargedAmount"] = (decimal)preview["total"],
 				["fundingDetails"] = details
 			});
+			if ((decimal)preview["annualProgramFees"] > 0)
+			{
+				AccountOfBasket(basketKey)["familyPass"]["paymentStatus"] = "Success";
+			}
+
 			_baskets[basketKey] = new JsonArray();
 			_promoCodes.Remove(basketKey);
 
@@ -371,6 +388,12 @@ public partial class Store
 			return (receipt, null);
 		}
 	}
+
+	/// <summary>
+	/// The account whose session holds the basket; null when none does.
+	/// </summary>
+	private JsonObject AccountOfBasket(string basketKey) =>
+		_basketKeys.Where(k => k.Value == basketKey).Select(k => _accountOf.GetValueOrDefault(k.Key)).FirstOrDefault();
 
 	/// <summary>
 	/// What is left of a store line's stock (its option's, else the product's); meal and invoice

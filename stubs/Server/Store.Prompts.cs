@@ -1,4 +1,4 @@
-// Stand-in for the app's backend server: the accounts, sign-out, phone verification
+// Stand-in for the app's backend server: the accounts (with their messages), sign-out, phone verification
 // codes and links.
 using System.Text.Json.Nodes;
 
@@ -14,11 +14,27 @@ public partial class Store
 	/// with its own profile) whose username and password match; else null.
 	/// </summary>
 	private JsonObject FindAccount(string username, string password) =>
-		new[] { Account }.Concat(Items("otherAccounts")).FirstOrDefault(a =>
+		Accounts.FirstOrDefault(a =>
 			string.Equals((string)a["username"], username, StringComparison.OrdinalIgnoreCase) && (string)a["password"] == password);
 
+	private IEnumerable<JsonObject> Accounts => new[] { Account }.Concat(Items("otherAccounts"));
+
 	private JsonObject ProfileOf(string token) =>
-		_accountOf.TryGetValue(token, out var account) && account["profile"] is JsonObject profile ? profile : _data["profile"].AsObject();
+		_accountOf.TryGetValue(token, out var account) ? ProfileOf(account) : _data["profile"].AsObject();
+
+	private JsonObject ProfileOf(JsonObject account) => account["profile"] as JsonObject ?? _data["profile"].AsObject();
+
+	/// <summary>
+	/// The signed-in account's own "messages", else the seed's "messages".
+	/// </summary>
+	public JsonArray Messages(string token)
+	{
+		lock (_lock)
+		{
+			var own = _accountOf.TryGetValue(token, out var account) ? account["messages"] : null;
+			return (JsonArray)(own ?? _data["messages"])?.DeepClone() ?? new JsonArray();
+		}
+	}
 
 	/// <summary>
 	/// Ends the token: later calls with it are refused.
@@ -33,16 +49,16 @@ public partial class Store
 	}
 
 	/// <summary>
-	/// A new code for the phone, kept under a new request id; the seed's "phoneVerificationCode",
-	/// when set, is the code every request gets.
+	/// A new code for the phone, kept under a new request id and sent to the phone's inbox.
 	/// </summary>
 	public (string RequestId, string Code) NewPhoneCode(string phone)
 	{
 		lock (_lock)
 		{
-			var code = (string)_data["phoneVerificationCode"] ?? Random.Shared.Next(100000, 1000000).ToString();
+			var code = Random.Shared.Next(100000, 1000000).ToString();
 			var requestId = Guid.NewGuid().ToString("N");
 			_phoneCodes[requestId] = (phone, code);
+			_outbox.Add(new JsonObject { ["to"] = phone, ["code"] = code, ["text"] = $"Your verification code is {code}" });
 			return (requestId, code);
 		}
 	}

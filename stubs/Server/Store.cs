@@ -19,8 +19,9 @@ public partial class Store
 	private JsonObject Account => _data["account"].AsObject();
 
 	/// <summary>
-	/// A new token and what the parent's districts turn on, when the username and password match
-	/// the account; else null.
+	/// A new token, what the parent's districts turn on and the account's own settings (activities,
+	/// family pass, marketing banner and Greenlight ad), when the username and password match an
+	/// account; else null.
 	/// </summary>
 	public JsonObject Login(string username, string password)
 	{
@@ -49,7 +50,14 @@ public partial class Store
 				["enableGreenLight"] = Any("greenLightEnabled"),
 				["enableFamilyPass"] = Any("familyPassEnabled"),
 				["enableCreditCardCVV"] = (string)Account["enableCreditCardCVV"],
-				["invoiceCount"] = Items("invoices").Count(i => (decimal?)i["balance"] > 0)
+				["invoiceCount"] = Items("invoices").Count(i => (decimal?)i["balance"] > 0),
+				["displaySELROZOActivities"] = (bool?)account["displaySELROZOActivities"] == true,
+				["familyPass"] = account["familyPass"]?.DeepClone(),
+				["familyPassBenefitsUrl"] = (string)account["familyPass"]?["benefitsUrl"],
+				["marketingBanner"] = (string)account["marketingBanner"],
+				["greenlightAdImageLarge"] = (string)account["greenlightAdImageLarge"],
+				["greenlightAdImageSmall"] = (string)account["greenlightAdImageSmall"],
+				["greenlightAppURL"] = (string)account["greenlightAppURL"]
 			};
 		}
 	}

@@ -53,11 +53,11 @@ public class AccountTests : IDisposable
 	/// <summary>
 	/// Puts the seeded password back through the server's reset, so the other tests still sign in.
 	/// </summary>
-	private void RestorePassword()
+	private void RestorePassword(string contactInfo = "parent@example.com")
 	{
 		JsonObject Post(string path, object body) =>
 			_server.PostAsJsonAsync(path, body).Result.Content.ReadFromJsonAsync<JsonNode>().Result as JsonObject;
-		Post("api/account/password/reset-pin", new { type = "Email", contactInfo = "parent@example.com", deviceID = "tests" });
+		Post("api/account/password/reset-pin", new { type = "Email", contactInfo, deviceID = "tests" });
 		var username = (string)Post("api/account/password/reset-pin/validate", new { resetPIN = LastCode(), deviceId = "tests" })["username"];
 		var key = (string)Post("api/account/password/reset-key", new { username, deviceId = "tests" })["passwordResetKey"];
 		_server.PostAsJsonAsync("api/account/password/reset", new { passwordResetKey = key, newPassword = Password, username, deviceID = "tests" }).Result.EnsureSuccessStatusCode();
@@ -132,6 +132,31 @@ public class AccountTests : IDisposable
 		finally
 		{
 			RestorePassword();
+		}
+	}
+
+	[Fact]
+	public void ASecondAccountsPasswordIsResetAndSignsIn()
+	{
+		try
+		{
+			_phone.Tap("ForgotPasswordButton");
+			_phone.Type("EmailAndPhoneNumberEntry", "newparent@example.com");
+			Assert.Contains("Code sent to newparent@example.com", _phone.Tap("EmailAndPhoneNumberNextButton"));
+			_phone.Type("ValidationCodeEntry", LastCode());
+			_phone.Tap("ValidationCodeNextButton");
+			_phone.Type("NewPasswordEntry", "Fresh-Lunch-55");
+			_phone.Type("ConfirmPasswordEntry", "Fresh-Lunch-55");
+			Assert.Contains("newparent@example.com", _phone.Tap("SubmitButton"));
+			_phone.Tap("SignInNowButton");
+			_phone.Type("UsernameEntry", "newparent@example.com");
+			_phone.Type("PasswordEntry", "Fresh-Lunch-55");
+
+			Assert.DoesNotContain("(LaunchPage)", _phone.Tap("LoginButton"));
+		}
+		finally
+		{
+			RestorePassword("newparent@example.com");
 		}
 	}
 

@@ -30,7 +30,7 @@ public class EventsTests : IDisposable
 		var tickets = _phone.Tap("MyTicketsTabLabel");
 
 		Assert.Contains("Spring Concert", tickets);
-		Assert.DoesNotContain("Science Fair Online", tickets);
+		Assert.Contains("Science Fair Online", tickets);
 	}
 
 	[Fact]

@@ -61,6 +61,27 @@ public class InvoicesTests : IDisposable
 	}
 
 	[Fact]
+	public void APaidInvoiceIsRecordedWithItsPaymentMethodAndStudent()
+	{
+		SignInToInvoices();
+		_phone.Tap("PayInvoicesButton");
+		_phone.Pick("PickINV-1003", "on");
+		_phone.Tap("AddInvoicesToCartButton");
+		_phone.Tap("CheckoutButton");
+		_phone.Tap("PaymentButton");
+		_phone.Tap("PM1");
+		_phone.Type("CheckoutSecurityCode", "123");
+		_phone.Tap("PayNowButton");
+		_phone.Tap("CompletionButton");
+		_phone.Tap("invoices");
+		_phone.Tap("PaymentHistoryButton");
+
+		var detail = _phone.Tap("$8.24");
+		Assert.Contains("Label #PaymentMethodLabel \"Visa ending in 1111\"", detail);
+		Assert.Contains("Label #PaymentToLabel \"Avery Rivera\"", detail);
+	}
+
+	[Fact]
 	public void ScheduledPaymentsListThePlansAndASubscriptionTurnsOffAndOn()
 	{
 		SignInToInvoices();

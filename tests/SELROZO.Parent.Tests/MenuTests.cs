@@ -1,5 +1,7 @@
 using System.Net;
 using System.Net.Http.Headers;
+using System.Net.Http.Json;
+using System.Text.Json.Nodes;
 using Microsoft.Extensions.DependencyInjection;
 using SELROZO.Device;
 using SELROZO.Parent.Core;
@@ -64,7 +66,7 @@ public class MenuTests : IDisposable
 	}
 
 	[Fact]
-	public void AParentWithNoPhoneConfirmsTheCodeAndIsNotAskedAgain()
+	public async Task AParentWithNoPhoneConfirmsTheCodeAndIsNotAskedAgain()
 	{
 		var prompt = SignIn("newparent@example.com");
 		Assert.Contains("(PhoneNumberPage)", prompt);
@@ -74,7 +76,8 @@ public class MenuTests : IDisposable
 		_phone.Tap("GetCodeButton");
 		_phone.Type("CodeEntry", "000000");
 		Assert.Contains("Wrong code", _phone.Tap("ConfirmCodeButton"));
-		_phone.Type("CodeEntry", "482913");
+		using var http = new HttpClient { BaseAddress = new Uri(_server.Url) };
+		_phone.Type("CodeEntry", (string)(await http.GetFromJsonAsync<JsonArray>("api/outbox")).Last()["code"]);
 		Assert.Contains("Avery Rivera", _phone.Tap("ConfirmCodeButton"));
 
 		_phone.Tap("invoices");
@@ -98,6 +101,30 @@ public class MenuTests : IDisposable
 		_phone.Tap("menu");
 		_phone.Tap("SignOutButton");
 		Assert.DoesNotContain("(MissingProfileInfoPage)", SignIn("profileparent@example.com"));
+	}
+
+	[Fact]
+	public void ASystemMessageShowsOnceAfterSignInAndIsDismissed()
+	{
+		SignIn("noticeparent@example.com");
+		var alert = _phone.Wait(600);
+		Assert.Contains("[alert] System message title", alert);
+		Assert.Contains("Online payments are paused", alert);
+
+		_phone.Answer("Dialog dismiss button");
+		var home = _phone.Wait(600);
+		Assert.DoesNotContain("[alert]", home);
+		Assert.Contains("(HomePage)", home);
+	}
+
+	[Fact]
+	public void AFailedFamilyPassPaymentPromptsAfterSignInAndHomeShowsTheFamilyPassCard()
+	{
+		Assert.Contains("(PhoneNumberPage)", SignIn("familyparent@example.com"));
+
+		Assert.Contains("familypasscollapseheader.png", _phone.Back());
+		Assert.Contains("Member exclusives", _phone.Tap("familypasscollapseheader.png"));
+		Assert.Contains("opened: https://familypass.example.org/benefits", _phone.Tap("Access your benefits"));
 	}
 
 	[Fact]

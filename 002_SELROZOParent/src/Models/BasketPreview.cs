@@ -20,5 +20,15 @@ public class BasketPreview
 
     public decimal FamilyPassDiscount { get; set; }
 
+    /// <summary>
+    /// The family pass's annual fee when it is due with this payment.
+    /// </summary>
+    public decimal AnnualProgramFees { get; set; }
+
+    /// <summary>
+    /// The checkout shows the disclosure.
+    /// </summary>
+    public bool HasDisclosure { get; set; }
+
     public decimal Total { get; set; }
 }

@@ -29,4 +29,21 @@ public class LoginModel
     /// "true" when card payments ask for the card verification code.
     /// </summary>
     public string EnableCreditCardCVV { get; set; }
+
+    public bool DisplaySELROZOActivities { get; set; }
+
+    /// <summary>
+    /// The parent's family pass; null when none was bought.
+    /// </summary>
+    public FamilyPass FamilyPass { get; set; }
+
+    public string FamilyPassBenefitsUrl { get; set; }
+
+    public string MarketingBanner { get; set; }
+
+    public string GreenlightAdImageLarge { get; set; }
+
+    public string GreenlightAdImageSmall { get; set; }
+
+    public string GreenlightAppURL { get; set; }
 }

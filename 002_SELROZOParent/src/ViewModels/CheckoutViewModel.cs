@@ -40,7 +40,8 @@ public class CheckoutViewModel : BaseViewModel
 			if (SetProperty(ref _preview, value ?? new BasketPreview()))
 			{
 				foreach (var name in new[] { nameof(IsPromoCodeValid), nameof(TotalSavings), nameof(ProgramFeesText), nameof(IsProgramFeeAvailable),
-					nameof(FamilyPassDiscountApplied), nameof(ProgramFeeDiscount), nameof(SubTotal) })
+					nameof(FamilyPassDiscountApplied), nameof(ProgramFeeDiscount), nameof(SubTotal), nameof(ShowFamilyPassMarketing),
+					nameof(AnnualProgramFees), nameof(IsDisplayAnnualFee), nameof(ShowDisclosure) })
 				{
 					OnPropertyChanged(name);
 				}
@@ -103,13 +104,17 @@ public class CheckoutViewModel : BaseViewModel
 	/// </summary>
 	public decimal SubTotal => Preview.Total;
 
-	public bool ShowFamilyPassMarketing => false;
+	/// <summary>
+	/// The family-pass row: its offer while the parent's district has the pass and none was bought,
+	/// or the pass's discount.
+	/// </summary>
+	public bool ShowFamilyPassMarketing => Session.EnableFamilyPass && (Session.FamilyPass == null || FamilyPassDiscountApplied);
 
-	public decimal AnnualProgramFees => 0;
+	public decimal AnnualProgramFees => Preview.AnnualProgramFees;
 
 	public bool IsDisplayAnnualFee => AnnualProgramFees > 0;
 
-	public bool ShowDisclosure => false;
+	public bool ShowDisclosure => Preview.HasDisclosure;
 
 	public bool CanSubmitPayment => SelectedPaymentMethod != null && (!DisplayCvv || !string.IsNullOrWhiteSpace(CardVerificationCode));
 

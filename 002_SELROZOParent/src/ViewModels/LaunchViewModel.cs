@@ -80,6 +80,13 @@ public class LaunchViewModel : BaseViewModel
 		session.EnableFamilyPass = login.EnableFamilyPass;
 		session.InvoiceCount = login.InvoiceCount;
 		session.EnableCreditCardCVV = login.EnableCreditCardCVV;
+		session.DisplaySELROZOActivities = login.DisplaySELROZOActivities;
+		session.FamilyPass = login.FamilyPass;
+		session.FamilyPassBenefitsUrl = login.FamilyPassBenefitsUrl;
+		session.MarketingBanner = login.MarketingBanner;
+		session.GreenlightAdImageLarge = login.GreenlightAdImageLarge;
+		session.GreenlightAdImageSmall = login.GreenlightAdImageSmall;
+		session.GreenlightAppURL = login.GreenlightAppURL;
 
 		await ServiceBuilder<IParentService, List<Student>>.Builder
 			.Do(service => service.GetStudents(true))

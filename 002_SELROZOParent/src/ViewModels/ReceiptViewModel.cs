@@ -56,6 +56,7 @@ public class ReceiptViewModel : BaseViewModel, IViewModel<CartConfirmationResult
 			Total = Parameter.SubTotal,
 			Fees = Parameter.Fees,
 			FPProgramFeeDiscount = Parameter.FamilyPassDiscount,
+			AnnualProgramFee = Parameter.AnnualProgramFees,
 			Price = Parameter.Total,
 			ResultText = TextProvider.GetText<ReceiptViewModel>("PaymentResult")
 		});
