@@ -1,9 +1,10 @@
 // Stand-ins for the device APIs the app calls that throw in MAUI's plain net10.0 build:
 // Accelerometer (shake), DeviceInfo, DeviceDisplay, AppInfo, Preferences (kept in memory; VersionTracking
-// keeps its history there) and Launcher (records what it was asked to open). Set through the
-// Essentials classes' internal SetDefault / SetCurrent, and MainThread's internal custom implementation.
+// keeps its history there), Launcher, Map and Share (each records what it was asked to open). Set through
+// the Essentials classes' internal SetDefault / SetCurrent, and MainThread's internal custom implementation.
 using System.Reflection;
 using Microsoft.Maui.ApplicationModel;
+using Microsoft.Maui.ApplicationModel.DataTransfer;
 using Microsoft.Maui.Devices;
 using Microsoft.Maui.Devices.Sensors;
 using Microsoft.Maui.Storage;
@@ -88,6 +89,36 @@ sealed class PhoneLauncher(Action<string> opened) : ILauncher
     public Task<bool> TryOpenAsync(Uri uri) => OpenAsync(uri);
 }
 
+sealed class PhoneMap(Action<string> opened) : IMap
+{
+    public Task OpenAsync(double latitude, double longitude, MapLaunchOptions options) => Open($"{latitude},{longitude}", options);
+    public Task OpenAsync(Placemark placemark, MapLaunchOptions options) =>
+        Open(string.Join(", ", new[] { placemark.Thoroughfare, placemark.Locality, placemark.AdminArea, placemark.PostalCode, placemark.CountryName }
+            .Where(part => !string.IsNullOrEmpty(part))), options);
+    public async Task<bool> TryOpenAsync(double latitude, double longitude, MapLaunchOptions options) { await OpenAsync(latitude, longitude, options); return true; }
+    public async Task<bool> TryOpenAsync(Placemark placemark, MapLaunchOptions options) { await OpenAsync(placemark, options); return true; }
+
+    Task Open(string place, MapLaunchOptions options)
+    {
+        opened($"map: {place} ({options?.Name}, {options?.NavigationMode})");
+        return Task.CompletedTask;
+    }
+}
+
+sealed class PhoneShare(Action<string> opened) : IShare
+{
+    public Task RequestAsync(ShareTextRequest request) =>
+        Open(string.Join(" | ", new[] { request.Title, request.Text, request.Uri }.Where(part => !string.IsNullOrEmpty(part))).ReplaceLineEndings(" | "));
+    public Task RequestAsync(ShareFileRequest request) => Open(request.File?.FullPath);
+    public Task RequestAsync(ShareMultipleFilesRequest request) => Open(string.Join(" | ", request.Files.Select(f => f.FullPath)));
+
+    Task Open(string shared)
+    {
+        opened("share: " + shared);
+        return Task.CompletedTask;
+    }
+}
+
 static class Essentials
 {
     public static void Install(MainLoop loop, PhoneAccelerometer accelerometer, Action<string> opened)
@@ -99,6 +130,8 @@ static class Essentials
         Set(typeof(Preferences), "SetDefault", new PhonePreferences());
         Set(typeof(VersionTracking), "SetDefault", null); // rebuilt over these Preferences and AppInfo
         Set(typeof(Launcher), "SetDefault", new PhoneLauncher(opened));
+        Set(typeof(Map), "SetDefault", new PhoneMap(opened));
+        Set(typeof(Share), "SetDefault", new PhoneShare(opened));
         typeof(MainThread).GetMethod("SetCustomImplementation", BindingFlags.Static | BindingFlags.NonPublic)
             .Invoke(null, [(Func<bool>)(() => loop.IsMainThread), (Action<Action>)(a => loop.Enqueue(a))]);
     }

@@ -30,7 +30,8 @@ public sealed partial class Phone : IDisposable
     public Application App { get; private set; }
     public Window Window { get; private set; }
 
-    /// <summary>What the app asked the launcher to open (mailto:, tel:, web addresses), in order.</summary>
+    /// <summary>What the app asked the launcher (mailto:, tel:, web addresses), the map ("map: ...") and the
+    /// share sheet ("share: ...") to open, in order.</summary>
     public IReadOnlyList<string> Opened { get { lock (_opened) return _opened.ToList(); } }
 
     /// <summary>Exceptions the app let escape on the main thread (a real phone would crash).</summary>

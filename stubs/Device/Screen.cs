@@ -1,6 +1,7 @@
 // Stands in for the phone's screen: reads what the user would see as text (the open alert, else the
-// top page with its title, toolbar, visible elements in visual-tree order, list rows made from their
-// item templates, and the shell's tabs or flyout), and finds the element a command names.
+// top page with its title, toolbar, visible elements in visual-tree order (a label's tappable spans under
+// it), list rows made from their item templates, and the shell's tabs or flyout), and finds the element a
+// command names.
 using System.Collections;
 using System.Globalization;
 using System.Reflection;
@@ -114,6 +115,11 @@ public sealed partial class Phone
         if (e is VisualElement { IsVisible: false } || !_walked.Add(e)) return;
         var node = Describe(e, depth, row);
         if (node != null) nodes.Add(node);
+        if (e is Label { FormattedText: { } formatted } label)
+            foreach (var span in formatted.Spans)
+                if (span.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is { } tap)
+                    nodes.Add(new Node { Depth = depth + 1, Kind = "Span", Text = span.Text, Element = span, Enabled = label.IsEnabled,
+                        RowRoot = row?.RowRoot, RowTap = row?.RowTap, Tap = () => SendTapped(tap, label, null) });
         switch (e)
         {
             case ItemsView items: Rows(items, depth + 1, nodes); return;

@@ -1,5 +1,5 @@
 // Stand-in for the app's backend server: sign-out, the phone verification of the prompts after
-// sign-in, and the links the side menu opens.
+// sign-in, and the links the side menu and the password reset open (reached before sign-in, api).
 using System.Net;
 using System.Text.Json.Nodes;
 
@@ -7,7 +7,7 @@ namespace SELROZO.Server;
 
 public static class PromptsApi
 {
-	public static void Map(RouteGroupBuilder user, Store store)
+	public static void Map(RouteGroupBuilder user, Store store, RouteGroupBuilder api)
 	{
 		user.MapPost("/account/logout", (HttpContext http) =>
 		{
@@ -31,8 +31,8 @@ public static class PromptsApi
 			store.ConfirmPhoneCode(ServerApp.Token(http), (string)body["requestId"], (string)body["phone"], (string)body["code"])
 				? Results.Ok(new JsonObject { ["requestId"] = (string)body["requestId"], ["phone"] = (string)body["phone"], ["isVerified"] = true })
 				: ServerApp.Error(HttpStatusCode.BadRequest, "InvalidArgument", "Wrong verification code"));
-		user.MapGet("/util/links", () => Results.Ok(store.List("links")));
-		user.MapGet("/util/links/{id}", (string id) =>
+		api.MapGet("/util/links", () => Results.Ok(store.List("links")));
+		api.MapGet("/util/links/{id}", (string id) =>
 			store.Link(id) is { } link ? Results.Ok(link) : ServerApp.Error(HttpStatusCode.NotFound, "NotFound", "No such link"));
 	}
 }

@@ -45,7 +45,7 @@ public static class ServerApp
 		user.MapGet("/util/feature-flags/{key}/enabled", (string key, string clientKey) => Results.Ok(store.FeatureFlag(key, clientKey)));
 		// Each area's endpoints (one file each, with its part of Store) are mapped below.
 		TicketsApi.Map(user, store);
-		PromptsApi.Map(user, store);
+		PromptsApi.Map(user, store, api);
 		AccountApi.Map(user, store, api);
 		GreenLightApi.Map(user, store);
 		StudentsApi.Map(user, store);

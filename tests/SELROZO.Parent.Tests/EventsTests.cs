@@ -50,6 +50,22 @@ public class EventsTests : IDisposable
 	}
 
 	[Fact]
+	public void TheTicketsSheetSharesTheEventShowsTheWayThereAndGoesToTheTicketsTab()
+	{
+		OpenUpcomingEvents();
+		_phone.Tap("Spring Concert > EventTicketsButton");
+
+		Assert.Contains("opened: share: Spring Concert | Spring Concert | Apr 18, 2030 6:00 PM - 8:00 PM | Maple Elementary Gym, 12 Maple St",
+			_phone.Tap("ShareTicketBtn"));
+		Assert.Contains("opened: map: Maple Elementary Gym, 12 Maple St (Spring Concert, Driving)", _phone.Tap("EventDirectionsLbl"));
+		var tickets = _phone.Tap("EventTicketsButton");
+
+		Assert.Contains("(UpcomingEventsPage)", tickets);
+		Assert.Contains("Spring Concert", tickets);
+		Assert.DoesNotContain("Science Fair Online", tickets);
+	}
+
+	[Fact]
 	public void AnEndedEventIsNotListedEvenWithTicketsForIt()
 	{
 		Assert.DoesNotContain("Fall Festival", OpenUpcomingEvents());

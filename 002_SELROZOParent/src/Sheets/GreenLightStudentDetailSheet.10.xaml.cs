@@ -28,11 +28,11 @@ public partial class GreenLightStudentDetailSheet : BottomSheetCore
 
             var tapGestureRecognizer = new TapGestureRecognizer();
             // The row's own binding context has no command, so this walks up to the nearest
-            // GreenlightViewCards ancestor and uses its Command. If no such ancestor exists, the
-            // binding stays unset and tapping does nothing.
+            // ancestor whose binding context is the GreenlightViewCards and uses its Command. If no
+            // such ancestor exists, the binding stays unset and tapping does nothing.
             tapGestureRecognizer.SetBinding(TapGestureRecognizer.CommandProperty, new Binding
             {
-                Source = new RelativeBindingSource(RelativeBindingSourceMode.FindAncestor,
+                Source = new RelativeBindingSource(RelativeBindingSourceMode.FindAncestorBindingContext,
                 typeof(GreenlightViewCards)),
                 Path = "Command"
             });

@@ -25,6 +25,8 @@ public class CheckoutViewModel : BaseViewModel
 	private ICommand _removePromoCodeCommand;
 	private ICommand _paymentCommand;
 	private ICommand _paymentMethodOptionTappedCommand;
+	private ICommand _showCvvQuestionCommand;
+	private ICommand _saveOnFeesCommand;
 
 	public CheckoutViewModel()
 	{
@@ -133,6 +135,18 @@ public class CheckoutViewModel : BaseViewModel
 		SelectedPaymentMethod = method;
 		await ChangePreview(service => service.GetBasketPreview(_basketKey, method?.PaymentMethodKey, Preview.PromoCode));
 	});
+
+	/// <summary>
+	/// The security code's help icon: where the code is found.
+	/// </summary>
+	public ICommand ShowCvvQuestionCommand => _showCvvQuestionCommand ??= new AsyncCommand(() =>
+		Shell.Current.DisplayAlert(TextProvider.GetText<CheckoutViewModel>("CVVPlaceholder"), TextProvider.GetText<CheckoutViewModel>("CvvHelp"),
+			TextProvider.GetText<CheckoutViewModel>("Dismiss")));
+
+	/// <summary>
+	/// The family pass offer: its benefits page.
+	/// </summary>
+	public ICommand SaveOnFeesCommand => _saveOnFeesCommand ??= new AsyncCommand(() => Links.OpenUrl(Session.FamilyPassBenefitsUrl));
 
 	public override async Task Init()
 	{

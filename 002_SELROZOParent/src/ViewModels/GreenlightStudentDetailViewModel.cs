@@ -107,7 +107,8 @@ public class GreenlightStudentDetailViewModel : BaseViewModel
 				StudentName = b.StudentName,
 				SpendingBalance = b.SpendingBalance,
 				BalanceText = Text("SavingBalance") + " " + b.SavingBalance.ToString("C", System.Globalization.CultureInfo.GetCultureInfo("en-US"))
-			}).ToList()
+			}).ToList(),
+			Command = new AsyncCommand(() => Links.OpenUrl(Session.GreenlightAppURL))
 		});
 		DrawerContents.Add(new GreenlightUnassign
 		{
@@ -205,7 +206,7 @@ public class GreenlightLink
 }
 
 /// <summary>
-/// The drawer's page of the student's cards with their balances.
+/// The drawer's page of the student's cards with their balances; a card opens the Greenlight app.
 /// </summary>
 public class GreenlightViewCards
 {

@@ -26,6 +26,7 @@ public class ProductDetailViewModel : BaseViewModel, IProductDetailViewModel
 	private List<StockOption> _stockOptions = new();
 	private bool _isValidProduct;
 	private ICommand _priceTappedCommand;
+	private ICommand _priorPurchaseCommand;
 	private AsyncCommand _addToCartCommand;
 
 	public ProductDetailViewModel()
@@ -146,6 +147,23 @@ public class ProductDetailViewModel : BaseViewModel, IProductDetailViewModel
 		}
 	});
 
+	/// <summary>
+	/// The product to buy first: opens its detail when the store lists it.
+	/// </summary>
+	public ICommand PriorPurchaseCommand => _priorPurchaseCommand ??= new AsyncCommand(async () =>
+	{
+		ProductSummary required = null;
+		await ServiceBuilder<IProductService, IEnumerable<ProductSummary>>.Builder
+			.Do(service => service.GetProducts(Parameter.ClientKey))
+			.Then(products => required = products?.FirstOrDefault(p => p.Name == Product?.RequiredProductName))
+			.OnException(ex => Logger?.LogError(ex, ex.Message))
+			.Build();
+		if (required != null)
+		{
+			await NavigationService.NavigateTo<ProductDetailViewModel, ProductSummary>(required);
+		}
+	});
+
 	public ICommand AddToCartCommand => _addToCartCommand ??= new AsyncCommand(AddToCart, () => IsValidProduct);
 
 	public override async Task Init()
@@ -173,7 +191,7 @@ public class ProductDetailViewModel : BaseViewModel, IProductDetailViewModel
 				.Then(attachment => WebFormAttachments.Add(new WebFormAttachmentItem
 				{
 					Name = attachment.Name,
-					ExecuteCommand = new AsyncCommand(() => Launcher.OpenAsync(attachment.Url))
+					ExecuteCommand = new AsyncCommand(() => Links.OpenUrl(attachment.Url))
 				}))
 				.OnException(_ => { })
 				.Build();

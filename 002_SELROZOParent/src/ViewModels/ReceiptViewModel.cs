@@ -12,6 +12,8 @@ namespace SELROZO.Parent.ViewModels;
 public class ReceiptViewModel : BaseViewModel, IViewModel<CartConfirmationResult>
 {
 	private ICommand _completeCommand;
+	private ICommand _greenLightMarketingCommand;
+	private ICommand _familyPassHelpCommand;
 
 	public ReceiptViewModel()
 	{
@@ -26,6 +28,18 @@ public class ReceiptViewModel : BaseViewModel, IViewModel<CartConfirmationResult
 	public bool GreenLightMarketingEnabled => Session.GreenLightMarketingEnabled;
 
 	public string MarketingBanner => Session.MarketingBanner;
+
+	/// <summary>
+	/// The Greenlight ad opens the Greenlight app, as Home's does.
+	/// </summary>
+	public ICommand GreenLightMarketingCommand => _greenLightMarketingCommand ??= new AsyncCommand(() => Links.OpenUrl(Session.GreenlightAppURL));
+
+	/// <summary>
+	/// The family pass discount's help icon.
+	/// </summary>
+	public ICommand FamilyPassHelpCommand => _familyPassHelpCommand ??= new AsyncCommand(() =>
+		Shell.Current.DisplayAlert(TextProvider.GetText<ReceiptViewModel>("FamilyPassDiscountText"), TextProvider.GetText<ReceiptViewModel>("FamilyPassHelp"),
+			TextProvider.GetText(string.Empty, "Common", "DialogDismissButton")));
 
 	public string ButtonText => TextProvider.GetText<ReceiptViewModel>("Complete");
 

@@ -25,6 +25,8 @@ public class ResetPasswordViewModel : BaseViewModel
 	private IEnumerable<string> _passwordValidationMessages;
 	private string _responseUsername;
 	private string _resetKey;
+	private ICommand _disclaimerCommand;
+	private ICommand _phoneTapCommand;
 
 	public ResetPasswordViewModel()
 	{
@@ -142,6 +144,16 @@ public class ResetPasswordViewModel : BaseViewModel
 		get => _responseUsername;
 		private set => SetProperty(ref _responseUsername, value);
 	}
+
+	/// <summary>
+	/// The terms or the privacy notice the disclaimer links to.
+	/// </summary>
+	public ICommand DisclaimerCommand => _disclaimerCommand ??= new AsyncCommand<DisclaimerType>(type => Links.Open(type.ToString()));
+
+	/// <summary>
+	/// Calls the support number the code step shows.
+	/// </summary>
+	public ICommand PhoneTapCommand => _phoneTapCommand ??= new AsyncCommand(() => Launcher.OpenAsync("tel:" + Text("ValidationContactNumber")));
 
 	public override Task Init() => GenerateResetPasswordFlowItems();
 

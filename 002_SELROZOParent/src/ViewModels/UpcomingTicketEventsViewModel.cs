@@ -78,8 +78,21 @@ public class UpcomingTicketEventsViewModel : BaseViewModel
 	/// </summary>
 	public ICommand EventDetailCommand => ShowTicketsCommand;
 
+	/// <summary>
+	/// The sheet's "get tickets" closes it on the tickets tab.
+	/// </summary>
 	private ICommand ShowTicketsCommand => _showTicketsCommand ??= new AsyncCommand<TicketEvents>(ticketEvent =>
-		NavigationService.ShowBottomSheet<MyTicketsSheet, MyTicketsViewModel>(new MyTicketsViewModel(ticketEvent, TicketsOf(ticketEvent))));
+	{
+		MyTicketsSheet sheet = null;
+		return NavigationService.ShowBottomSheet<MyTicketsSheet, MyTicketsViewModel>(new MyTicketsViewModel(ticketEvent, TicketsOf(ticketEvent))
+		{
+			NavigateToTicketsCommand = new AsyncCommand(async () =>
+			{
+				await sheet.PopAsync();
+				IsUpcomingEventsTabSelected = false;
+			})
+		}, shown => sheet = (MyTicketsSheet)shown);
+	});
 
 	public override async Task Start()
 	{
