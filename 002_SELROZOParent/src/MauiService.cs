@@ -90,6 +90,14 @@ public static partial class MauiProgram
 		services.AddPage<PaymentHistoryPage, PaymentHistoryViewModel>(pages);
 		services.AddPage<PaymentDetailPage, PaymentDetailViewModel>(pages);
 
+		// The route's page comes from here: the log viewer opens modally, where App's shake handler
+		// looks for it.
+		services.AddTransient(_ =>
+		{
+			var logs = new DeviceLogPage();
+			Shell.SetPresentationMode(logs, PresentationMode.ModalAnimated);
+			return logs;
+		});
 		Routing.RegisterRoute(Routes.Logs, typeof(DeviceLogPage));
 
 		services.AddSingleton<IMauiInitializeService>(new IoCInitializer());

@@ -1,5 +1,6 @@
 // Stand-in for Telerik.Maui.Controls.RadCollectionView: a CollectionView that runs ItemTapCommand
-// with the item the user picks. Its SelectionMode is Telerik's enum, kept in step with the
+// with the item the user picks, on every tap (a single selection is let go once its tap ran, so the
+// same row can be tapped again). Its SelectionMode is Telerik's enum, kept in step with the
 // CollectionView's own.
 using Telerik.Maui.Controls.CollectionView;
 using System.Windows.Input;
@@ -20,6 +21,8 @@ public class RadCollectionView : Microsoft.Maui.Controls.CollectionView
                 if (ItemTapCommand?.CanExecute(item) == true)
                     ItemTapCommand.Execute(item);
             }
+            if (SelectionMode == CollectionViewSelectionMode.Single && e.CurrentSelection.Count > 0)
+                SelectedItem = null;
         };
     }
 

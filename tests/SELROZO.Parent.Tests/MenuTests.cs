@@ -113,4 +113,14 @@ public class MenuTests : IDisposable
 		EnvironmentFacade.Current.ChangeEnvironment(ApplicationEnvironment.Production, ApplicationCountry.US);
 		Assert.DoesNotContain("(DeviceLogPage)", _phone.Shake());
 	}
+
+	[Fact]
+	public void ASecondShakeOpensNoSecondLogPage()
+	{
+		SignIn();
+		_phone.Shake();
+		_phone.Shake();
+
+		Assert.DoesNotContain("(DeviceLogPage)", _phone.Tap("LogCloseButton"));
+	}
 }

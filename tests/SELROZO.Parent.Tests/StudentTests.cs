@@ -104,6 +104,20 @@ public class StudentTests : IDisposable
 	}
 
 	[Fact]
+	public void TheDistrictIsPickedFromTheSearchSheetWhenAddingAStudent()
+	{
+		SignIn(_phone);
+		_phone.Tap("ManuallyAddStudentsButton");
+		_phone.Tap("AddByIdButton");
+		_phone.Tap("ManuallyAddStudentButton");
+		Assert.Contains("(SearchSheet)", _phone.Tap("DistrictButton"));
+		_phone.Type("SearchEntry", "North");
+		_phone.Wait(1300);
+
+		Assert.Contains("#DistrictButton \"North Public Schools\"", _phone.Tap("North Public Schools"));
+	}
+
+	[Fact]
 	public void AWrongStudentIdShowsTheResultSheet()
 	{
 		OpenStudentDetailsById("Cedar Middle School");

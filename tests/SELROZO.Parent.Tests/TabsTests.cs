@@ -28,4 +28,15 @@ public class TabsTests : IDisposable
 		Assert.Contains("opened: https://calendar.example.org", _phone.Tap("District Calendar"));
 		Assert.Contains("opened: https://cedar.example.org", _phone.Tap("Cedar Middle School"));
 	}
+
+	[Fact]
+	public void ASchoolWebsiteWithoutASchemeOpensAsHttps()
+	{
+		_phone.Type("UsernameEntry", "parent@example.com");
+		_phone.Type("PasswordEntry", "Lunch-2024");
+		_phone.Tap("LoginButton");
+		_phone.Tap("quicklinks");
+
+		Assert.Contains("opened: https://willow.example.org", _phone.Tap("Willow High School"));
+	}
 }

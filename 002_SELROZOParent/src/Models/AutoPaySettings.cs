@@ -1,3 +1,5 @@
+using SELROZO.Parent.Localization;
+
 namespace SELROZO.Parent.Models;
 
 /// <summary>
@@ -21,4 +23,14 @@ public class AutoPaySettings
     public string PaymentMethodKey { get; set; }
 
     public List<StudentAutoPaySetting> Students { get; set; }
+
+    /// <summary>
+    /// The title of the meal-money auto-pay row on the scheduled payments page.
+    /// </summary>
+    public string PaymentPlanName => Strings.MealMoneyAutoPay;
+
+    /// <summary>
+    /// The names of the students auto-pay is on for, as the row lists them.
+    /// </summary>
+    public string EnabledStudentNames => string.Join(", ", Students?.Where(s => s.IsEnabled).Select(s => s.StudentName) ?? Enumerable.Empty<string>());
 }

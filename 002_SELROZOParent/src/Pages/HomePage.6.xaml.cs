@@ -40,9 +40,8 @@ public partial class HomePage : BaseContentPage<HomeViewModel>
             LineBreakMode = LineBreakMode.WordWrap,
             Style = (Style)FindStaticResource("SubHeaderLabelStyle")
         };
-        // TemplatedParent only resolves once this view is hosted inside a control template. Until
-        // then the label stays empty.
-        subHeaderLabel.SetBinding(Label.TextProperty, new Binding("AddStudentSubHeader", source: RelativeBindingSource.TemplatedParent));
+        // The templated parent's BindingContext is the view model, as for the add button below.
+        subHeaderLabel.SetBinding(Label.TextProperty, new Binding("BindingContext.AddStudentSubHeader", source: RelativeBindingSource.TemplatedParent));
 
         var studentsLayout = new StackLayout { Orientation = StackOrientation.Vertical };
         // The list binds through the page's own BindingContext, so it follows the view model even

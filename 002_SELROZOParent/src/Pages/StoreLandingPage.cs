@@ -14,6 +14,9 @@ public class StoreLandingPage : BaseContentPage<StoreLandingViewModel>
 	public StoreLandingPage()
 	{
 		Title = LocalizationHelper.GetLocalizedString(string.Empty, "StoreLanding", "StoreTitle");
+		Application.Current.Resources.TryGetValue("MainTitleControlTemplate", out var header);
+		Shell.SetNavBarIsVisible(this, true);
+		Shell.SetTitleView(this, new ContentView { ControlTemplate = header as ControlTemplate, BindingContext = ViewModel });
 		var products = new CollectionView
 		{
 			AutomationId = "ProductsList",

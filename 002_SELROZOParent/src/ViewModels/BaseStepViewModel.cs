@@ -53,7 +53,13 @@ public abstract class BaseStepViewModel : BaseViewModel
 	public bool EnableDistrictPicker
 	{
 		get => _enableDistrictPicker;
-		set => SetProperty(ref _enableDistrictPicker, value);
+		set
+		{
+			if (SetProperty(ref _enableDistrictPicker, value))
+			{
+				ToggleSearchSheetCommand?.RaiseCanExecuteChanged();
+			}
+		}
 	}
 
 	public virtual IEnumerable<ISignUpResult> Results { get; set; }

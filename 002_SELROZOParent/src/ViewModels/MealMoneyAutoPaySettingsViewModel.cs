@@ -155,6 +155,9 @@ public class MealMoneyAutoPaySettingsViewModel : BaseViewModel
 
 		await Shell.Current.DisplayAlert("", error ?? TextProvider.GetText<MealMoneyAutoPaySettingsViewModel>("SaveSuccessMessage"),
 			TextProvider.GetText<MealMoneyAutoPaySettingsViewModel>("Dismiss"));
-		await Load();
+		if (error == null)
+		{
+			await Load();
+		}
 	}
 }

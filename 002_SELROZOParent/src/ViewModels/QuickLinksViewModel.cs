@@ -45,7 +45,11 @@ public class QuickLinksViewModel : BaseViewModel
 
 	public ICommand SchoolTappedCommand => _schoolTappedCommand ??= new AsyncCommand<QuickLinkSchoolGroup>(group => Open(group?.FirstOrDefault()?.Text));
 
-	private static Task Open(string link) => string.IsNullOrEmpty(link) ? Task.CompletedTask : Launcher.OpenAsync(link);
+	/// <summary>
+	/// A link without a scheme (a school's website such as "willow.example.org") opens as https.
+	/// </summary>
+	private static Task Open(string link) => string.IsNullOrEmpty(link) ? Task.CompletedTask
+		: Launcher.OpenAsync(Uri.TryCreate(link, UriKind.Absolute, out var uri) ? uri : new Uri("https://" + link));
 
 	public override async Task Start()
 	{

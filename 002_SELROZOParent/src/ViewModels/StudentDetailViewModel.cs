@@ -45,7 +45,7 @@ public class StudentDetailViewModel : BaseViewModel, IViewModel<Student>
 
 	public bool IsAutoPaySetupOrAutoPayEnabled => IsAutoPayEnabled || (Student?.IsAutoPayExpired ?? false);
 
-	public string AutopayIcon => "autopay_enabled.png";
+	public string AutopayIcon => IsAutoPayEnabled ? "autopay_enabled.png" : "autopay_disabled.png";
 
 	public string AutoPayGreenMsgText => IsAutoPayEnabled ? TextProvider.GetText<StudentDetailViewModel>("AutoPayOn") : null;
 
@@ -159,5 +159,8 @@ public class StudentDetailViewModel : BaseViewModel, IViewModel<Student>
 		{
 			MealHistoryList.Add(item);
 		}
+
+		// The "no transactions" message reads the list as a whole.
+		OnPropertyChanged(nameof(MealHistoryList));
 	}
 }

@@ -21,7 +21,14 @@ public class AddStudentPage : BaseContentPage<AddStudentViewModel>
 	public AddStudentPage(AddStudentViewModel viewModel) : base(viewModel)
 	{
 		SetBinding(TitleProperty, new Binding(nameof(AddStudentViewModel.Title)));
-		CustomBackButtonAction = () => ViewModel.BackCommand.Execute(null);
+		// No back on the final step (BackVisible).
+		CustomBackButtonAction = () =>
+		{
+			if (ViewModel.BackVisible)
+			{
+				ViewModel.BackCommand.Execute(null);
+			}
+		};
 
 		var start = Stack(
 			Caption("StartHeaderLabel", Text("StartHeader")),

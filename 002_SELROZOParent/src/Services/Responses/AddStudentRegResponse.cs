@@ -1,5 +1,6 @@
 using SELROZO.Parent.Core.Enums;
 using SELROZO.Parent.Models;
+using SELROZO.Parent.ViewModels.Validation;
 
 namespace SELROZO.Parent.Services.Responses;
 
@@ -18,4 +19,15 @@ public class AddStudentRegResponse
     public bool IsError { get; set; }
 
     public string ResponseError { get; set; }
+
+    /// <summary>
+    /// The summary row (Step4.xaml) binds the names the add-student view model's own fields have.
+    /// </summary>
+    public TextField StudentFirstName => new(0) { Value = studentRegDirect?.FirstName };
+
+    public TextField StudentLastName => new(0) { Value = studentRegDirect?.LastName };
+
+    public string SelectedHeader => studentRegDirect?.SelectedHeader;
+
+    public string SelectedValue => studentRegDirect?.SelectedValue;
 }
