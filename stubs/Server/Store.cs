@@ -53,8 +53,9 @@ public partial class Store
 				["invoiceCount"] = Items("invoices").Count(i => (decimal?)i["balance"] > 0),
 				["displaySELROZOActivities"] = (bool?)account["displaySELROZOActivities"] == true,
 				["familyPass"] = account["familyPass"]?.DeepClone(),
-				["familyPassBenefitsUrl"] = (string)account["familyPass"]?["benefitsUrl"],
+				["familyPassBenefitsUrl"] = districts.Select(d => (string)d["familyPassBenefitsUrl"]).FirstOrDefault(url => url != null),
 				["marketingBanner"] = (string)account["marketingBanner"],
+				["greenLightMarketingEnabled"] = (bool?)account["greenLightMarketingEnabled"] == true,
 				["greenlightAdImageLarge"] = (string)account["greenlightAdImageLarge"],
 				["greenlightAdImageSmall"] = (string)account["greenlightAdImageSmall"],
 				["greenlightAppURL"] = (string)account["greenlightAppURL"]

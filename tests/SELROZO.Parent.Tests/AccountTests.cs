@@ -51,6 +51,22 @@ public class AccountTests : IDisposable
 	private string LastCode() => (string)_server.GetFromJsonAsync<JsonArray>("api/outbox").Result.Last()["code"];
 
 	/// <summary>
+	/// The forgotten-password screens from sign-in, with the code the server sent: the screen after
+	/// the code was sent, and the one after the new password was submitted.
+	/// </summary>
+	private (string Sent, string Reset) ResetPassword(string contactInfo, string newPassword)
+	{
+		_phone.Tap("ForgotPasswordButton");
+		_phone.Type("EmailAndPhoneNumberEntry", contactInfo);
+		var sent = _phone.Tap("EmailAndPhoneNumberNextButton");
+		_phone.Type("ValidationCodeEntry", LastCode());
+		_phone.Tap("ValidationCodeNextButton");
+		_phone.Type("NewPasswordEntry", newPassword);
+		_phone.Type("ConfirmPasswordEntry", newPassword);
+		return (sent, _phone.Tap("SubmitButton"));
+	}
+
+	/// <summary>
 	/// Puts the seeded password back through the server's reset, so the other tests still sign in.
 	/// </summary>
 	private void RestorePassword(string contactInfo = "parent@example.com")
@@ -117,14 +133,9 @@ public class AccountTests : IDisposable
 	{
 		try
 		{
-			_phone.Tap("ForgotPasswordButton");
-			_phone.Type("EmailAndPhoneNumberEntry", "(555) 555-0100");
-			Assert.Contains("Code sent to 5555550100", _phone.Tap("EmailAndPhoneNumberNextButton"));
-			_phone.Type("ValidationCodeEntry", LastCode());
-			_phone.Tap("ValidationCodeNextButton");
-			_phone.Type("NewPasswordEntry", "Fresh-Lunch-99");
-			_phone.Type("ConfirmPasswordEntry", "Fresh-Lunch-99");
-			Assert.Contains("parent@example.com", _phone.Tap("SubmitButton"));
+			var (sent, reset) = ResetPassword("(555) 555-0100", "Fresh-Lunch-99");
+			Assert.Contains("Code sent to 5555550100", sent);
+			Assert.Contains("parent@example.com", reset);
 			_phone.Tap("SignInNowButton");
 
 			Assert.Contains("Avery Rivera", SignIn("Fresh-Lunch-99"));
@@ -140,14 +151,7 @@ public class AccountTests : IDisposable
 	{
 		try
 		{
-			_phone.Tap("ForgotPasswordButton");
-			_phone.Type("EmailAndPhoneNumberEntry", "newparent@example.com");
-			Assert.Contains("Code sent to newparent@example.com", _phone.Tap("EmailAndPhoneNumberNextButton"));
-			_phone.Type("ValidationCodeEntry", LastCode());
-			_phone.Tap("ValidationCodeNextButton");
-			_phone.Type("NewPasswordEntry", "Fresh-Lunch-55");
-			_phone.Type("ConfirmPasswordEntry", "Fresh-Lunch-55");
-			Assert.Contains("newparent@example.com", _phone.Tap("SubmitButton"));
+			Assert.Contains("newparent@example.com", ResetPassword("newparent@example.com", "Fresh-Lunch-55").Reset);
 			_phone.Tap("SignInNowButton");
 			_phone.Type("UsernameEntry", "newparent@example.com");
 			_phone.Type("PasswordEntry", "Fresh-Lunch-55");

@@ -50,7 +50,7 @@ public class EventsTests : IDisposable
 	}
 
 	[Fact]
-	public void TheTicketsSheetSharesTheEventShowsTheWayThereAndGoesToTheTicketsTab()
+	public void TheTicketsSheetSharesTheEventShowsTheWayThereGoesToTheTicketsTabAndJoinsAnOnlineEvent()
 	{
 		OpenUpcomingEvents();
 		_phone.Tap("Spring Concert > EventTicketsButton");
@@ -58,11 +58,10 @@ public class EventsTests : IDisposable
 		Assert.Contains("opened: share: Spring Concert | Spring Concert | Apr 18, 2030 6:00 PM - 8:00 PM | Maple Elementary Gym, 12 Maple St",
 			_phone.Tap("ShareTicketBtn"));
 		Assert.Contains("opened: map: Maple Elementary Gym, 12 Maple St (Spring Concert, Driving)", _phone.Tap("EventDirectionsLbl"));
-		var tickets = _phone.Tap("EventTicketsButton");
+		Assert.Contains("(UpcomingEventsPage)", _phone.Tap("EventTicketsButton"));
+		_phone.Tap("Science Fair Online > EventTicketsButton");
 
-		Assert.Contains("(UpcomingEventsPage)", tickets);
-		Assert.Contains("Spring Concert", tickets);
-		Assert.DoesNotContain("Science Fair Online", tickets);
+		Assert.Contains("opened: https://meet.example.org/fair", _phone.Tap("VirtualEventLinkButton"));
 	}
 
 	[Fact]

@@ -41,6 +41,8 @@ public class LoginModel
 
     public string MarketingBanner { get; set; }
 
+    public bool GreenLightMarketingEnabled { get; set; }
+
     public string GreenlightAdImageLarge { get; set; }
 
     public string GreenlightAdImageSmall { get; set; }

@@ -84,6 +84,7 @@ public class LaunchViewModel : BaseViewModel
 		session.FamilyPass = login.FamilyPass;
 		session.FamilyPassBenefitsUrl = login.FamilyPassBenefitsUrl;
 		session.MarketingBanner = login.MarketingBanner;
+		session.GreenLightMarketingEnabled = login.GreenLightMarketingEnabled;
 		session.GreenlightAdImageLarge = login.GreenlightAdImageLarge;
 		session.GreenlightAdImageSmall = login.GreenlightAdImageSmall;
 		session.GreenlightAppURL = login.GreenlightAppURL;
