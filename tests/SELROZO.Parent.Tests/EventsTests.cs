@@ -14,7 +14,7 @@ public class EventsTests : IDisposable
 		_phone.Type("UsernameEntry", "parent@example.com");
 		_phone.Type("PasswordEntry", "Lunch-2024");
 		var home = _phone.Tap("LoginButton");
-		Assert.Contains("Label #EventsCountText \"2\"", home);
+		Assert.Contains("Label #EventsCountText \"3\"", home);
 		return _phone.Tap("EventsCardsHomePage");
 	}
 
@@ -26,11 +26,14 @@ public class EventsTests : IDisposable
 		Assert.Contains("Spring Concert", upcoming);
 		Assert.Contains("Apr 18, 2030", upcoming);
 		Assert.Contains("Science Fair Online", upcoming);
+		Assert.Contains("Book Fair", upcoming);
+		Assert.Contains("Label #HeaderTitleLabel \"Title\"", upcoming);
 
 		var tickets = _phone.Tap("MyTicketsTabLabel");
 
 		Assert.Contains("Spring Concert", tickets);
 		Assert.Contains("Science Fair Online", tickets);
+		Assert.DoesNotContain("Book Fair", tickets);
 	}
 
 	[Fact]

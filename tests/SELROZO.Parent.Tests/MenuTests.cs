@@ -89,6 +89,17 @@ public class MenuTests : IDisposable
 	}
 
 	[Fact]
+	public void SigningOutWithThePhoneNumberPageOpenLeavesASignInThatWorks()
+	{
+		Assert.Contains("(PhoneNumberPage)", SignIn("newparent@example.com"));
+		_phone.Tap("invoices");
+		_phone.Tap("menu");
+		_phone.Tap("SignOutButton");
+
+		Assert.Contains("(HomePage)", SignIn());
+	}
+
+	[Fact]
 	public void AParentWithoutTheSecondSecurityAnswerAddsItAndIsNotAskedAgain()
 	{
 		Assert.Contains("(MissingProfileInfoPage)", SignIn("profileparent@example.com"));

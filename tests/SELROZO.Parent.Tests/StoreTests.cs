@@ -124,6 +124,20 @@ public class StoreTests : IDisposable
 	}
 
 	[Fact]
+	public void ABankAccountPaysWithNoSecurityCode()
+	{
+		SignIn();
+		_phone.Tap("funds");
+		_phone.Tap("CartIcon");
+		_phone.Tap("$5.00");
+		_phone.Tap("CheckoutButton");
+		_phone.Tap("PaymentButton");
+
+		Assert.DoesNotContain("CheckoutSecurityCode", _phone.Tap("PM2"));
+		Assert.Contains("Label #BasketItemName \"School Garden Fund\"", _phone.Tap("PayNowButton"));
+	}
+
+	[Fact]
 	public void PayingShowsTheReceiptAndRaisesTheStudentsBalanceByTheMealAmount()
 	{
 		AddMealMoneyForJesseAndCheckOut();

@@ -131,7 +131,12 @@ public class NavigationService : INavigationService
 				await Navigation.PopModalAsync(false);
 			}
 
-			await Navigation.PopToRootAsync(false);
+			// Every tab's stack, so each pushed page leaves and its waiting caller gets its default.
+			foreach (var navigation in Shell.Current?.Items.SelectMany(i => i.Items).Select(s => s.Navigation) ?? new[] { Navigation })
+			{
+				await navigation.PopToRootAsync(false);
+			}
+
 			if (Shell.Current is { Items.Count: > 0 } shell)
 			{
 				shell.CurrentItem = shell.Items[0];

@@ -68,14 +68,20 @@ public class CheckoutViewModel : BaseViewModel
 		{
 			if (SetProperty(ref _selectedPaymentMethod, value))
 			{
+				OnPropertyChanged(nameof(DisplayCvv));
+				OnPropertyChanged(nameof(CvvLength));
 				OnPropertyChanged(nameof(CanSubmitPayment));
 			}
 		}
 	}
 
-	public bool DisplayCvv => string.Equals(Session.EnableCreditCardCVV, "true", StringComparison.OrdinalIgnoreCase);
+	/// <summary>
+	/// The security code is asked for a card only, with that card's length.
+	/// </summary>
+	public bool DisplayCvv => string.Equals(Session.EnableCreditCardCVV, "true", StringComparison.OrdinalIgnoreCase)
+		&& SelectedPaymentMethod?.PaymentMethodType == "CreditCard";
 
-	public int CvvLength => 3;
+	public int CvvLength => SelectedPaymentMethod?.CardType == "American Express" ? 4 : 3;
 
 	public string CardVerificationCode
 	{

@@ -118,8 +118,8 @@ public class MealMoneyAutoPaySettingsViewModel : BaseViewModel
 	}
 
 	/// <summary>
-	/// Saves each district's settings; the server's refusal is shown, else the saved settings are
-	/// read back.
+	/// Saves each district's settings; the server's refusal is shown, and the settings are read back
+	/// so that what was saved shows as saved.
 	/// </summary>
 	private async Task Save()
 	{
@@ -155,9 +155,6 @@ public class MealMoneyAutoPaySettingsViewModel : BaseViewModel
 
 		await Shell.Current.DisplayAlert("", error ?? TextProvider.GetText<MealMoneyAutoPaySettingsViewModel>("SaveSuccessMessage"),
 			TextProvider.GetText<MealMoneyAutoPaySettingsViewModel>("Dismiss"));
-		if (error == null)
-		{
-			await Load();
-		}
+		await Load();
 	}
 }

@@ -133,6 +133,8 @@ public class StudentSettingsViewModel : BaseViewModel, IViewModel<Student>
 			.Then(message =>
 			{
 				Parameter.Settings = settings;
+				DailySpendingLimit = settings.DailySpendingLimit;
+				WeeklySpendingLimit = settings.WeeklySpendingLimit;
 				SaveMessage = message;
 			})
 			.OnException(ex =>

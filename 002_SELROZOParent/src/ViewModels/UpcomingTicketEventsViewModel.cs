@@ -96,6 +96,7 @@ public class UpcomingTicketEventsViewModel : BaseViewModel
 
 	public override async Task Start()
 	{
+		Title = TextProvider.GetText<UpcomingTicketEventsViewModel>("Title");
 		await base.Start();
 		await Load();
 	}
