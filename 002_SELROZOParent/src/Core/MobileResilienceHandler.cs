@@ -15,6 +15,7 @@ internal class MobileResilienceHandler : Microsoft.Extensions.Http.Resilience.Re
 
 	public MobileResilienceHandler(Func<HttpRequestMessage, Polly.ResiliencePipeline<HttpResponseMessage>> pipelineProvider) : base(pipelineProvider)
 	{
+		_logger = Microsoft.Extensions.Logging.Abstractions.NullLogger<MobileResilienceHandler>.Instance;
 	}
 
 	public MobileResilienceHandler(Polly.ResiliencePipeline<HttpResponseMessage> pipeline, ILogger<MobileResilienceHandler> logger) : base(pipeline)
