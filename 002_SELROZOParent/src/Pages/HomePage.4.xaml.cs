@@ -88,7 +88,7 @@ public partial class HomePage : BaseContentPage<HomeViewModel>
             };
             // Only the width is proportional here. The 15, 15 offset is in device-independent
             // units, and a width of 1 spans the full card width measured from that offset.
-            AbsoluteLayout.SetLayoutBounds(expandedHeaderImage, new Rect(15, 15, 1, 0));
+            AbsoluteLayout.SetLayoutBounds(expandedHeaderImage, new Rect(15, 15, 1, AbsoluteLayout.AutoSize));
             AbsoluteLayout.SetLayoutFlags(expandedHeaderImage, AbsoluteLayoutFlags.WidthProportional);
             var expandedHeaderTap = new TapGestureRecognizer();
             // The header image stays tappable in the expanded state, so the user can collapse the
