@@ -125,7 +125,7 @@ public partial class ResetPasswordPage : BaseContentPage<ResetPasswordViewModel>
             termsAndPrivacyLabel.SetValue(VisualElement.StyleProperty, FindResource("DisclaimerLabelStyle"));
             termsAndPrivacyLabel.FormattedText = formattedText;
 
-            var flexLayout = new FlexLayout { Direction = FlexDirection.Row };
+            var flexLayout = new FlexLayout { Direction = FlexDirection.Column };
             flexLayout.Children.Add(headerLabel);
             flexLayout.Children.Add(subHeaderLabel);
             flexLayout.Children.Add(entry);
