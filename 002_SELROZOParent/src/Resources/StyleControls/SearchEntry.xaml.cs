@@ -126,6 +126,14 @@ public partial class SearchEntry : Grid
                     control.OnPropertyChanged(nameof(SelectedDisplay));
                     control.OnPropertyChanged(nameof(SelectedItem));
                 }
+                else
+                {
+                    control.SelectedDisplay = string.Empty;
+                    control.WatermarkGrid.IsVisible = true;
+                    control.TheStack.IsVisible = false;
+                    control.OnPropertyChanged(nameof(SelectedDisplay));
+                    control.OnPropertyChanged(nameof(SelectedItem));
+                }
 
             }
             );
