@@ -14,9 +14,9 @@ public partial class SearchSheet : BottomSheetCore<object>
     {
         InitializeComponent();
 
-        this.Opened += (s, e) =>
+        this.Opened += async (s, e) =>
         {
-            System.Threading.Tasks.Task.Delay(600).Wait();
+            await System.Threading.Tasks.Task.Delay(600);
             TheEntry?.Focus();
         };
         this.Closed += (s, e) =>
