@@ -950,7 +950,7 @@ public class AddStudentViewModel : BaseStepViewModel, IViewModel<LookupMode>
         static (bool, string) NotEmpty(string s, string propName) =>
             (!string.IsNullOrEmpty(s), propName + " cannot be empty");
 
-        _emailAddress = new ValidationFieldEmail<string>(s =>
+        EmailAddress = new ValidationFieldEmail<string>(s =>
         {
             var vr = _validator?.Validate(new EmailValidation(), s);
             if (!vr.Success)
@@ -965,7 +965,7 @@ public class AddStudentViewModel : BaseStepViewModel, IViewModel<LookupMode>
             return (pass, message);
         });
         
-        _comment = new ValidationField<string>(s =>
+        Comment = new ValidationField<string>(s =>
         {
             if (string.IsNullOrEmpty(s))
                 return (true, "");
