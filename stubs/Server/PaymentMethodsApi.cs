@@ -8,7 +8,6 @@ public static class PaymentMethodsApi
 {
 	public static void Map(RouteGroupBuilder user, Store store)
 	{
-		// The billing address's state list; Step 4 serves the same path (keep one on merging).
 		user.MapGet("/payments/methods", (string clientKey, bool? validACHOnly) => Results.Ok(store.PaymentMethods(validACHOnly == true)));
 		user.MapPost("/payments/methods", (JsonObject body) =>
 		{

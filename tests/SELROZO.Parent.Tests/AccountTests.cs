@@ -8,7 +8,7 @@ using SELROZO.Device;
 namespace SELROZO.Parent.Tests;
 
 /// <summary>
-/// Step 8: profile details (password, security question), the forgotten password, and the
+/// Profile details (password, security question), the forgotten password, and the
 /// Greenlight card's drawer and account.
 /// </summary>
 [Collection("server")]

@@ -6,8 +6,8 @@ using SELROZO.Server;
 namespace SELROZO.Parent.Tests;
 
 /// <summary>
-/// Meal money (Step 5): add funds to the basket, auto-pay settings, balance transfer. The WEST
-/// district's students (Robin, Casey, Jesse Okafor) are used only by these tests and Step 6's.
+/// Meal money: add funds to the basket, auto-pay settings, balance transfer. The WEST
+/// district's students (Robin, Casey, Jesse Okafor) are used only by these tests and the store tests.
 /// </summary>
 [Collection("server")]
 public class FundsTests : IDisposable

@@ -11,7 +11,7 @@ using SELROZO.Parent.Core.Interfaces;
 namespace SELROZO.Parent.Tests;
 
 /// <summary>
-/// Step 3: the side menu, sign-out, the prompts after sign-in and the log viewer.
+/// The side menu, sign-out, the prompts after sign-in and the log viewer.
 /// </summary>
 [Collection("server")]
 public class MenuTests : IDisposable

@@ -3,7 +3,7 @@ using SELROZO.Device;
 namespace SELROZO.Parent.Tests;
 
 /// <summary>
-/// Store product, cart, checkout and receipt (Step 6). Each phone signs in anew and so gets its own
+/// Store product, cart, checkout and receipt. Each phone signs in anew and so gets its own
 /// basket; the payment test pays for Jesse Okafor, whom no other test pays for, and the donation
 /// test pays a donation only.
 /// </summary>

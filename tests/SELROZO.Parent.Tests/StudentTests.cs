@@ -5,7 +5,7 @@ using SELROZO.Server;
 namespace SELROZO.Parent.Tests;
 
 /// <summary>
-/// Step 4: student detail, student settings, adding students. The server is shared, so each test
+/// Student detail, student settings, adding students. The server is shared, so each test
 /// changes only students no other test reads (Casey is removed, Sam's settings change, Jamie,
 /// Riley and Morgan are added; Drew stays a household student).
 /// </summary>
