@@ -61,9 +61,8 @@ internal class MobileResilienceHandler : Microsoft.Extensions.Http.Resilience.Re
 		{
 			try
 			{
-				ILogger logger = _logger;
 				// Content is read from the result of Clone, not from the request being sent.
-				logger.LogDebug(await (await request.Clone()).ToStringWithContentAsync());
+				_logger.LogDebug(await (await request.Clone()).ToStringWithContentAsync());
 			}
 			catch (Exception ex)
 			{
@@ -74,10 +73,9 @@ internal class MobileResilienceHandler : Microsoft.Extensions.Http.Resilience.Re
 
 			try
 			{
-				ILogger logger = _logger;
 				// The response is also passed through Clone before its content is read for the
 				// log, and the original msg is returned.
-				logger.LogDebug(await (await msg.Clone(false)).ToStringWithContentAsync());
+				_logger.LogDebug(await (await msg.Clone(false)).ToStringWithContentAsync());
 			}
 			catch (Exception ex)
 			{

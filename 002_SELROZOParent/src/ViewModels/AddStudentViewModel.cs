@@ -65,9 +65,9 @@ public class AddStudentViewModel : BaseStepViewModel, IViewModel<LookupMode>
     /// The constructor number matches the step tag GetRequiredFields filters on: the names belong
     /// to step 3 and the school to step 2.
     /// </summary>
-    private TextField _studentFirstName = new(3);
-    private TextField _studentLastName = new(3);
-    private SchoolField _selectedSchool = new(2);
+    private TextField _studentFirstName = new(STEP_3);
+    private TextField _studentLastName = new(STEP_3);
+    private SchoolField _selectedSchool = new(STEP_2);
     private ILogger _logger;
     private string _errorMessage;
     private bool _isManualAdd = false;
@@ -415,7 +415,7 @@ public class AddStudentViewModel : BaseStepViewModel, IViewModel<LookupMode>
     public override AsyncCommand ToggleSearchSheetCommand =>
         _toggleSearchSheetCommand ??= new AsyncCommand(async () =>
         {
-            await GetSearchDistricts(2);
+            await GetSearchDistricts(STEP_2);
         },
         () => EnableDistrictPicker, null, false, true);
 
@@ -441,7 +441,7 @@ public class AddStudentViewModel : BaseStepViewModel, IViewModel<LookupMode>
             IsStudentInfoValid = true;
             BackCommand.Execute(null);
         },
-        () => ValidateStep(3));
+        () => ValidateStep(STEP_3));
 
     public AsyncCommand ShowHelpCommand =>
         _showHelpCommand ??= new AsyncCommand(() => NavigationService.ShowBottomSheet<StudentInfoHelpSheet>(null));
@@ -457,7 +457,7 @@ public class AddStudentViewModel : BaseStepViewModel, IViewModel<LookupMode>
     public AsyncCommand SearchSchoolCommand =>
         _searchSchoolCommand ??= new AsyncCommand(async () =>
         {
-            await GetSearchSchools(2);
+            await GetSearchSchools(STEP_2);
         },
         () => true, null, false, true);
 
@@ -605,7 +605,7 @@ public class AddStudentViewModel : BaseStepViewModel, IViewModel<LookupMode>
         // GetRequiredFields(1) finds them again.
         if (States?.Count == 0)
         {
-            await GetStatesAsync(1);
+            await GetStatesAsync(STEP_1);
             var parentProfile = await GetParentProfile();
             SubHeaderWithEmailText = TextProvider.GetText<AddStudentViewModel>("SubHeaderWithEmail", parentProfile.EmailAddress);
             // Needs at least one region key in the profile. ElementAt(0) throws on an empty
@@ -1388,7 +1388,7 @@ public class AddStudentViewModel : BaseStepViewModel, IViewModel<LookupMode>
             await NavigationService.NavigateTo<StudentSettingsViewModel, Student>(student);
         }
 
-        Step = 4;
+        Step = STEP_4;
         NavCommand.Execute(this);
     }
 
