@@ -6,7 +6,8 @@ namespace SELROZO.Parent.Pages;
 /// <summary>
 /// The named element InitializeComponent (.xaml.cs) fills and the student cell its list creates: the
 /// cell of AddFundsPage.xaml (name, balance, auto-pay mark, school, amounts, the cannot-fund
-/// message), with the amount tiles of .4 (a tile runs the page's AmountTappedCommand).
+/// message), with the amount tiles of AddFundsPage.AmountTiles.cs (a tile runs the page's
+/// AmountTappedCommand).
 /// </summary>
 public partial class AddFundsPage
 {

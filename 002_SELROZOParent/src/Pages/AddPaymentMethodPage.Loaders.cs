@@ -5,8 +5,9 @@ using SELROZO.Parent.ViewModels;
 namespace SELROZO.Parent.Pages;
 
 /// <summary>
-/// The named elements InitializeComponent (.xaml.cs) fills and its two loaders: the header (.2's
-/// HeaderTemplateLoader) and the card / bank account tile (the page's .xaml, built here in code).
+/// The named elements InitializeComponent (.xaml.cs) fills and its two loaders: the header
+/// (HeaderTemplateLoader in AddPaymentMethodPage.HeaderTemplate.cs) and the card / bank account
+/// tile (the page's .xaml, built here in code).
 /// </summary>
 public partial class AddPaymentMethodPage
 {

@@ -2,7 +2,7 @@ namespace SELROZO.Parent.Pages;
 
 /// <summary>
 /// The named page and the two template loaders InitializeComponent (.xaml.cs) names; the payment
-/// options are the .2 template.
+/// options are the template of AutoPaySubscriptionDetailPage.PaymentOptionTemplate.cs.
 /// </summary>
 public partial class AutoPaySubscriptionDetailPage
 {

@@ -7,8 +7,8 @@ namespace SELROZO.Parent.Pages;
 
 /// <summary>
 /// The page's layout, which no piece holds: the resources the row pieces look up, the lines (a meal
-/// line with the .2 row, every other line with the .xaml.cs row), the donation's amount tiles (.4),
-/// the subtotal and checkout.
+/// line with the BasketPage.ItemTemplate.cs row, every other line with the .xaml.cs row), the
+/// donation's amount tiles (BasketPage.DonationAmounts.cs), the subtotal and checkout.
 /// </summary>
 public partial class BasketPage
 {

@@ -4,7 +4,8 @@ namespace SELROZO.Parent.Pages;
 
 /// <summary>
 /// The named page InitializeComponent (.xaml.cs) fills and the loaders of its two templates: the
-/// password rules (the builder of .2) and a profile details row.
+/// password rules (the builder of EditProfileDetailsPage.ValidationRules.cs) and a profile details
+/// row.
 /// </summary>
 public partial class EditProfileDetailsPage
 {

@@ -1,7 +1,8 @@
 namespace SELROZO.Parent.Pages;
 
 /// <summary>
-/// The two loaders InitializeComponent (.xaml.cs) names: the header (.2) and the funding row (.3).
+/// The two loaders InitializeComponent (.xaml.cs) names: the header
+/// (PaymentDetailPage.HeaderTemplate.cs) and the funding row (PaymentDetailPage.PaymentSummary.cs).
 /// </summary>
 public partial class PaymentDetailPage
 {

@@ -42,7 +42,8 @@ public partial class QuickLinksPage : BaseContentPage<QuickLinksViewModel>
 		internal sealed partial class SchoolCardTemplate
 		{
 			/// <summary>
-			/// The page the card's template is built for (.5 looks up its resources and its list).
+			/// The page the card's template is built for (QuickLinksPage.SchoolCardTemplate.cs
+			/// looks up its resources and its list).
 			/// </summary>
 			internal object root;
 		}

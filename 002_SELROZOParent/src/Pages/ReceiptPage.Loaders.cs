@@ -2,9 +2,10 @@ namespace SELROZO.Parent.Pages;
 
 /// <summary>
 /// The loaders InitializeComponent (.g.cs) creates. Each hands the call on to the row's body in the
-/// other pieces: the student, meal and invoice cells to ReceiptItemTemplate (.4), the store cell to
-/// bhv (.2), the result cell to bhy (.5), the order break (the totals) to bhu (.designer), the group
-/// header to LoadDataTemplate (.xaml.cs) and the page's frame to CreatePaymentSummaryView (.cs).
+/// other pieces: the student, meal and invoice cells to ReceiptItemTemplate (.ItemTemplate.cs), the
+/// store cell to bhv (.BasketItemRow.cs), the result cell to bhy (.ResultHeader.cs), the order
+/// break (the totals) to bhu (.designer), the group header to LoadDataTemplate (.xaml.cs) and the
+/// page's frame to CreatePaymentSummaryView (.cs).
 /// </summary>
 public partial class ReceiptPage
 {

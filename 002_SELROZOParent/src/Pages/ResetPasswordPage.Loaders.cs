@@ -12,7 +12,7 @@ public partial class ResetPasswordPage
 	}
 
 	/// <summary>
-	/// Step 1: the username or phone number (.3).
+	/// Step 1: the username or phone number (ResetPasswordPage.EmailAddressStep.cs).
 	/// </summary>
 	private sealed class bic : StepLoader
 	{
@@ -20,7 +20,7 @@ public partial class ResetPasswordPage
 	}
 
 	/// <summary>
-	/// Step 2: the code (.4).
+	/// Step 2: the code (ResetPasswordPage.ValidationCodeStep.cs).
 	/// </summary>
 	private sealed class bid : StepLoader
 	{
@@ -28,7 +28,7 @@ public partial class ResetPasswordPage
 	}
 
 	/// <summary>
-	/// Step 3: the new password (.8).
+	/// Step 3: the new password (ResetPasswordPage.NewPasswordStep.cs).
 	/// </summary>
 	private sealed class bie : StepLoader
 	{
@@ -36,7 +36,7 @@ public partial class ResetPasswordPage
 	}
 
 	/// <summary>
-	/// Step 4: the account, and sign in now (.6).
+	/// Step 4: the account, and sign in now (ResetPasswordPage.RecoveryOptionsStep.cs).
 	/// </summary>
 	private sealed class bif : StepLoader
 	{

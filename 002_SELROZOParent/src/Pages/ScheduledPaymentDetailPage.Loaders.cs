@@ -4,8 +4,9 @@ using SELROZO.Parent.ViewModels;
 namespace SELROZO.Parent.Pages;
 
 /// <summary>
-/// The constructor and the named page InitializeComponent (.xaml.cs) fills; its header (.2) and
-/// payment-option (.3) templates are in the pieces.
+/// The constructor and the named page InitializeComponent (.xaml.cs) fills; its header
+/// (ScheduledPaymentDetailPage.HeaderTemplate.cs) and payment-option
+/// (ScheduledPaymentDetailPage.PaymentMethodTemplate.cs) templates are in the pieces.
 /// </summary>
 public partial class ScheduledPaymentDetailPage
 {

@@ -4,8 +4,9 @@ using SELROZO.Parent.ViewModels;
 namespace SELROZO.Parent.Pages;
 
 /// <summary>
-/// Puts the pieces' row templates (.2 plans, .3 subscriptions, .cs meal-money plans) on the three
-/// lists of the XAML, whose inline rows have no tap.
+/// Puts the pieces' row templates (.PaymentPlanTemplate.cs plans, .AutoPaySubscriptionTemplate.cs
+/// subscriptions, .cs meal-money plans) on the three lists of the XAML, whose inline rows have no
+/// tap.
 /// </summary>
 public partial class ScheduledPaymentsPage
 {

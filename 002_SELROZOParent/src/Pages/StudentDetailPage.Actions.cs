@@ -6,8 +6,8 @@ namespace SELROZO.Parent.Pages;
 
 /// <summary>
 /// The page's actions the XAML leaves out: meals or credits, the date range of
-/// the history, and removing the student (confirmed in DeleteStudentBottomSheet); .3's handlers
-/// run them.
+/// the history, and removing the student (confirmed in DeleteStudentBottomSheet); the handlers in
+/// StudentDetailPage.HandlersAndMealRow.cs run them.
 /// </summary>
 public partial class StudentDetailPage
 {

@@ -5,7 +5,7 @@ namespace SELROZO.Parent.Pages;
 
 /// <summary>
 /// The constructor, the named element InitializeComponent (.xaml.cs) fills and the loader it creates
-/// for the event card, whose body is the card builder in .2.
+/// for the event card, whose body is the card builder in UpcomingEventsPage.EventCard.cs.
 /// </summary>
 public partial class UpcomingEventsPage
 {
