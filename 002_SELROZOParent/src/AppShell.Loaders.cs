@@ -30,14 +30,14 @@ public partial class AppShell
 	}
 
 	/// <summary>
-	/// The flyout content (AppShell.2).
+	/// The flyout content (AppShell.FlyoutContent.cs).
 	/// </summary>
 	private sealed partial class dm : ScopeLoader
 	{
 	}
 
 	/// <summary>
-	/// A menu row (AppShell.4's template).
+	/// A menu row (the template in AppShell.MenuItemTemplate.cs).
 	/// </summary>
 	private sealed class dn : ScopeLoader
 	{
@@ -45,7 +45,7 @@ public partial class AppShell
 	}
 
 	/// <summary>
-	/// A separator line between menu groups (AppShell.5's template).
+	/// A separator line between menu groups (the template in AppShell.SeparatorTemplate.cs).
 	/// </summary>
 	private sealed class dq : ScopeLoader
 	{

@@ -8,9 +8,10 @@ using MenuItem = SELROZO.Parent.ViewModels.MenuItem;
 namespace SELROZO.Parent.Sheets;
 
 /// <summary>
-/// The named elements InitializeComponent (.2) fills and the loaders of the drawer's five pages.
-/// Support, cards and unassign hand on to their builders (.5, .8 with .10, .11); the menu row
-/// (the sheet's .xaml) and the link page (.2.xaml) are built here.
+/// The named elements InitializeComponent (.InitializeComponent.cs) fills and the loaders of the
+/// drawer's five pages. Support, cards and unassign hand on to their builders (.SupportPage.cs,
+/// .CardList.cs with .CardRow.cs, .UnassignPage.cs); the menu row (the sheet's .xaml) and the
+/// link page (.LinkPage.xaml) are built here.
 /// </summary>
 public partial class GreenLightStudentDetailSheet
 {

@@ -6,8 +6,8 @@ using SELROZO.Parent.ViewModels.Sheets;
 namespace SELROZO.Parent.Sheets;
 
 /// <summary>
-/// The constructor and the handlers the sheet's XAML and its ticket card (.2) name. Each ticket in
-/// the carousel is the card .2 builds.
+/// The constructor and the handlers the sheet's XAML and its ticket card (.TicketCard.cs) name.
+/// Each ticket in the carousel is the card .TicketCard.cs builds.
 /// </summary>
 public partial class MyTicketsSheet
 {

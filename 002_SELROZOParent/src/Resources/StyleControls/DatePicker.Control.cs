@@ -148,7 +148,7 @@ public sealed partial class DatePicker
 	}
 
 	/// <summary>
-	/// The popup's footer; its body is bdr (.4).
+	/// The popup's footer; its body is bdr (.PopupFooter.cs).
 	/// </summary>
 	private sealed class PopupFooterTemplate
 	{

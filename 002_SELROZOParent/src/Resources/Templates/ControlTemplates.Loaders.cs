@@ -3,8 +3,8 @@ using Microsoft.Maui.Controls.Internals;
 namespace SELROZO.Parent.Resources.Templates;
 
 /// <summary>
-/// The loaders InitializeComponent (.2) creates for its nineteen keys. Each hands the call on to
-/// the template's body in the other pieces.
+/// The loaders InitializeComponent (.InitializeComponent.cs) creates for its nineteen keys. Each
+/// hands the call on to the template's body in the other pieces.
 /// </summary>
 public partial class ControlTemplates
 {

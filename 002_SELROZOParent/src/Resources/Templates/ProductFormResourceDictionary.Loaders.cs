@@ -2,8 +2,8 @@
 namespace SELROZO.Parent.Resources.Templates;
 
 /// <summary>
-/// The loaders InitializeComponent (.2) creates for the fourteen cell templates. Each hands the
-/// call on to the cell's body in the other pieces.
+/// The loaders InitializeComponent (.InitializeComponent.cs) creates for the fourteen cell
+/// templates. Each hands the call on to the cell's body in the other pieces.
 /// </summary>
 public partial class ProductFormResourceDictionary
 {
@@ -74,7 +74,8 @@ public partial class ProductFormResourceDictionary
 		internal object LoadDataTemplate() => ProductFormResourceDictionary.LoadDataTemplate();
 	}
 
-	// TextAreaCellTemplate and CheckBoxCellTemplate: the bodies are in .7 and .8, the fields here.
+	// TextAreaCellTemplate and CheckBoxCellTemplate: the bodies are in .TextAreaCell.cs and
+	// .CheckBoxCell.cs, the fields here.
 	private sealed partial class bdf : FormTemplateLoader
 	{
 	}
@@ -83,7 +84,8 @@ public partial class ProductFormResourceDictionary
 	{
 	}
 
-	// TextCellTemplate and CheckBoxLeftCellTemplate: the fields are in .7 and .8, the bodies in .cs and .9.
+	// TextCellTemplate and CheckBoxLeftCellTemplate: the fields are in .TextAreaCell.cs and
+	// .CheckBoxCell.cs, the bodies in .cs and .CheckBoxLeftCell.cs.
 	private sealed partial class bdg
 	{
 		internal object LoadDataTemplate() => LoadWebFormTextEntryTemplate();
