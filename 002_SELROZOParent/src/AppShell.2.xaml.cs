@@ -17,7 +17,7 @@ namespace SELROZO.Parent;
 
 public partial class AppShell : global::Microsoft.Maui.Controls.Shell
 {
-    private sealed partial class dm
+    private sealed partial class FlyoutContentLoader
     {
         /// <summary>
         /// Builds the whole flyout content tree and returns its root grid. The tree has four rows:
@@ -211,7 +211,7 @@ public partial class AppShell : global::Microsoft.Maui.Controls.Shell
             // nameScope. Its parent list puts this template and the chain down to the flyout grid
             // in front of the inherited parentValues. Resource lookups inside a menu item
             // therefore search nearest-first, up through the flyout to the root.
-            menuTemplate.LoadTemplate = new dn
+            menuTemplate.LoadTemplate = new MenuItemLoader
             {
                 _scope0 = _scope0,
                 _scope1 = _scope1,
@@ -447,7 +447,7 @@ public partial class AppShell : global::Microsoft.Maui.Controls.Shell
             // The separator loader is built the same way as the menu loader, except that the
             // separator template heads its parent list. The two loaders must stay in step, or
             // resources resolve differently for items and separators.
-            separatorTemplate.LoadTemplate = new dq
+            separatorTemplate.LoadTemplate = new MenuSeparatorLoader
             {
                 _scope0 = _scope0,
                 _scope1 = _scope1,

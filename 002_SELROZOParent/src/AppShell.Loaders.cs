@@ -32,14 +32,14 @@ public partial class AppShell
 	/// <summary>
 	/// The flyout content (AppShell.2).
 	/// </summary>
-	private sealed partial class dm : ScopeLoader
+	private sealed partial class FlyoutContentLoader : ScopeLoader
 	{
 	}
 
 	/// <summary>
 	/// A menu row (AppShell.4's template).
 	/// </summary>
-	private sealed class dn : ScopeLoader
+	private sealed class MenuItemLoader : ScopeLoader
 	{
 		internal object LoadDataTemplate() => root.CreateMenuItemTemplate().CreateContent();
 	}
@@ -47,7 +47,7 @@ public partial class AppShell
 	/// <summary>
 	/// A separator line between menu groups (AppShell.5's template).
 	/// </summary>
-	private sealed class dq : ScopeLoader
+	private sealed class MenuSeparatorLoader : ScopeLoader
 	{
 		internal object LoadDataTemplate() => SeparatorTemplate.CreateContent();
 	}

@@ -20,7 +20,7 @@ public partial class AddPaymentMethodPage
 	{
 	}
 
-	private sealed class bhi : ScopeLoader
+	private sealed class SelectorTemplateLoader : ScopeLoader
 	{
 		internal object LoadDataTemplate() => new HeaderTemplateLoader().LoadDataTemplate();
 	}
@@ -28,7 +28,7 @@ public partial class AddPaymentMethodPage
 	/// <summary>
 	/// One tile: its type's name, white when picked; a tap runs PaymentMethodTappedCommand with the tile.
 	/// </summary>
-	private sealed class bhj : ScopeLoader
+	private sealed class PaymentTypeTemplateLoader : ScopeLoader
 	{
 		internal object LoadDataTemplate()
 		{

@@ -61,7 +61,7 @@ public partial class AddPaymentMethodPage : global::SELROZO.Parent.Core.BaseCont
 		CardNumberEntry = cardNumberEntry;
 		Resources = resources;
 
-		var selectorTemplateLoader = new bhi();
+		var selectorTemplateLoader = new SelectorTemplateLoader();
 		selectorTemplateLoader._scope0 = nameScope;
 		selectorTemplateLoader._scope1 = nameScope;
 		selectorTemplateLoader._scope2 = nameScope;
@@ -364,7 +364,7 @@ public partial class AddPaymentMethodPage : global::SELROZO.Parent.Core.BaseCont
 		paymentTypesLayout.HorizontalOptions = LayoutOptions.Fill;
 		paymentTypesLayout.SetBinding(BindableLayout.ItemsSourceProperty, new Binding("PaymentMethodTypes"));
 
-		var paymentTypeTemplateLoader = new bhj();
+		var paymentTypeTemplateLoader = new PaymentTypeTemplateLoader();
 		paymentTypeTemplateLoader._scope0 = nameScope;
 		paymentTypeTemplateLoader._scope1 = nameScope;
 		paymentTypeTemplateLoader._scope2 = nameScope;

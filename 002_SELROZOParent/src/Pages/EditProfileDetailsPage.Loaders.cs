@@ -22,7 +22,7 @@ public partial class EditProfileDetailsPage
 	/// <summary>
 	/// A group of password rules with the rules the new password breaks.
 	/// </summary>
-	private sealed class bgc : TemplateLoader
+	private sealed class ValidationRuleTemplateLoader : TemplateLoader
 	{
 		internal object LoadDataTemplate() => root.CreateValidationRulesTemplate().CreateContent();
 	}
@@ -30,7 +30,7 @@ public partial class EditProfileDetailsPage
 	/// <summary>
 	/// A row: the password, or a security question; tapping it runs QuestionTappedCommand.
 	/// </summary>
-	private sealed class bge : TemplateLoader
+	private sealed class SecurityQuestionTemplateLoader : TemplateLoader
 	{
 		internal object LoadDataTemplate()
 		{

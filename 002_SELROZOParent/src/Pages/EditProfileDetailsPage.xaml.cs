@@ -189,7 +189,7 @@ public partial class EditProfileDetailsPage : BaseContentPage<EditProfileDetails
         validationRulesStack.Triggers.Add(validationRulesTrigger);
 
         var validationRuleTemplate = new DataTemplate();
-        var validationRuleTemplateLoader = new bgc
+        var validationRuleTemplateLoader = new ValidationRuleTemplateLoader
         {
             parentValues = new object[] { validationRuleTemplate, validationRulesStack, passwordStack, contentStack, pageGrid, this },
             root = this,
@@ -273,7 +273,7 @@ public partial class EditProfileDetailsPage : BaseContentPage<EditProfileDetails
         questionsCollectionView.SetBinding(RadCollectionView.ItemTapCommandProperty, new Binding(nameof(EditProfileDetailsViewModel.QuestionTappedCommand)));
 
         var questionTemplate = new DataTemplate();
-        var questionTemplateLoader = new bge
+        var questionTemplateLoader = new SecurityQuestionTemplateLoader
         {
             parentValues = new object[] { questionTemplate, questionsCollectionView, contentStack, pageGrid, this },
             root = this,

@@ -5,7 +5,7 @@ namespace SELROZO.Parent.Pages
 {
     public partial class ProductDetailPage : global::SELROZO.Parent.Core.BaseContentPage<global::SELROZO.Parent.ViewModels.ProductDetailViewModel>
     {
-        private sealed partial class bhl
+        private sealed partial class AttachmentCellTemplateLoader
         {
             /// <summary>
             /// Builds a new view tree on each call, so every attachment item gets its own button.

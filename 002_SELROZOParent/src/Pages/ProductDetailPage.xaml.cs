@@ -14,7 +14,7 @@ public partial class ProductDetailPage : BaseContentPage<ProductDetailViewModel>
 {
     public ProductDetailPage(IProductDetailViewModel viewModel) : base((ProductDetailViewModel)viewModel)
     {
-        Resources.Add("CustomWebFormAttachmentCellTemplate", new DataTemplate(new bhl().LoadDataTemplate));
+        Resources.Add("CustomWebFormAttachmentCellTemplate", new DataTemplate(new AttachmentCellTemplateLoader().LoadDataTemplate));
         InitializeComponent();
         BindingContext = viewModel;
     }

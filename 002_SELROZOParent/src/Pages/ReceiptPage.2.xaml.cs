@@ -6,7 +6,7 @@ namespace SELROZO.Parent.Pages
 
     public partial class ReceiptPage : global::SELROZO.Parent.Core.BaseContentPage<global::SELROZO.Parent.ViewModels.ReceiptViewModel>
     {
-        private sealed partial class bhv
+        private sealed partial class StoreCellTemplate
         {
             /// <summary>
             /// Builds one receipt line cell in code: image column, details column, amounts column,

@@ -5,7 +5,7 @@ namespace SELROZO.Parent.Pages;
 
 public partial class ReceiptPage : SELROZO.Parent.Core.BaseContentPage<SELROZO.Parent.ViewModels.ReceiptViewModel>
 {
-	private sealed partial class bhy
+	private sealed partial class ResultCellTemplate
 	{
 		/// <summary>
 		/// Builds one receipt result card: a success image and a warning glyph share row 0, and the

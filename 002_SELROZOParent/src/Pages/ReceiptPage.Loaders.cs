@@ -3,7 +3,7 @@ namespace SELROZO.Parent.Pages;
 /// <summary>
 /// The loaders InitializeComponent (.g.cs) creates. Each hands the call on to the row's body in the
 /// other pieces: the student, meal and invoice cells to ReceiptItemTemplate (.4), the store cell to
-/// bhv (.2), the result cell to bhy (.5), the order break (the totals) to bhu (.designer), the group
+/// StoreCellTemplate (.2), the result cell to ResultCellTemplate (.5), the order break (the totals) to OrderBreakCellTemplate (.designer), the group
 /// header to LoadDataTemplate (.xaml.cs) and the page's frame to CreatePaymentSummaryView (.cs).
 /// </summary>
 public partial class ReceiptPage
@@ -13,17 +13,17 @@ public partial class ReceiptPage
 		internal ReceiptPage root;
 	}
 
-	private sealed partial class bhv
+	private sealed partial class StoreCellTemplate
 	{
 		internal object[] parentValues;
 	}
 
-	private sealed partial class bhu
+	private sealed partial class OrderBreakCellTemplate
 	{
 		internal object[] parentValues;
 	}
 
-	private sealed partial class bhy
+	private sealed partial class ResultCellTemplate
 	{
 		internal ReceiptPage root;
 	}
@@ -45,17 +45,17 @@ public partial class ReceiptPage
 
 	private sealed class StoreCellTemplateLoader : TemplateLoader
 	{
-		internal object LoadDataTemplate() => new bhv { parentValues = new object[] { root } }.LoadDataTemplate();
+		internal object LoadDataTemplate() => new StoreCellTemplate { parentValues = new object[] { root } }.LoadDataTemplate();
 	}
 
 	private sealed class ResultCellTemplateLoader : TemplateLoader
 	{
-		internal object LoadDataTemplate() => new bhy { root = root }.LoadDataTemplate();
+		internal object LoadDataTemplate() => new ResultCellTemplate { root = root }.LoadDataTemplate();
 	}
 
 	private sealed class OrderBreakCellTemplateLoader : TemplateLoader
 	{
-		internal object LoadDataTemplate() => new bhu { parentValues = new object[] { root } }.LoadDataTemplate();
+		internal object LoadDataTemplate() => new OrderBreakCellTemplate { parentValues = new object[] { root } }.LoadDataTemplate();
 	}
 
 	private sealed class GroupHeaderTemplateLoader : TemplateLoader

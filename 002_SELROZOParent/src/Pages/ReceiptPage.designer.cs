@@ -10,7 +10,7 @@ namespace SELROZO.Parent.Pages
 	public partial class ReceiptPage : global::SELROZO.Parent.Core.BaseContentPage<global::SELROZO.Parent.ViewModels.ReceiptViewModel>
 	{
 		
-		private sealed partial class bhu
+		private sealed partial class OrderBreakCellTemplate
 		{
 			internal object LoadDataTemplate()
 			{

@@ -14,7 +14,7 @@ public partial class ResetPasswordPage
 	/// <summary>
 	/// Step 1: the username or phone number (.3).
 	/// </summary>
-	private sealed class bic : StepLoader
+	private sealed class ResetStepEmailLoader : StepLoader
 	{
 		internal object LoadDataTemplate() => CreateEmailAddressStepTemplate().CreateContent();
 	}
@@ -22,7 +22,7 @@ public partial class ResetPasswordPage
 	/// <summary>
 	/// Step 2: the code (.4).
 	/// </summary>
-	private sealed class bid : StepLoader
+	private sealed class ResetStepCodeLoader : StepLoader
 	{
 		internal object LoadDataTemplate() => root.CreateEnterValidationCodeStepTemplate().CreateContent();
 	}
@@ -30,7 +30,7 @@ public partial class ResetPasswordPage
 	/// <summary>
 	/// Step 3: the new password (.8).
 	/// </summary>
-	private sealed class bie : StepLoader
+	private sealed class ResetStepNewPasswordLoader : StepLoader
 	{
 		internal object LoadDataTemplate() => CreateSubmitStepTemplate().CreateContent();
 	}
@@ -38,7 +38,7 @@ public partial class ResetPasswordPage
 	/// <summary>
 	/// Step 4: the account, and sign in now (.6).
 	/// </summary>
-	private sealed class bif : StepLoader
+	private sealed class ResetStepRecoveryOptionsLoader : StepLoader
 	{
 		internal object LoadDataTemplate() => root.CreateResetPasswordStepTemplate();
 	}

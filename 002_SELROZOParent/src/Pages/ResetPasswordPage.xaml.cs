@@ -51,10 +51,10 @@ public partial class ResetPasswordPage : BaseContentPage<ViewModels.ResetPasswor
 
         var stepSelector = new StepTemplateSelector<IStep>
         {
-            StepOne = new DataTemplate(new bic { root = this }.LoadDataTemplate),
-            StepTwo = new DataTemplate(new bid { root = this }.LoadDataTemplate),
-            StepThree = new DataTemplate(new bie { root = this }.LoadDataTemplate),
-            StepFour = new DataTemplate(new bif { root = this }.LoadDataTemplate)
+            StepOne = new DataTemplate(new ResetStepEmailLoader { root = this }.LoadDataTemplate),
+            StepTwo = new DataTemplate(new ResetStepCodeLoader { root = this }.LoadDataTemplate),
+            StepThree = new DataTemplate(new ResetStepNewPasswordLoader { root = this }.LoadDataTemplate),
+            StepFour = new DataTemplate(new ResetStepRecoveryOptionsLoader { root = this }.LoadDataTemplate)
         };
 
         var slideView = new RadSlideView();

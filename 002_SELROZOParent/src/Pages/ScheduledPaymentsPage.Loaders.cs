@@ -9,7 +9,7 @@ namespace SELROZO.Parent.Pages;
 /// </summary>
 public partial class ScheduledPaymentsPage
 {
-	private sealed partial class bin
+	private sealed partial class MealMoneyPlanTemplateLoader
 	{
 		internal ScheduledPaymentsPage root;
 	}
@@ -27,7 +27,7 @@ public partial class ScheduledPaymentsPage
 			var lists = this.GetVisualTreeDescendants().OfType<StackLayout>().Where(l => l.AutomationId != null).ToDictionary(l => l.AutomationId);
 			BindableLayout.SetItemTemplate(lists["ActivePaymentPlanList"], CreateScheduledPaymentTemplate());
 			BindableLayout.SetItemTemplate(lists["AutopaySubscriptionList"], AutoPaySubscriptionTemplate);
-			BindableLayout.SetItemTemplate(lists["MealMoneyList"], new DataTemplate(new bin { root = this }.LoadDataTemplate));
+			BindableLayout.SetItemTemplate(lists["MealMoneyList"], new DataTemplate(new MealMoneyPlanTemplateLoader { root = this }.LoadDataTemplate));
 		}
 
 		base.OnAppearing();

@@ -9,7 +9,7 @@ namespace SELROZO.Parent.Pages;
 
 public partial class ScheduledPaymentsPage : BaseContentPage<ScheduledPaymentsViewModel>
 {
-	private sealed partial class bin
+	private sealed partial class MealMoneyPlanTemplateLoader
 	{
 		/// <summary>
 		/// Builds one auto-pay row: bold plan name with the enrolled icon, student names below, a

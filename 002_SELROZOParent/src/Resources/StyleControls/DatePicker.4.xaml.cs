@@ -9,7 +9,7 @@ namespace SELROZO.Parent.Resources.StyleControls
 {
 	public sealed partial class DatePicker : Microsoft.Maui.Controls.Grid
 	{
-		private sealed partial class bdr
+		private sealed partial class PopupFooterLoader
 		{
 			/// <summary>
 			/// Builds a fresh footer for each use of the template; nothing is cached, so every

@@ -148,12 +148,12 @@ public sealed partial class DatePicker
 	}
 
 	/// <summary>
-	/// The popup's footer; its body is bdr (.4).
+	/// The popup's footer; its body is PopupFooterLoader (.4).
 	/// </summary>
 	private sealed class PopupFooterTemplate
 	{
 		internal DatePicker root;
 
-		internal object LoadDataTemplate() => new bdr().LoadDataTemplate();
+		internal object LoadDataTemplate() => new PopupFooterLoader().LoadDataTemplate();
 	}
 }

@@ -4,7 +4,7 @@ namespace SELROZO.Parent.Resources.Templates
 {
     public partial class ControlTemplates : global::Microsoft.Maui.Controls.ResourceDictionary
     {
-        private sealed partial class bcr
+        private sealed partial class HidableCloseBackWithHeaderTemplateLoader
         {
             /// <summary>
             /// Builds one complete header-and-content frame. Every element is created new on each
@@ -162,7 +162,7 @@ namespace SELROZO.Parent.Resources.Templates
                 return contentView;
             }
         }
-        private sealed partial class bcs
+        private sealed partial class HomeTitleControlTemplateLoader
         {
             /// <summary>
             /// Ancestors outside the template, innermost first. They are appended after the

@@ -5,7 +5,7 @@ using Telerik.Maui.Controls;
 namespace SELROZO.Parent.Resources.Templates;
 
 public partial class ControlTemplates : global::Microsoft.Maui.Controls.ResourceDictionary {
-    private sealed partial class bcs {
+    private sealed partial class HomeTitleControlTemplateLoader {
         internal object LoadDataTemplate() {
             var header = new global::SELROZO.Parent.Core.ScaledContentView();
 
@@ -100,7 +100,7 @@ public partial class ControlTemplates : global::Microsoft.Maui.Controls.Resource
         }
     }
 
-    private sealed partial class bct {
+    private sealed partial class MainTitleControlTemplateAppBarLoader {
         internal object[] parentValues;
 
         internal global::SELROZO.Parent.Resources.Templates.ControlTemplates root;

@@ -9,7 +9,7 @@ namespace SELROZO.Parent.Resources.Templates;
 
 partial class ControlTemplates : global::Microsoft.Maui.Controls.ResourceDictionary
 {
-	private sealed partial class bct
+	private sealed partial class MainTitleControlTemplateAppBarLoader
 	{
 		//this.AppShell_Header.ControlTemplate
 		internal object LoadDataTemplate()

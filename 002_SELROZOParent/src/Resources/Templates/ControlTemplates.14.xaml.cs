@@ -3,7 +3,7 @@ namespace SELROZO.Parent.Resources.Templates {
     
     public partial class ControlTemplates : global::Microsoft.Maui.Controls.ResourceDictionary {
         
-        private sealed partial class bcv {
+        private sealed partial class CartOnlyTitleControlTemplateLoader {
             /// <summary>
             /// Builds a new visual tree on every call, so each toolbar using this template gets its
             /// own button, badge and gesture recognizer rather than sharing one instance.
@@ -65,7 +65,7 @@ namespace SELROZO.Parent.Resources.Templates {
             }
         }
         
-        private sealed class bcw {
+        private sealed class MessagesOnlyTitleControlTemplateLoader {
             
             internal object[] parentValues;
             

@@ -5,11 +5,11 @@ namespace SELROZO.Parent.Resources.Templates
     public partial class ControlTemplates : global::Microsoft.Maui.Controls.ResourceDictionary
     {
         /// <summary>
-        /// bch carries what LoadDataTemplate needs from where the template sits: the parent value
+        /// SheetLoaderTemplateLoader carries what LoadDataTemplate needs from where the template sits: the parent value
         /// chain, the root dictionary and the scope fields. Of the scopes, only _scope0 and _scope2
         /// are read here.
         /// </summary>
-        private sealed class bch
+        private sealed class SheetLoaderTemplateLoader
         {
             /// <summary>
             /// Ancestors of the template's position, appended after the template's own elements
@@ -61,7 +61,7 @@ namespace SELROZO.Parent.Resources.Templates
             internal global::Microsoft.Maui.Controls.Internals.NameScope _scope38;
             internal global::Microsoft.Maui.Controls.Internals.NameScope _scope39;
 
-            public bch()
+            public SheetLoaderTemplateLoader()
             {
             }
 
@@ -118,7 +118,7 @@ namespace SELROZO.Parent.Resources.Templates
                 // class's assembly for it.
                 xmlNamespaceResolver0.Add("common", "clr-namespace:SELROZO.Parent.Core");
                 xmlNamespaceResolver0.Add("controls", "http://schemas.telerik.com/2022/xaml/maui");
-                serviceProvider1.Add(typeArguments1, new global::Microsoft.Maui.Controls.Xaml.Internals.XamlTypeResolver((global::System.Xml.IXmlNamespaceResolver)xmlNamespaceResolver0, typeof(global::SELROZO.Parent.Resources.Templates.ControlTemplates.bch).Assembly));
+                serviceProvider1.Add(typeArguments1, new global::Microsoft.Maui.Controls.Xaml.Internals.XamlTypeResolver((global::System.Xml.IXmlNamespaceResolver)xmlNamespaceResolver0, typeof(global::SELROZO.Parent.Resources.Templates.ControlTemplates.SheetLoaderTemplateLoader).Assembly));
                 // Source and Path must be set before this call, because the binding is created
                 // from them here. The provider only supplies the type resolver for the prefixes
                 // registered above.
@@ -173,10 +173,10 @@ namespace SELROZO.Parent.Resources.Templates
             }
         }
 
-        private sealed partial class bci
+        private sealed partial class SheetSelectorTemplateLoader
         {
             /// <summary>
-            /// bci has the same parent chain, root and scope fields as bch.
+            /// SheetSelectorTemplateLoader has the same parent chain, root and scope fields as SheetLoaderTemplateLoader.
             /// </summary>
             internal object[] parentValues;
             internal ControlTemplates root;
@@ -221,7 +221,7 @@ namespace SELROZO.Parent.Resources.Templates
             internal global::Microsoft.Maui.Controls.Internals.NameScope _scope38;
             internal global::Microsoft.Maui.Controls.Internals.NameScope _scope39;
 
-            public bci()
+            public SheetSelectorTemplateLoader()
             {
             }
         }

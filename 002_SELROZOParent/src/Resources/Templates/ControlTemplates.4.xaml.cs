@@ -3,9 +3,9 @@ namespace SELROZO.Parent.Resources.Templates
 {
     public partial class ControlTemplates : global::Microsoft.Maui.Controls.ResourceDictionary
     {
-        private sealed partial class bcj
+        private sealed partial class BackOnlyTemplateLoader
         {
-            public bcj()
+            public BackOnlyTemplateLoader()
             {
             }
 
@@ -53,7 +53,7 @@ namespace SELROZO.Parent.Resources.Templates
             internal global::Microsoft.Maui.Controls.Internals.NameScope _scope39;
         }
 
-        private sealed partial class bci
+        private sealed partial class SheetSelectorTemplateLoader
         {
             /// <summary>
             /// Builds a new tree on every call, so panels using this template never share views.

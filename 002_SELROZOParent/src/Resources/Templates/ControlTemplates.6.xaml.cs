@@ -4,7 +4,7 @@ namespace SELROZO.Parent.Resources.Templates
     
     public partial class ControlTemplates : global::Microsoft.Maui.Controls.ResourceDictionary
     {
-        private sealed partial class bcm
+        private sealed partial class HeaderOnlyTemplateLoader
         {
             /// <summary>
             /// This builds the title frame: a centred title label above a presenter for the page
@@ -66,7 +66,7 @@ namespace SELROZO.Parent.Resources.Templates
             }
         }
 
-        private sealed class bcn
+        private sealed class CloseBackTemplateLoader
         {
             internal object[] parentValues;
 
@@ -152,7 +152,7 @@ namespace SELROZO.Parent.Resources.Templates
 
             internal global::Microsoft.Maui.Controls.Internals.NameScope _scope39;
 
-            public bcn()
+            public CloseBackTemplateLoader()
             {
             }
 
@@ -254,7 +254,7 @@ namespace SELROZO.Parent.Resources.Templates
             }
         }
 
-        private sealed partial class bco
+        private sealed partial class CloseWithHeaderTemplateLoader
         {
             internal object[] parentValues;
 
@@ -340,7 +340,7 @@ namespace SELROZO.Parent.Resources.Templates
 
             internal global::Microsoft.Maui.Controls.Internals.NameScope _scope39;
 
-            public bco()
+            public CloseWithHeaderTemplateLoader()
             {
             }
         }

@@ -18,12 +18,12 @@ public partial class ControlTemplates
 
 	private sealed class _SheetLoaderTemplateTemplateValues_obj11_Property_LoadTemplate_factory : TemplateLoader
 	{
-		internal object LoadDataTemplate() => new bch { parentValues = parentValues, root = root, _scope0 = _scope0, _scope2 = _scope2 }.LoadDataTemplate();
+		internal object LoadDataTemplate() => new SheetLoaderTemplateLoader { parentValues = parentValues, root = root, _scope0 = _scope0, _scope2 = _scope2 }.LoadDataTemplate();
 	}
 
 	private sealed class _SheetSelectorTemplateTemplateValues_obj11_Property_LoadTemplate_factory : TemplateLoader
 	{
-		internal object LoadDataTemplate() => new bci().LoadDataTemplate();
+		internal object LoadDataTemplate() => new SheetSelectorTemplateLoader().LoadDataTemplate();
 	}
 
 	private sealed class _BackOnlyTemplateTemplateValues_obj11_Property_LoadTemplate_factory : TemplateLoader
@@ -43,12 +43,12 @@ public partial class ControlTemplates
 
 	private sealed class _HeaderOnlyTemplateTemplateValues_obj11_Property_LoadTemplate_factory : TemplateLoader
 	{
-		internal object LoadDataTemplate() => new bcm { root = root }.LoadDataTemplate();
+		internal object LoadDataTemplate() => new HeaderOnlyTemplateLoader { root = root }.LoadDataTemplate();
 	}
 
 	private sealed class _CloseBackTemplateTemplateValues_obj11_Property_LoadTemplate_factory : TemplateLoader
 	{
-		internal object LoadDataTemplate() => new bcn().LoadDataTemplate();
+		internal object LoadDataTemplate() => new CloseBackTemplateLoader().LoadDataTemplate();
 	}
 
 	private sealed class _CloseWithHeaderTemplateTemplateValues_obj11_Property_LoadTemplate_factory : TemplateLoader
@@ -68,17 +68,17 @@ public partial class ControlTemplates
 
 	private sealed class _HidableCloseBackWithHeaderTemplateTemplateValues_obj11_Property_LoadTemplate_factory : TemplateLoader
 	{
-		internal object LoadDataTemplate() => new bcr { parentValues = parentValues, root = root, _scope0 = _scope0, _scope22 = _scope22 }.LoadDataTemplate();
+		internal object LoadDataTemplate() => new HidableCloseBackWithHeaderTemplateLoader { parentValues = parentValues, root = root, _scope0 = _scope0, _scope22 = _scope22 }.LoadDataTemplate();
 	}
 
 	private sealed class _HomeTitleControlTemplateTemplateValues_obj11_Property_LoadTemplate_factory : TemplateLoader
 	{
-		internal object LoadDataTemplate() => new bcs { root = root }.LoadDataTemplate();
+		internal object LoadDataTemplate() => new HomeTitleControlTemplateLoader { root = root }.LoadDataTemplate();
 	}
 
 	private sealed class _MainTitleControlTemplateAppBarTemplateValues_obj11_Property_LoadTemplate_factory : TemplateLoader
 	{
-		internal object LoadDataTemplate() => new bct { parentValues = parentValues, root = root }.LoadDataTemplate();
+		internal object LoadDataTemplate() => new MainTitleControlTemplateAppBarLoader { parentValues = parentValues, root = root }.LoadDataTemplate();
 	}
 
 	private sealed class _MainTitleControlTemplateTemplateValues_obj11_Property_LoadTemplate_factory : TemplateLoader
@@ -88,12 +88,12 @@ public partial class ControlTemplates
 
 	private sealed class _CartOnlyTitleControlTemplateTemplateValues_obj11_Property_LoadTemplate_factory : TemplateLoader
 	{
-		internal object LoadDataTemplate() => new bcv { root = root }.LoadDataTemplate();
+		internal object LoadDataTemplate() => new CartOnlyTitleControlTemplateLoader { root = root }.LoadDataTemplate();
 	}
 
 	private sealed class _MessagesOnlyTitleControlTemplateTemplateValues_obj11_Property_LoadTemplate_factory : TemplateLoader
 	{
-		internal object LoadDataTemplate() => new bcw { root = root }.LoadDataTemplate();
+		internal object LoadDataTemplate() => new MessagesOnlyTitleControlTemplateLoader { root = root }.LoadDataTemplate();
 	}
 
 	private sealed class _GreenlightTitleControlTemplateTemplateValues_obj11_Property_LoadTemplate_factory : TemplateLoader
@@ -112,19 +112,19 @@ public partial class ControlTemplates
 	}
 
 	// The bodies of these three read fields their pieces do not declare.
-	private sealed partial class bcm
+	private sealed partial class HeaderOnlyTemplateLoader
 	{
 		internal ControlTemplates root;
 	}
 
-	private sealed partial class bcr
+	private sealed partial class HidableCloseBackWithHeaderTemplateLoader
 	{
 		internal object[] parentValues;
 		internal ControlTemplates root;
 		internal NameScope _scope0, _scope22;
 	}
 
-	private sealed partial class bcv
+	private sealed partial class CartOnlyTitleControlTemplateLoader
 	{
 		internal ControlTemplates root;
 	}

@@ -9,7 +9,7 @@ namespace SELROZO.Parent.Resources.Templates
 {
     public partial class ProductFormResourceDictionary : global::Microsoft.Maui.Controls.ResourceDictionary
     {
-        private sealed partial class bdf
+        private sealed partial class TextAreaCellTemplateLoader
         {
             /// <summary>
             /// Builds one new text-area editor per call, so each form field rendered from this
@@ -145,7 +145,7 @@ namespace SELROZO.Parent.Resources.Templates
             }
         }
         
-        private sealed partial class bdg
+        private sealed partial class TextCellTemplateLoader
         {
             internal object[] parentValues;
             
@@ -271,7 +271,7 @@ namespace SELROZO.Parent.Resources.Templates
             
             internal global::Microsoft.Maui.Controls.Internals.NameScope _scope59;
             
-            public bdg()
+            public TextCellTemplateLoader()
             {
             }
         }

@@ -11,7 +11,7 @@ namespace SELROZO.Parent.Resources.Templates
     public partial class ProductFormResourceDictionary : global::Microsoft.Maui.Controls.ResourceDictionary
     {
         
-        private sealed partial class bdh
+        private sealed partial class CheckBoxCellTemplateLoader
         {
             
             /// <summary>
@@ -235,7 +235,7 @@ namespace SELROZO.Parent.Resources.Templates
             }
         }
         
-        private sealed partial class bdi
+        private sealed partial class CheckBoxLeftCellTemplateLoader
         {
             
             internal global::System.Object[] parentValues;
@@ -243,7 +243,7 @@ namespace SELROZO.Parent.Resources.Templates
             internal global::SELROZO.Parent.Resources.Templates.ProductFormResourceDictionary root;
             
             
-            public bdi()
+            public CheckBoxLeftCellTemplateLoader()
             {
             }
             internal Microsoft.Maui.Controls.Internals.NameScope _scope0;

@@ -15,81 +15,81 @@ public partial class ProductFormResourceDictionary
 	}
 
 	/// <summary>PhoneCellTemplate.</summary>
-	private sealed class bda : FormTemplateLoader
+	private sealed class PhoneCellTemplateLoader : FormTemplateLoader
 	{
 		internal object LoadDataTemplate() => CreatePhoneEntryTemplate().CreateContent();
 	}
 
 	/// <summary>HtmlCellTemplate.</summary>
-	private sealed class bdb : FormTemplateLoader
+	private sealed class HtmlCellTemplateLoader : FormTemplateLoader
 	{
 		internal object LoadDataTemplate() => CreateWebFormTemplate();
 	}
 
 	/// <summary>BlankCellTemplate.</summary>
-	private sealed class bdc : FormTemplateLoader
+	private sealed class BlankCellTemplateLoader : FormTemplateLoader
 	{
 		internal object LoadDataTemplate() => CreateEmptyTemplate();
 	}
 
 	/// <summary>RadioCellTemplate.</summary>
-	private sealed class bdd : FormTemplateLoader
+	private sealed class RadioCellTemplateLoader : FormTemplateLoader
 	{
 		internal object LoadDataTemplate() => new WebformRadioButtonTemplate().LoadDataTemplate();
 	}
 
 	/// <summary>ComboBoxCellTemplate.</summary>
-	private sealed class bde : FormTemplateLoader
+	private sealed class ComboBoxCellTemplateLoader : FormTemplateLoader
 	{
 		internal object LoadDataTemplate() => CreateWebformComboBoxTemplate().CreateContent();
 	}
 
 	/// <summary>MultiCheckBoxCellTemplate.</summary>
-	private sealed class bdj : FormTemplateLoader
+	private sealed class MultiCheckBoxCellTemplateLoader : FormTemplateLoader
 	{
 		internal object LoadDataTemplate() => root.LoadWebformMultiCheckboxTemplate();
 	}
 
 	/// <summary>DateCellTemplate.</summary>
-	private sealed class bdk : FormTemplateLoader
+	private sealed class DateCellTemplateLoader : FormTemplateLoader
 	{
 		internal object LoadDataTemplate() => CreateWebFormDateTemplate().CreateContent();
 	}
 
 	/// <summary>LabelCellTemplate.</summary>
-	private sealed class bdl : FormTemplateLoader
+	private sealed class LabelCellTemplateLoader : FormTemplateLoader
 	{
 		internal object LoadDataTemplate() => new WebformLabelTemplate().LoadDataTemplate();
 	}
 
 	/// <summary>NumericCellTemplate.</summary>
-	private sealed class bdm : FormTemplateLoader
+	private sealed class NumericCellTemplateLoader : FormTemplateLoader
 	{
 		internal object LoadDataTemplate() => new WebformNumericTemplate().LoadDataTemplate();
 	}
 
 	/// <summary>SignatureCellTemplate.</summary>
-	private sealed class bdn : FormTemplateLoader
+	private sealed class SignatureCellTemplateLoader : FormTemplateLoader
 	{
 		internal object LoadDataTemplate() => ProductFormResourceDictionary.LoadDataTemplate();
 	}
 
 	// TextAreaCellTemplate and CheckBoxCellTemplate: the bodies are in .7 and .8, the fields here.
-	private sealed partial class bdf : FormTemplateLoader
+	private sealed partial class TextAreaCellTemplateLoader : FormTemplateLoader
 	{
 	}
 
-	private sealed partial class bdh : FormTemplateLoader
+	private sealed partial class CheckBoxCellTemplateLoader : FormTemplateLoader
 	{
 	}
 
 	// TextCellTemplate and CheckBoxLeftCellTemplate: the fields are in .7 and .8, the bodies in .cs and .9.
-	private sealed partial class bdg
+	private sealed partial class TextCellTemplateLoader
 	{
 		internal object LoadDataTemplate() => LoadWebFormTextEntryTemplate();
 	}
 
-	private sealed partial class bdi
+	private sealed partial class CheckBoxLeftCellTemplateLoader
 	{
 		internal object LoadDataTemplate() => CreateWebFormLeftCheckboxTemplate();
 	}
