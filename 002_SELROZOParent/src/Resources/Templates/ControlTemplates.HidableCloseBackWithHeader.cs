@@ -44,9 +44,9 @@ namespace SELROZO.Parent.Resources.Templates
                 // The scope is attached to the template's root, so each instance has its own scope
                 // for names resolved from inside it.
                 global::Microsoft.Maui.Controls.Internals.NameScope.SetNameScope(contentView, nameScope);
-                ((global::Microsoft.Maui.Controls.BindableObject)grid).SetValue(global::Microsoft.Maui.Controls.Grid.ColumnDefinitionsProperty, new global::Microsoft.Maui.Controls.ColumnDefinitionCollection(new global::Microsoft.Maui.Controls.ColumnDefinition(new global::Microsoft.Maui.GridLength(22d, global::Microsoft.Maui.GridUnitType.Star)), new global::Microsoft.Maui.Controls.ColumnDefinition(new global::Microsoft.Maui.GridLength(56d, global::Microsoft.Maui.GridUnitType.Star)), new global::Microsoft.Maui.Controls.ColumnDefinition(new global::Microsoft.Maui.GridLength(22d, global::Microsoft.Maui.GridUnitType.Star))));
-                ((global::Microsoft.Maui.Controls.BindableObject)grid).SetValue(global::Microsoft.Maui.Controls.Grid.RowDefinitionsProperty, new global::Microsoft.Maui.Controls.RowDefinitionCollection(new global::Microsoft.Maui.Controls.RowDefinition(global::Microsoft.Maui.GridLength.Auto), new global::Microsoft.Maui.Controls.RowDefinition(global::Microsoft.Maui.GridLength.Star)));
-                ((global::Microsoft.Maui.Controls.BindableObject)grid).SetValue(global::Microsoft.Maui.Controls.Grid.RowSpacingProperty, 10d);
+                grid.SetValue(global::Microsoft.Maui.Controls.Grid.ColumnDefinitionsProperty, new global::Microsoft.Maui.Controls.ColumnDefinitionCollection(new global::Microsoft.Maui.Controls.ColumnDefinition(new global::Microsoft.Maui.GridLength(22d, global::Microsoft.Maui.GridUnitType.Star)), new global::Microsoft.Maui.Controls.ColumnDefinition(new global::Microsoft.Maui.GridLength(56d, global::Microsoft.Maui.GridUnitType.Star)), new global::Microsoft.Maui.Controls.ColumnDefinition(new global::Microsoft.Maui.GridLength(22d, global::Microsoft.Maui.GridUnitType.Star))));
+                grid.SetValue(global::Microsoft.Maui.Controls.Grid.RowDefinitionsProperty, new global::Microsoft.Maui.Controls.RowDefinitionCollection(new global::Microsoft.Maui.Controls.RowDefinition(global::Microsoft.Maui.GridLength.Auto), new global::Microsoft.Maui.Controls.RowDefinition(global::Microsoft.Maui.GridLength.Star)));
+                grid.SetValue(global::Microsoft.Maui.Controls.Grid.RowSpacingProperty, 10d);
                 // A TemplateBinding resolves against the control the template is applied to, not
                 // the page's data. The path therefore goes through that control's BindingContext,
                 // and all header bindings below follow the same rule.
@@ -61,7 +61,7 @@ namespace SELROZO.Parent.Resources.Templates
                 // squeezed to zero height.
                 setter0.Value = new global::Microsoft.Maui.Controls.RowDefinitionCollection(new global::Microsoft.Maui.Controls.RowDefinition(new global::Microsoft.Maui.GridLength(0d)), new global::Microsoft.Maui.Controls.RowDefinition(global::Microsoft.Maui.GridLength.Star));
                 datatrigger0.Setters.Add(setter0);
-                ((global::System.Collections.Generic.ICollection<global::Microsoft.Maui.Controls.TriggerBase>)((global::Microsoft.Maui.Controls.BindableObject)grid).GetValue(global::Microsoft.Maui.Controls.VisualElement.TriggersProperty)).Add(datatrigger0);
+                ((global::System.Collections.Generic.ICollection<global::Microsoft.Maui.Controls.TriggerBase>)grid.GetValue(global::Microsoft.Maui.Controls.VisualElement.TriggersProperty)).Add(datatrigger0);
                 brace5.Path = "BindingContext.HideHeader";
                 global::Microsoft.Maui.Controls.BindingBase tmp1 = ((global::Microsoft.Maui.Controls.Xaml.IMarkupExtension<global::Microsoft.Maui.Controls.BindingBase>)brace5).ProvideValue(null);
                 datatrigger1.Binding = tmp1;
@@ -72,30 +72,30 @@ namespace SELROZO.Parent.Resources.Templates
                 setter1.Property = global::Microsoft.Maui.Controls.Grid.RowDefinitionsProperty;
                 setter1.Value = new global::Microsoft.Maui.Controls.RowDefinitionCollection(new global::Microsoft.Maui.Controls.RowDefinition(global::Microsoft.Maui.GridLength.Auto), new global::Microsoft.Maui.Controls.RowDefinition(global::Microsoft.Maui.GridLength.Star));
                 datatrigger1.Setters.Add(setter1);
-                ((global::System.Collections.Generic.ICollection<global::Microsoft.Maui.Controls.TriggerBase>)((global::Microsoft.Maui.Controls.BindableObject)grid).GetValue(global::Microsoft.Maui.Controls.VisualElement.TriggersProperty)).Add(datatrigger1);
-                ((global::Microsoft.Maui.Controls.BindableObject)Back).SetValue(global::Microsoft.Maui.Controls.View.MarginProperty, new global::Microsoft.Maui.Thickness(5d, 0d, 0d, 0d));
-                ((global::Microsoft.Maui.Controls.BindableObject)Back).SetValue(global::Telerik.Maui.Controls.RadButton.HorizontalContentAlignmentProperty, global::Microsoft.Maui.TextAlignment.Start);
-                ((global::Microsoft.Maui.Controls.BindableObject)Back).SetValue(global::Telerik.Maui.Controls.RadButton.VerticalContentAlignmentProperty, global::Microsoft.Maui.TextAlignment.Center);
-                ((global::Microsoft.Maui.Controls.BindableObject)Back).SetValue(global::Microsoft.Maui.Controls.Element.AutomationIdProperty, "NavigateBack");
-                ((global::Microsoft.Maui.Controls.BindableObject)Back).SetValue(global::Microsoft.Maui.Controls.VisualElement.BackgroundColorProperty, global::Microsoft.Maui.Graphics.Colors.Transparent);
+                ((global::System.Collections.Generic.ICollection<global::Microsoft.Maui.Controls.TriggerBase>)grid.GetValue(global::Microsoft.Maui.Controls.VisualElement.TriggersProperty)).Add(datatrigger1);
+                Back.SetValue(global::Microsoft.Maui.Controls.View.MarginProperty, new global::Microsoft.Maui.Thickness(5d, 0d, 0d, 0d));
+                Back.SetValue(global::Telerik.Maui.Controls.RadButton.HorizontalContentAlignmentProperty, global::Microsoft.Maui.TextAlignment.Start);
+                Back.SetValue(global::Telerik.Maui.Controls.RadButton.VerticalContentAlignmentProperty, global::Microsoft.Maui.TextAlignment.Center);
+                Back.SetValue(global::Microsoft.Maui.Controls.Element.AutomationIdProperty, "NavigateBack");
+                Back.SetValue(global::Microsoft.Maui.Controls.VisualElement.BackgroundColorProperty, global::Microsoft.Maui.Graphics.Colors.Transparent);
                 // If the context has no BackCommand, the button gets no command and tapping it
                 // does nothing. A command whose CanExecute returns false disables the button.
                 brace3.Path = "BindingContext.BackCommand";
                 global::Microsoft.Maui.Controls.BindingBase tmp2 = ((global::Microsoft.Maui.Controls.Xaml.IMarkupExtension<global::Microsoft.Maui.Controls.BindingBase>)brace3).ProvideValue(null);
-                ((global::Microsoft.Maui.Controls.BindableObject)Back).SetBinding(global::Microsoft.Maui.Controls.Button.CommandProperty, tmp2);
-                ((global::Microsoft.Maui.Controls.BindableObject)Back).SetValue(global::Microsoft.Maui.Controls.Button.FontFamilyProperty, "FontAwesomeRegular");
+                Back.SetBinding(global::Microsoft.Maui.Controls.Button.CommandProperty, tmp2);
+                Back.SetValue(global::Microsoft.Maui.Controls.Button.FontFamilyProperty, "FontAwesomeRegular");
                 // Hiding Back leaves column 0 empty. The title does not move, because the column
                 // widths are fixed proportions and do not depend on their content.
                 brace2.Path = "BindingContext.BackVisible";
                 global::Microsoft.Maui.Controls.BindingBase tmp3 = ((global::Microsoft.Maui.Controls.Xaml.IMarkupExtension<global::Microsoft.Maui.Controls.BindingBase>)brace2).ProvideValue(null);
-                ((global::Microsoft.Maui.Controls.BindableObject)Back).SetBinding(global::Microsoft.Maui.Controls.VisualElement.IsVisibleProperty, tmp3);
-                ((global::Microsoft.Maui.Controls.BindableObject)Back).SetValue(global::Microsoft.Maui.Controls.Button.TextProperty, "\uf060"); // Gets or sets the text on the button
-                ((global::Microsoft.Maui.Controls.BindableObject)Back).SetValue(global::Microsoft.Maui.Controls.Button.TextColorProperty, global::Microsoft.Maui.Graphics.Colors.Black);
+                Back.SetBinding(global::Microsoft.Maui.Controls.VisualElement.IsVisibleProperty, tmp3);
+                Back.SetValue(global::Microsoft.Maui.Controls.Button.TextProperty, "\uf060"); // Gets or sets the text on the button
+                Back.SetValue(global::Microsoft.Maui.Controls.Button.TextColorProperty, global::Microsoft.Maui.Graphics.Colors.Black);
                 ((global::Microsoft.Maui.Controls.Layout)grid).Children.Add(Back);
-                ((global::Microsoft.Maui.Controls.BindableObject)HeaderTitle).SetValue(global::Microsoft.Maui.Controls.Grid.ColumnProperty, 1);
-                ((global::Microsoft.Maui.Controls.BindableObject)HeaderTitle).SetValue(global::Microsoft.Maui.Controls.Element.AutomationIdProperty, "HeaderTitleLabel");
-                ((global::Microsoft.Maui.Controls.BindableObject)HeaderTitle).SetValue(global::Microsoft.Maui.Controls.Label.FontSizeProperty, 20d);
-                ((global::Microsoft.Maui.Controls.BindableObject)HeaderTitle).SetValue(global::Microsoft.Maui.Controls.Label.HorizontalTextAlignmentProperty, global::Microsoft.Maui.TextAlignment.Center);
+                HeaderTitle.SetValue(global::Microsoft.Maui.Controls.Grid.ColumnProperty, 1);
+                HeaderTitle.SetValue(global::Microsoft.Maui.Controls.Element.AutomationIdProperty, "HeaderTitleLabel");
+                HeaderTitle.SetValue(global::Microsoft.Maui.Controls.Label.FontSizeProperty, 20d);
+                HeaderTitle.SetValue(global::Microsoft.Maui.Controls.Label.HorizontalTextAlignmentProperty, global::Microsoft.Maui.TextAlignment.Center);
                 // The title style is found by walking upward for the key TitleLabelStyle. If no
                 // level defines it, the lookup throws, and no title can be shown.
                 brace1.Key = "TitleLabelStyle";
@@ -121,43 +121,43 @@ namespace SELROZO.Parent.Resources.Templates
                 // precedence over any value the style gives those properties, whichever is applied
                 // first.
                 var svp0 = brace1.ProvideValue(ps);
-                ((global::Microsoft.Maui.Controls.BindableObject)HeaderTitle).SetValue(global::Microsoft.Maui.Controls.VisualElement.StyleProperty, svp0);
+                HeaderTitle.SetValue(global::Microsoft.Maui.Controls.VisualElement.StyleProperty, svp0);
                 // If the context has no Title, the label shows no text, but the header row keeps
                 // the label's height.
                 brace0.Path = "BindingContext.Title";
                 global::Microsoft.Maui.Controls.BindingBase tmp4 = ((global::Microsoft.Maui.Controls.Xaml.IMarkupExtension<global::Microsoft.Maui.Controls.BindingBase>)brace0).ProvideValue(null);
-                ((global::Microsoft.Maui.Controls.BindableObject)HeaderTitle).SetBinding(global::Microsoft.Maui.Controls.Label.TextProperty, tmp4);
+                HeaderTitle.SetBinding(global::Microsoft.Maui.Controls.Label.TextProperty, tmp4);
                 ((global::Microsoft.Maui.Controls.Layout)grid).Children.Add(HeaderTitle);
-                ((global::Microsoft.Maui.Controls.BindableObject)Close).SetValue(global::Microsoft.Maui.Controls.Grid.ColumnProperty, 2);
-                ((global::Microsoft.Maui.Controls.BindableObject)Close).SetValue(global::Microsoft.Maui.Controls.View.MarginProperty, new global::Microsoft.Maui.Thickness(-5d, 0d, 0d, 0d));
-                ((global::Microsoft.Maui.Controls.BindableObject)Close).SetValue(global::Microsoft.Maui.Controls.Button.PaddingProperty, new global::Microsoft.Maui.Thickness(0d, 0d, 20d, 0d));
-                ((global::Microsoft.Maui.Controls.BindableObject)Close).SetValue(global::Telerik.Maui.Controls.RadButton.HorizontalContentAlignmentProperty, global::Microsoft.Maui.TextAlignment.End);
-                ((global::Microsoft.Maui.Controls.BindableObject)Close).SetValue(global::Telerik.Maui.Controls.RadButton.VerticalContentAlignmentProperty, global::Microsoft.Maui.TextAlignment.Center);
-                ((global::Microsoft.Maui.Controls.BindableObject)Close).SetValue(global::Microsoft.Maui.Controls.Element.AutomationIdProperty, "CloseButton");
-                ((global::Microsoft.Maui.Controls.BindableObject)Close).SetValue(global::Microsoft.Maui.Controls.VisualElement.BackgroundColorProperty, global::Microsoft.Maui.Graphics.Colors.Transparent);
+                Close.SetValue(global::Microsoft.Maui.Controls.Grid.ColumnProperty, 2);
+                Close.SetValue(global::Microsoft.Maui.Controls.View.MarginProperty, new global::Microsoft.Maui.Thickness(-5d, 0d, 0d, 0d));
+                Close.SetValue(global::Microsoft.Maui.Controls.Button.PaddingProperty, new global::Microsoft.Maui.Thickness(0d, 0d, 20d, 0d));
+                Close.SetValue(global::Telerik.Maui.Controls.RadButton.HorizontalContentAlignmentProperty, global::Microsoft.Maui.TextAlignment.End);
+                Close.SetValue(global::Telerik.Maui.Controls.RadButton.VerticalContentAlignmentProperty, global::Microsoft.Maui.TextAlignment.Center);
+                Close.SetValue(global::Microsoft.Maui.Controls.Element.AutomationIdProperty, "CloseButton");
+                Close.SetValue(global::Microsoft.Maui.Controls.VisualElement.BackgroundColorProperty, global::Microsoft.Maui.Graphics.Colors.Transparent);
                 // As with Back, a missing CloseCommand leaves the button inert.
                 brace4.Path = "BindingContext.CloseCommand";
                 global::Microsoft.Maui.Controls.BindingBase tmp5 = ((global::Microsoft.Maui.Controls.Xaml.IMarkupExtension<global::Microsoft.Maui.Controls.BindingBase>)brace4).ProvideValue(null);
-                ((global::Microsoft.Maui.Controls.BindableObject)Close).SetBinding(global::Microsoft.Maui.Controls.Button.CommandProperty, tmp5);
-                ((global::Microsoft.Maui.Controls.BindableObject)Close).SetValue(global::Microsoft.Maui.Controls.Button.FontFamilyProperty, "FontAwesomeRegular");
-                ((global::Microsoft.Maui.Controls.BindableObject)Close).SetValue(global::Microsoft.Maui.Controls.View.HorizontalOptionsProperty, global::Microsoft.Maui.Controls.LayoutOptions.End);
+                Close.SetBinding(global::Microsoft.Maui.Controls.Button.CommandProperty, tmp5);
+                Close.SetValue(global::Microsoft.Maui.Controls.Button.FontFamilyProperty, "FontAwesomeRegular");
+                Close.SetValue(global::Microsoft.Maui.Controls.View.HorizontalOptionsProperty, global::Microsoft.Maui.Controls.LayoutOptions.End);
                 // Back and Close are shown or hidden separately, so a page can show either one,
                 // both or neither.
                 brace6.Path = "BindingContext.CloseVisible";
                 global::Microsoft.Maui.Controls.BindingBase tmp6 = ((global::Microsoft.Maui.Controls.Xaml.IMarkupExtension<global::Microsoft.Maui.Controls.BindingBase>)brace6).ProvideValue(null);
-                ((global::Microsoft.Maui.Controls.BindableObject)Close).SetBinding(global::Microsoft.Maui.Controls.VisualElement.IsVisibleProperty, tmp6);
+                Close.SetBinding(global::Microsoft.Maui.Controls.VisualElement.IsVisibleProperty, tmp6);
                 // The close glyph comes from the data and is drawn in FontAwesomeRegular. The
                 // bound text must therefore be a character from that font, or it will not render
                 // as the intended icon.
                 brace8.Path = "BindingContext.CloseIcon";
                 global::Microsoft.Maui.Controls.BindingBase tmp7 = ((global::Microsoft.Maui.Controls.Xaml.IMarkupExtension<global::Microsoft.Maui.Controls.BindingBase>)brace8).ProvideValue(null);
-                ((global::Microsoft.Maui.Controls.BindableObject)Close).SetBinding(global::Microsoft.Maui.Controls.Button.TextProperty, tmp7);
-                ((global::Microsoft.Maui.Controls.BindableObject)Close).SetValue(global::Microsoft.Maui.Controls.Button.TextColorProperty, global::Microsoft.Maui.Graphics.Colors.Black);
+                Close.SetBinding(global::Microsoft.Maui.Controls.Button.TextProperty, tmp7);
+                Close.SetValue(global::Microsoft.Maui.Controls.Button.TextColorProperty, global::Microsoft.Maui.Graphics.Colors.Black);
                 ((global::Microsoft.Maui.Controls.Layout)grid).Children.Add(Close);
-                ((global::Microsoft.Maui.Controls.BindableObject)contentPresenter).SetValue(global::Microsoft.Maui.Controls.Grid.RowProperty, 1);
-                ((global::Microsoft.Maui.Controls.BindableObject)contentPresenter).SetValue(global::Microsoft.Maui.Controls.Grid.ColumnSpanProperty, 3);
+                contentPresenter.SetValue(global::Microsoft.Maui.Controls.Grid.RowProperty, 1);
+                contentPresenter.SetValue(global::Microsoft.Maui.Controls.Grid.ColumnSpanProperty, 3);
                 ((global::Microsoft.Maui.Controls.Layout)grid).Children.Add(contentPresenter);
-                ((global::Microsoft.Maui.Controls.BindableObject)contentView).SetValue(global::Microsoft.Maui.Controls.ContentView.ContentProperty, grid);
+                contentView.SetValue(global::Microsoft.Maui.Controls.ContentView.ContentProperty, grid);
                 // The template's root is the scaled content view that wraps the grid.
                 return contentView;
             }

@@ -92,11 +92,11 @@ namespace SELROZO.Parent.Resources.Templates
                 ((global::Microsoft.Maui.Controls.Element)horizontalStackLayout0).transientNamescope = (global::Microsoft.Maui.Controls.Internals.INameScope)nameScope0;
                 ((global::Microsoft.Maui.Controls.Element)boxView0).transientNamescope = (global::Microsoft.Maui.Controls.Internals.INameScope)nameScope0;
                 ((global::Microsoft.Maui.Controls.Element)contentPresenter0).transientNamescope = (global::Microsoft.Maui.Controls.Internals.INameScope)nameScope0;
-                ((global::Microsoft.Maui.Controls.BindableObject)busyIndicator).SetValue(global::Telerik.Maui.Controls.RadBusyIndicator.AnimationTypeProperty, global::Telerik.Maui.Controls.AnimationType.Animation4);
-                ((global::Microsoft.Maui.Controls.BindableObject)busyIndicator).SetValue(global::Telerik.Maui.Controls.RadBusyIndicator.AnimationContentColorProperty, global::Microsoft.Maui.Graphics.Colors.Black);
-                ((global::Microsoft.Maui.Controls.BindableObject)busyIndicator).SetValue(global::Telerik.Maui.Controls.RadBusyIndicator.AnimationContentHeightRequestProperty, 50d);
-                ((global::Microsoft.Maui.Controls.BindableObject)busyIndicator).SetValue(global::Telerik.Maui.Controls.RadBusyIndicator.AnimationContentWidthRequestProperty, 50d);
-                ((global::Microsoft.Maui.Controls.BindableObject)busyIndicator).SetValue(global::Telerik.Maui.Controls.RadBusyIndicator.ContentUnderOpacityProperty, 0.5);
+                busyIndicator.SetValue(global::Telerik.Maui.Controls.RadBusyIndicator.AnimationTypeProperty, global::Telerik.Maui.Controls.AnimationType.Animation4);
+                busyIndicator.SetValue(global::Telerik.Maui.Controls.RadBusyIndicator.AnimationContentColorProperty, global::Microsoft.Maui.Graphics.Colors.Black);
+                busyIndicator.SetValue(global::Telerik.Maui.Controls.RadBusyIndicator.AnimationContentHeightRequestProperty, 50d);
+                busyIndicator.SetValue(global::Telerik.Maui.Controls.RadBusyIndicator.AnimationContentWidthRequestProperty, 50d);
+                busyIndicator.SetValue(global::Telerik.Maui.Controls.RadBusyIndicator.ContentUnderOpacityProperty, 0.5);
 
                 // Level 1 picks the nearest BottomSheetCore above the busy indicator. Without such
                 // an ancestor the binding finds no source and IsBusy keeps its default value.
@@ -107,9 +107,7 @@ namespace SELROZO.Parent.Resources.Templates
                 var bindingSource0 = ((global::Microsoft.Maui.Controls.Xaml.IMarkupExtension<global::Microsoft.Maui.Controls.RelativeBindingSource>)markupExtension0).ProvideValue(null);
                 extension0.Source = bindingSource0;
                 extension0.Path = "IsBusy";
-                var extension1 = extension0;
                 var serviceProvider0 = new global::Microsoft.Maui.Controls.Xaml.Internals.XamlServiceProvider();
-                var serviceProvider1 = serviceProvider0;
                 var typeArguments1 = typeof(global::Microsoft.Maui.Controls.Xaml.IXamlTypeResolver);
                 var xmlNamespaceResolver0 = new global::Microsoft.Maui.Controls.Xaml.Internals.XmlNamespaceResolver();
                 xmlNamespaceResolver0.Add("", "http://schemas.microsoft.com/dotnet/2021/maui");
@@ -118,24 +116,23 @@ namespace SELROZO.Parent.Resources.Templates
                 // class's assembly for it.
                 xmlNamespaceResolver0.Add("common", "clr-namespace:SELROZO.Parent.Core");
                 xmlNamespaceResolver0.Add("controls", "http://schemas.telerik.com/2022/xaml/maui");
-                serviceProvider1.Add(typeArguments1, new global::Microsoft.Maui.Controls.Xaml.Internals.XamlTypeResolver((global::System.Xml.IXmlNamespaceResolver)xmlNamespaceResolver0, typeof(global::SELROZO.Parent.Resources.Templates.ControlTemplates.SheetLoaderTemplateLoader).Assembly));
+                serviceProvider0.Add(typeArguments1, new global::Microsoft.Maui.Controls.Xaml.Internals.XamlTypeResolver(xmlNamespaceResolver0, typeof(global::SELROZO.Parent.Resources.Templates.ControlTemplates.SheetLoaderTemplateLoader).Assembly));
                 // Source and Path must be set before this call, because the binding is created
                 // from them here. The provider only supplies the type resolver for the prefixes
                 // registered above.
-                var reactiveBindingBase0 = ((global::Microsoft.Maui.Controls.Xaml.IMarkupExtension<global::Microsoft.Maui.Controls.BindingBase>)extension1).ProvideValue((global::System.IServiceProvider)serviceProvider0);
-                ((global::Microsoft.Maui.Controls.BindableObject)busyIndicator).SetBinding(global::Telerik.Maui.Controls.RadBusyIndicator.IsBusyProperty, reactiveBindingBase0);
-                ((global::Microsoft.Maui.Controls.BindableObject)grid0).SetValue(global::Microsoft.Maui.Controls.Grid.RowDefinitionsProperty, new global::Microsoft.Maui.Controls.RowDefinitionCollection {
-                    (global::Microsoft.Maui.Controls.RowDefinition)new global::Microsoft.Maui.Controls.RowDefinition(global::Microsoft.Maui.GridLength.Auto),
-                    (global::Microsoft.Maui.Controls.RowDefinition)new global::Microsoft.Maui.Controls.RowDefinition(global::Microsoft.Maui.GridLength.Star)
+                var reactiveBindingBase0 = ((global::Microsoft.Maui.Controls.Xaml.IMarkupExtension<global::Microsoft.Maui.Controls.BindingBase>)extension0).ProvideValue(serviceProvider0);
+                busyIndicator.SetBinding(global::Telerik.Maui.Controls.RadBusyIndicator.IsBusyProperty, reactiveBindingBase0);
+                grid0.SetValue(global::Microsoft.Maui.Controls.Grid.RowDefinitionsProperty, new global::Microsoft.Maui.Controls.RowDefinitionCollection {
+                    new global::Microsoft.Maui.Controls.RowDefinition(global::Microsoft.Maui.GridLength.Auto),
+                    new global::Microsoft.Maui.Controls.RowDefinition(global::Microsoft.Maui.GridLength.Star)
                 });
-                ((global::Microsoft.Maui.Controls.BindableObject)grid0).SetValue(global::Microsoft.Maui.Controls.Layout.PaddingProperty, new Microsoft.Maui.Thickness(0d, 10d, 0d, 0d));
-                ((global::Microsoft.Maui.Controls.BindableObject)grid0).SetValue(global::Microsoft.Maui.Controls.Grid.RowSpacingProperty, 5d);
-                ((global::Microsoft.Maui.Controls.BindableObject)horizontalStackLayout0).SetValue(global::Microsoft.Maui.Controls.View.VerticalOptionsProperty, global::Microsoft.Maui.Controls.LayoutOptions.Center);
-                ((global::Microsoft.Maui.Controls.BindableObject)horizontalStackLayout0).SetValue(global::Microsoft.Maui.Controls.View.HorizontalOptionsProperty, global::Microsoft.Maui.Controls.LayoutOptions.Center);
+                grid0.SetValue(global::Microsoft.Maui.Controls.Layout.PaddingProperty, new Microsoft.Maui.Thickness(0d, 10d, 0d, 0d));
+                grid0.SetValue(global::Microsoft.Maui.Controls.Grid.RowSpacingProperty, 5d);
+                horizontalStackLayout0.SetValue(global::Microsoft.Maui.Controls.View.VerticalOptionsProperty, global::Microsoft.Maui.Controls.LayoutOptions.Center);
+                horizontalStackLayout0.SetValue(global::Microsoft.Maui.Controls.View.HorizontalOptionsProperty, global::Microsoft.Maui.Controls.LayoutOptions.Center);
                 var markupExtension2 = new global::Microsoft.Maui.Controls.Xaml.StaticResourceExtension();
                 markupExtension2.Key = "PrimaryGrayColor";
                 var serviceProvider2 = new global::Microsoft.Maui.Controls.Xaml.Internals.XamlServiceProvider();
-                var serviceProvider3 = serviceProvider2;
                 var typeArguments2 = typeof(global::Microsoft.Maui.Controls.Xaml.IProvideValueTarget);
                 var parentValues = this.parentValues;
                 // The resource lookup walks this chain from the box view outward: the five
@@ -151,24 +148,23 @@ namespace SELROZO.Parent.Resources.Templates
                 objArray0[4] = scaledContentView0;
                 // The scope list starts with this template's own scope and ends with the fields
                 // _scope2 and _scope0. root is handed over as the root object of the lookup.
-                var simpleValueTargetProvider0 = new global::Microsoft.Maui.Controls.Xaml.Internals.SimpleValueTargetProvider(objArray0, global::Microsoft.Maui.Controls.BoxView.ColorProperty, new global::Microsoft.Maui.Controls.Internals.NameScope[] { nameScope0, nameScope0, nameScope0, nameScope0, nameScope0, nameScope0, this._scope2, this._scope0 }, (object)this.root);
-                var arg = (object)simpleValueTargetProvider0;
-                serviceProvider3.Add(typeArguments2, (object)simpleValueTargetProvider0);
-                serviceProvider2.Add(typeof(global::Microsoft.Maui.Controls.Xaml.IReferenceProvider), arg);
-                serviceProvider2.Add(typeof(global::Microsoft.Maui.Controls.Xaml.IRootObjectProvider), arg);
-                serviceProvider2.Add(typeof(global::Microsoft.Maui.Controls.Xaml.IXmlLineInfoProvider), (object)new global::Microsoft.Maui.Controls.Xaml.Internals.XmlLineInfoProvider((global::System.Xml.IXmlLineInfo)new global::Microsoft.Maui.Controls.Xaml.XmlLineInfo(25, 38)));
+                var simpleValueTargetProvider0 = new global::Microsoft.Maui.Controls.Xaml.Internals.SimpleValueTargetProvider(objArray0, global::Microsoft.Maui.Controls.BoxView.ColorProperty, new global::Microsoft.Maui.Controls.Internals.NameScope[] { nameScope0, nameScope0, nameScope0, nameScope0, nameScope0, nameScope0, this._scope2, this._scope0 }, this.root);
+                serviceProvider2.Add(typeArguments2, simpleValueTargetProvider0);
+                serviceProvider2.Add(typeof(global::Microsoft.Maui.Controls.Xaml.IReferenceProvider), simpleValueTargetProvider0);
+                serviceProvider2.Add(typeof(global::Microsoft.Maui.Controls.Xaml.IRootObjectProvider), simpleValueTargetProvider0);
+                serviceProvider2.Add(typeof(global::Microsoft.Maui.Controls.Xaml.IXmlLineInfoProvider), new global::Microsoft.Maui.Controls.Xaml.Internals.XmlLineInfoProvider(new global::Microsoft.Maui.Controls.Xaml.XmlLineInfo(25, 38)));
                 // A key missing from every scope on the chain makes this lookup fail, so the frame
                 // cannot be built without a PrimaryGrayColor resource.
-                var obj0 = markupExtension2.ProvideValue((global::System.IServiceProvider)serviceProvider2);
-                ((global::Microsoft.Maui.Controls.BindableObject)boxView0).SetValue(global::Microsoft.Maui.Controls.BoxView.ColorProperty, obj0 is null || !typeof(global::Microsoft.Maui.Controls.BindingBase).IsAssignableFrom(obj0.GetType()) ? obj0 : obj0);
-                ((global::Microsoft.Maui.Controls.BindableObject)boxView0).SetValue(global::Microsoft.Maui.Controls.VisualElement.HeightRequestProperty, 3d);
-                ((global::Microsoft.Maui.Controls.BindableObject)boxView0).SetValue(global::Microsoft.Maui.Controls.VisualElement.WidthRequestProperty, 50d);
+                var obj0 = markupExtension2.ProvideValue(serviceProvider2);
+                boxView0.SetValue(global::Microsoft.Maui.Controls.BoxView.ColorProperty, obj0 is null || !typeof(global::Microsoft.Maui.Controls.BindingBase).IsAssignableFrom(obj0.GetType()) ? obj0 : obj0);
+                boxView0.SetValue(global::Microsoft.Maui.Controls.VisualElement.HeightRequestProperty, 3d);
+                boxView0.SetValue(global::Microsoft.Maui.Controls.VisualElement.WidthRequestProperty, 50d);
                 ((global::Microsoft.Maui.Controls.Layout)horizontalStackLayout0).Children.Add((global::Microsoft.Maui.IView)boxView0);
                 ((global::Microsoft.Maui.Controls.Layout)grid0).Children.Add((global::Microsoft.Maui.IView)horizontalStackLayout0);
-                ((global::Microsoft.Maui.Controls.BindableObject)contentPresenter0).SetValue(global::Microsoft.Maui.Controls.Grid.RowProperty, 1);
+                contentPresenter0.SetValue(global::Microsoft.Maui.Controls.Grid.RowProperty, 1);
                 ((global::Microsoft.Maui.Controls.Layout)grid0).Children.Add((global::Microsoft.Maui.IView)contentPresenter0);
-                ((global::Microsoft.Maui.Controls.BindableObject)busyIndicator).SetValue(global::Telerik.Maui.Controls.RadBusyIndicator.ContentProperty, (object)grid0);
-                ((global::Microsoft.Maui.Controls.BindableObject)scaledContentView0).SetValue(global::Microsoft.Maui.Controls.ContentView.ContentProperty, busyIndicator);
+                busyIndicator.SetValue(global::Telerik.Maui.Controls.RadBusyIndicator.ContentProperty, grid0);
+                scaledContentView0.SetValue(global::Microsoft.Maui.Controls.ContentView.ContentProperty, busyIndicator);
                 return scaledContentView0;
             }
         }

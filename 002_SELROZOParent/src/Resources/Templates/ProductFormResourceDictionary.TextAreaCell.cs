@@ -47,16 +47,14 @@ namespace SELROZO.Parent.Resources.Templates
                 // marks the value as not found. The setter does nothing for a null source.
                 bindingExtension1.TypedBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::SELROZO.Parent.Models.WebForm, global::System.Boolean>((global::SELROZO.Parent.Models.WebForm _) => 
                 {
-                    var t = _;
                     if (_ == null)
                         return default;
-                    return (t.IsRequired, true);
+                    return (_.IsRequired, true);
                 }, (global::SELROZO.Parent.Models.WebForm _, global::System.Boolean value) => 
                 {
-                    var t = _;
                     if (_ == null)
                         return;
-                    t.IsRequired = value;
+                    _.IsRequired = value;
                 }, new global::System.Tuple<global::System.Func<global::SELROZO.Parent.Models.WebForm, object>, string>[] {new global::System.Tuple<global::System.Func<global::SELROZO.Parent.Models.WebForm, object>, string>((global::SELROZO.Parent.Models.WebForm _) => 
                 {
                     return _;
@@ -84,16 +82,14 @@ namespace SELROZO.Parent.Resources.Templates
                 // editor falls back to its own default text.
                 bindingExtension2.TypedBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::SELROZO.Parent.Models.WebForm, global::System.String>((global::SELROZO.Parent.Models.WebForm _) => 
                 {
-                    var t = _;
                     if (_ == null)
                         return default;
-                    return (t.DefValue, true);
+                    return (_.DefValue, true);
                 }, (global::SELROZO.Parent.Models.WebForm _, global::System.String value) => 
                 {
-                    var t = _;
                     if (_ == null)
                         return;
-                    t.DefValue = value;
+                    _.DefValue = value;
                 }, new global::System.Tuple<global::System.Func<global::SELROZO.Parent.Models.WebForm, object>, string>[] {new global::System.Tuple<global::System.Func<global::SELROZO.Parent.Models.WebForm, object>, string>((global::SELROZO.Parent.Models.WebForm _) => 
                 {
                     return _;
@@ -113,16 +109,14 @@ namespace SELROZO.Parent.Resources.Templates
                 bindingExtension3.Path = "Label";
                 bindingExtension3.TypedBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::SELROZO.Parent.Models.WebForm, global::System.String>((global::SELROZO.Parent.Models.WebForm _) => 
                 {
-                    var t = _;
                     if (_ == null)
                         return default;
-                    return (t.Label, true);
+                    return (_.Label, true);
                 }, (global::SELROZO.Parent.Models.WebForm _, global::System.String value) => 
                 {
-                    var t = _;
                     if (_ == null)
                         return;
-                    t.Label = value;
+                    _.Label = value;
                 }, new global::System.Tuple<global::System.Func<global::SELROZO.Parent.Models.WebForm, object>, string>[] {new global::System.Tuple<global::System.Func<global::SELROZO.Parent.Models.WebForm, object>, string>((global::SELROZO.Parent.Models.WebForm _) => 
                 {
                     return _;
