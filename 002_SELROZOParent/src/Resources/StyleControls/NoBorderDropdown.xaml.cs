@@ -81,6 +81,18 @@ namespace SELROZO.Parent.Resources.StyleControls
             false
             );
 
+        public bool IsRequired
+        {
+            get => (bool)GetValue(IsRequiredProperty);
+            set => SetValue(IsRequiredProperty, value);
+        }
+        public static BindableProperty IsRequiredProperty = BindableProperty.Create(
+            nameof(IsRequired),
+            typeof(bool),
+            typeof(NoBorderDropDown),
+            false
+            );
+
         public string SelectedDisplay
         {
             get => (string)GetValue(SelectedDisplayProperty);
@@ -416,7 +428,7 @@ namespace SELROZO.Parent.Resources.StyleControls
             watermarkTextSpan.SetBinding(Span.TextColorProperty, new Binding("WatermarkTextColor", source: this));
             var watermarkAsteriskTrigger = new DataTrigger(typeof(Label))
             {
-                Binding = new Binding(Binding.SelfPath, source: this),
+                Binding = new Binding("IsRequired", source: this),
                 Value = "true"
             };
             watermarkAsteriskTrigger.Setters.Add(new Setter
@@ -472,7 +484,7 @@ namespace SELROZO.Parent.Resources.StyleControls
             stackWatermarkTextSpan.SetBinding(Span.TextProperty, new Binding("WatermarkText", source: this));
             var stackAsteriskTrigger = new DataTrigger(typeof(Label))
             {
-                Binding = new Binding(Binding.SelfPath, source: this),
+                Binding = new Binding("IsRequired", source: this),
                 Value = "true"
             };
             stackAsteriskTrigger.Setters.Add(new Setter
